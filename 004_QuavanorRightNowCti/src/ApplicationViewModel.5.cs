@@ -1,0 +1,102 @@
+using Quavanor.RightNow.Cti.Filesystem;
+using System;
+using System.IO.IsolatedStorage;
+using System.Windows;
+using System.Windows.Controls;
+using log4net;
+using RightNow.AddIns.AddInViews;
+using Agent.UI.Driver;
+using Quavanor.VendorSpecific.RightNow.MyXmlObjects;
+using RightNow.AddIns.Common;
+using Five9CommonLib;
+using Quavanor.RightNow.Cti.VendorSpecific;
+using BelteRen;
+using BelteRen.Filesystem;
+using BelteRen.Model;
+using Quavanor.RightNow.Cti.Model;
+using LanvoVio.UI.Views;
+using BelteRen.LanvoVio;
+using BelteRen.RCP;
+using Quavanor.Cti.App;
+
+namespace Quavanor.RightNow.Cti
+{
+    public partial class ApplicationViewModel : BaseViewModel
+    {
+        /// <summary>
+        /// Asks the agent whether to end the other active session and log in here instead.
+        /// </summary>
+        private void Agent_ForceSelfLogout(object sender, Five9ModuleEventArgs args)
+        {
+            BelteRen.LanvoVio.forceSelfLogout payload = (BelteRen.LanvoVio.forceSelfLogout)args.Payload;
+            // Defaults to No, so pressing Enter leaves the remote session alone.
+            MessageBoxResult confirmResult = ShowMessageInMainApp("This user already has an active session. Do you want to force a logout of the remote session and login here?", "Force Logout", MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
+            if (confirmResult == MessageBoxResult.Yes)
+            {
+                // The flag must be set before LoginCommand runs, so the new login takes over the
+                // remote session.
+                _softphoneViewModel.Module.Agent.ForceLogout = true;
+                _softphoneViewModel.Module.LoginCommand.Execute(_softphoneViewModel.Module.Agent);
+            }
+            else
+            {
+                // Cleared on refusal so a later login attempt does not force out the other
+                // session.
+                _softphoneViewModel.Module.Agent.ForceLogout = false;               
+            }
+        }
+
+        private void Agent_SkillsChanged(object sender, Five9ModuleEventArgs args)
+        {
+            SelectSkills();
+        }
+
+        private void Agent_LogoutInit(object sender, Five9ModuleEventArgs args)
+        {
+            // Queued tab events are flushed only while the connection is up; after a connection
+            // loss they are left in the queue.
+            if (!SccConnectionLost)
+            {
+               Five9ApplicationContext.Instance.TabChangeEventHandler.EnqueueAll();
+            }                
+        }
+
+        private void Agent_LogoutStarted(object sender, Five9ModuleEventArgs args)
+        {
+        }
+
+        private void Agent_LogoutFinished(object sender, Five9ModuleEventArgs args)
+        {
+            DeleteStatisticsTab();
+        }
+
+        private void Maintenance_MaintenanceNoticeReceived(object sender, Five9ModuleEventArgs args)
+        {
+            BelteRen.LanvoVio.maintenanceNotice noticeData = (BelteRen.LanvoVio.maintenanceNotice)args.Payload;
+            MaintenanceDialog maintenance = new MaintenanceDialog();
+            maintenance.DataContext = _softphoneViewModel;
+            PrepareDialogWindow(maintenance);
+            var result = maintenance.ShowDialog();
+            // The notice id is set before the command runs so the acknowledgement refers to this
+            // notice.
+            _softphoneViewModel.Module.MaintenanceInfo.MaintenanceNoticeId = noticeData.id;
+            // Closing the dialog without an explicit result (ShowDialog returns null) is sent as a
+            // refusal, not an acknowledgement.
+            _softphoneViewModel.Module.MaintenanceInfo.Acknowledge = result ?? false;
+            _softphoneViewModel.Module.Maintenance.AcknowledgeMaintenanceCommand.Execute(_softphoneViewModel.Module.MaintenanceInfo);
+        }
+        private void Maintenance_MaintenanceCanceled(object sender, Five9ModuleEventArgs args)
+        {
+            ShowMessageInMainApp("Maintenance is canceled", "Maintenance Announce", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        }
+        private void Maintenance_MaintenanceAnnounce(object sender, Five9ModuleEventArgs args)
+        {                               
+            BelteRen.LanvoVio.maintenanceAnounce anounced = (BelteRen.LanvoVio.maintenanceAnounce)args.Payload;
+            // Splits the seconds value into whole minutes and leftover seconds, e.g. when = 125
+            // gives "2 minutes 5 seconds". Dividing by 60.0 forces floating-point division, so
+            // Floor yields the whole minutes.
+            string timeToMaintenance = "Maintenance will begin in " + Math.Floor(anounced.when / 60.0) + " minutes " + anounced.when % 60 + " seconds.";
+            ShowMessageInMainApp(timeToMaintenance, "Maintenance Announce", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.AddIn; //not a typo: http://social.msdn.microsoft.com/Forums/en/vsto/thread/53312223-33cb-4223-97ef-738d0343c13a
+
+/* The [AddIn] attribute is required for the RightNow Customer Service Desktop to find your AddIn.
+ * Edit the [AddIn] attribute values to change the name, description, and publisher seen by users in
+ * the Desktop.
+*/
+using System.Windows;
+using RightNow.AddIns.AddInViews;
+
+namespace Quavanor.RightNow.Installer.RightNow.AddIns
+{
+    public class Five9ChatAutomationAddIn : AssemblyProxy, IChatAutomationClient
+    {
+		
+		private const string className = "Quavanor.RightNow.Cti.RightNow.AddIns.Five9ChatAutomationAddIn";
+		
+		// ----------------------------------------------------------------------
+		
+        #region Constructors
+
+        public Five9ChatAutomationAddIn() : base(className)
+        {
+        }
+        #endregion
+        #region IAddInBase Members
+
+        public bool Initialize( IGlobalContext context )
+        {
+			return Initialize( context, className );
+		}
+        #endregion
+		#region IChatAutomationClient Members
+
+        public IChatSession ChatSession
+        {
+            set { SetProperty( "ChatSession", value ); }
+        }
+		#endregion
+    }
+}

@@ -1,0 +1,37 @@
+using System.AddIn; //not a typo: http://social.msdn.microsoft.com/Forums/en/vsto/thread/53312223-33cb-4223-97ef-738d0343c13a
+
+/* The [AddIn] attribute is required for the RightNow Customer Service Desktop to find your AddIn.
+ * Edit the [AddIn] attribute values to change the name, description, and publisher seen by users in
+ * the Desktop.
+*/
+using RightNow.AddIns.AddInViews;
+
+namespace Quavanor.RightNow.Installer.RightNow.Events
+{
+	[AddIn( "Quavanor Proxy Notification Logout", Publisher = "Quavanor, Inc.", Version = "1.0.0.1" )]
+	public class LogoutEventHandler : AssemblyProxy, IEventLogout
+	{
+		private const string className = "Quavanor.RightNow.Cti.RightNow.Events.LogoutEventHandler";
+		
+		#region Constructors
+		
+        public LogoutEventHandler() : base(className)
+        {
+        }
+		#endregion
+		#region IAddInBase Members
+
+        public bool Initialize( IGlobalContext context )
+        {
+			return Initialize( context, className );
+		}
+        #endregion
+        #region IEventLogout Members
+
+        public void Notify()
+        {
+			CallMethod( "Notify", null );
+		}
+        #endregion
+	}
+}

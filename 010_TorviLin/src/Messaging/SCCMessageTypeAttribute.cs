@@ -1,0 +1,19 @@
+using System;
+
+using ServiceModel.Quavanor.Consts;
+
+namespace TorviLin.Messaging
+{
+   /// <summary>
+   /// Ties a response class to the msgType value that selects it; each value may be used only once
+   /// across the scanned classes.
+   /// </summary>
+   class SCCMessageTypeAttribute : Attribute
+   {
+      public readonly MessageTypes mEventName;
+      public SCCMessageTypeAttribute(MessageTypes eventName)
+      {
+         mEventName = eventName;
+      }
+   }
+}
