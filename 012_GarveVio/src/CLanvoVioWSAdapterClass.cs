@@ -32,5 +32,9 @@ namespace GarveVio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAdapterVersion();
+
+        public virtual extern event _ISalesforceCTIAdapterEvents_UIRefreshEventHandler UIRefresh;
+
+        public virtual extern event _ISalesforceCTIAdapterEvents_UpdateTrayMenuEventHandler UpdateTrayMenu;
     }
 }

@@ -193,7 +193,7 @@ namespace GarveVio
         {
             // Performs the same teardown the finalizer would, then stops the finalizer from
             // repeating it.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -6,17 +6,12 @@ using System.Collections;
 
 using log4net;
 
-using ServiceModel.Quavanor.Consts;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using Five9CommonLib.Consts;
-using Five9CommonLib.Utilities;
 
-using SCCO = TorviLin.SCCObjects;
 using SCCR = TorviLin.Messaging.SCCResponseMessages;
-using TorviLin.SCCObjects;
 
 
 namespace TorviLin.Messaging

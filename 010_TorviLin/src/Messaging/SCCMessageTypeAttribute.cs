@@ -1,6 +1,5 @@
 using System;
 
-using ServiceModel.Quavanor.Consts;
 
 namespace TorviLin.Messaging
 {

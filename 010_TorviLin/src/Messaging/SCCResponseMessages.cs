@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using ServiceModel.Quavanor.Consts;
 
 namespace TorviLin.Messaging
 {

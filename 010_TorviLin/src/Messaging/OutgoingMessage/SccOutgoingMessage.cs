@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using ServiceModel.Quavanor.Consts;
 
 namespace TorviLin.Messaging.OutgoingMessage
 {
