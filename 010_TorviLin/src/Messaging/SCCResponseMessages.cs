@@ -269,7 +269,7 @@ namespace TorviLin.Messaging
         {
             public GetItemBody body;
             public string location;
-            public string topidThreadId;
+            public string topicThreadId;
             public string authorId;
         }
 

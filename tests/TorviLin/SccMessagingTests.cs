@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
+using TorviLin;
+using TorviLin.Messaging;
+using Xunit;
+using static TorviLin.Messaging.SCCResponseMessages;
+
+namespace Tests.TorviLin
+{
+    public class SccMessagingTests
+    {
+        // A server frame goes the way the connection hands it on: PushJsonEvent parses it and
+        // raises Five9SCCEventReceived with the response object.
+        private static object Receive(string frame)
+        {
+            object received = null;
+            var utils = new Five9SCCUtilities();
+            utils.Five9SCCEventReceived += evt => received = evt;
+            utils.PushJsonEvent(frame);
+            return received;
+        }
+
+        [Fact]
+        public void LoginReplyBecomesAgentLoginResponse()
+        {
+            var reply = Assert.IsType<AgentLoginResponse>(Receive(
+                "{\"msgType\":1000,\"status\":18000,\"tenantId\":131,\"body\":{\"id\":\"7\",\"username\":\"agent@x\",\"groups\":[3,4]}}"));
+
+            Assert.Equal(18000, reply.status);
+            Assert.Equal(131, reply.tenantId);
+            Assert.Equal(7, reply.body.id);
+            Assert.Equal("agent@x", reply.body.username);
+            Assert.Equal(new List<long> { 3, 4 }, reply.body.groups);
+        }
+
+        [Fact]
+        public void InvalidSessionStatusGivesInvalidSessionResponseWhateverTheType()
+        {
+            Assert.IsType<AgentInvalidSessionResponse>(Receive("{\"msgType\":1000,\"status\":18002}"));
+        }
+
+        [Fact]
+        public void OfferedItemsCarryTheirNestedItemAndAuthor()
+        {
+            var offer = Assert.IsType<AgentAidOffer>(Receive(
+                "{\"msgType\":19500,\"item\":{\"id\":\"it-1\",\"mediaType\":1000,\"spam\":0.5," +
+                "\"itemStartData\":[{\"id\":2,\"textBodyPart\":\"hello\"}]," +
+                "\"author\":{\"name\":\"Bob\",\"accounts\":[\"a1\",\"a2\"]}}}"));
+            Assert.Equal("it-1", offer.item.id);
+            Assert.Equal(1000, offer.item.mediaType);
+            Assert.Equal(0.5, offer.item.spam);
+            Assert.Equal("hello", offer.item.itemStartData[0].textBodyPart);
+            Assert.Equal("Bob", offer.item.author.name);
+            Assert.Equal(new List<string> { "a1", "a2" }, offer.item.author.accounts);
+
+            var items = Assert.IsType<AgentGetItemResponse>(Receive(
+                "{\"msgType\":1100,\"topicThreadId\":\"t-9\",\"body\":{\"total\":1,\"items\":[{\"id\":\"it-2\"}]}}"));
+            Assert.Equal("t-9", items.topicThreadId);
+            Assert.Equal("it-2", items.body.items[0].id);
+        }
+
+        [Fact]
+        public void UnknownOrMalformedFramesGiveNullResponseWithTheText()
+        {
+            var unknown = Assert.IsType<NULLResponse>(Receive("{\"msgType\":4242}"));
+            Assert.Equal("{\"msgType\":4242}", unknown.content);
+
+            Assert.IsType<NULLResponse>(Receive("{\"msgType\":1000,\"status\":\"ok\"}"));
+            Assert.IsType<NULLResponse>(Receive("{\"header\":{\"msgType\":1000}}"));
+        }
+
+        [Fact]
+        public void LoginFrameCarriesTenantUserCredentialsAndChatClient()
+        {
+            var api = new SCCApiCommunicator();
+            // The tenant id lookup fails on a URL that is not one, so the header carries -1.
+            api.Initialize("no url", "agent@x", "pw", "acme", 42, "77");
+
+            JObject frame = JObject.Parse(api.AgentLoginCommand(false).ComposeMessage());
+            JToken header = frame["header"], body = frame["body"];
+            Assert.Equal("agent@x", (string)header["from"]);
+            Assert.Equal(1000, (int)header["msgType"]);
+            Assert.Equal(-1, (long)header["tenantId"]);
+            Assert.Equal("server", (string)header["to"]);
+            Assert.Equal("acme", (string)body["tenantId"]);
+            Assert.Equal("agent@x", (string)body["username"]);
+            Assert.Equal(42, (long)body["rightNowId"]);
+            Assert.Equal("77", (string)body["agentClientID"]);
+            Assert.Equal("pw", (string)body["password"]);
+            Assert.Equal("pw", (string)body["accessToken"]);
+            Assert.Equal(1, (int)body["useVCCBridge"]);
+
+            api.Initialize("no url", "agent@x", "pw", "acme", 42, null);
+            body = JObject.Parse(api.AgentLoginCommand(true).ComposeMessage())["body"];
+            Assert.Null(body["accessToken"]);
+            Assert.Null(body["agentClientID"]);
+            Assert.Equal(0, (int)body["useVCCBridge"]);
+        }
+    }
+}
