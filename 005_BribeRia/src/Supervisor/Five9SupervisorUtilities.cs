@@ -163,13 +163,12 @@ namespace BribeRia.Supervisor
             if (statisticsUpdate == null)
                 return dtStatistics;
 
-            // The key column is chosen by statistic type. Types not listed leave it null, and the
-            // lookups below then fail on the null column name.
+            // The key column is chosen by statistic type.
             string statisticsType = null;
             switch (statisticType)
             {
                 case BribeRia.Five9SUP.statisticType.AgentStatistics:
-                case BribeRia.Five9SUP.statisticType.Agent_Performance:
+                case BribeRia.Five9SUP.statisticType.AgentState:
                     {
                         statisticsType = "Username";
                         break;

@@ -334,7 +334,7 @@ namespace BribeRia.Supervisor.Model.API
 				"LongPollingTimeout[" + _longPollingTimeout + "]");
 
 			getStatisticsUpdate getStatisticsUpdateParams = new getStatisticsUpdate();
-			getStatisticsUpdateParams.longPollingTimeout = 100;
+			getStatisticsUpdateParams.longPollingTimeout = _longPollingTimeout;
 			getStatisticsUpdateParams.previousTimestamp = _previousTimestamp;
 			getStatisticsUpdateParams.statisticTypeSpecified = true;
 			getStatisticsUpdateParams.statisticType = _statisticType;
@@ -519,7 +519,7 @@ namespace BribeRia.Supervisor.Model.API
 		private void UpdateStatistics(statistics statistics, statisticsUpdate statisticsUpdate)
 		{
 			string identifier = null;
-			if (_statisticType == statisticType.None || _statisticType == statisticType.AgentStatistics)
+			if (_statisticType == statisticType.AgentState || _statisticType == statisticType.AgentStatistics)
 				identifier = "Username";
 			else if (_statisticType == statisticType.ACDStatus)
 				identifier = "Skill Name";
