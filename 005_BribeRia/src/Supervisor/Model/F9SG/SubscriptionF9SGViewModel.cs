@@ -107,8 +107,7 @@ namespace BribeRia.Supervisor.Model.F9SG
         }
         private bool SubscribeCommand_CanExecute()
         {
-            // Subscribe is enabled only while active, and Unsubscribe only while inactive.
-            return IsActive;
+            return !IsActive;
         }
         private void SubscribeCommand_Executed(object state)
         {
@@ -151,7 +150,7 @@ namespace BribeRia.Supervisor.Model.F9SG
         }
         private bool UnsubscribeCommand_CanExecute()
         {
-            return !IsActive;
+            return IsActive;
         }
         private void UnsubscribeCommand_Executed(object state)
         {
