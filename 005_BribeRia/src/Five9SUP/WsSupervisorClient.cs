@@ -1,3 +1,5 @@
+// Message body members also give their namespace in an XmlElement (XmlArray) attribute: Mono reads that one,
+// not the MessageBodyMember namespace.
 namespace BribeRia.Five9SUP {
     using System;
     
@@ -86,6 +88,7 @@ namespace BribeRia.Five9SUP {
     public class getCallCountersStateRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getCallCountersState getCallCountersState;
     }
     
@@ -96,6 +99,7 @@ namespace BribeRia.Five9SUP {
     public class getCallCountersStateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="getCallCountersStateResponse", Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         [System.Xml.Serialization.XmlArrayItemAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public BribeRia.Five9SUP.limitTimeoutState[] getCallCountersStateResponse1;
     }
@@ -107,6 +111,7 @@ namespace BribeRia.Five9SUP {
     public class getColumnNamesRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getColumnNames getColumnNames;
     }
     
@@ -117,6 +122,7 @@ namespace BribeRia.Five9SUP {
     public class getColumnNamesResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getColumnNamesResponse getColumnNamesResponse;
     }
     
@@ -127,6 +133,7 @@ namespace BribeRia.Five9SUP {
     public class getSessionParametersRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getSessionParameters getSessionParameters;
     }
     
@@ -137,6 +144,7 @@ namespace BribeRia.Five9SUP {
     public class getSessionParametersResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getSessionParametersResponse getSessionParametersResponse;
     }
     
@@ -147,6 +155,7 @@ namespace BribeRia.Five9SUP {
     public class getStatisticsRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getStatistics getStatistics;
     }
     
@@ -157,6 +166,7 @@ namespace BribeRia.Five9SUP {
     public class getStatisticsResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getStatisticsResponse getStatisticsResponse;
     }
     
@@ -167,6 +177,7 @@ namespace BribeRia.Five9SUP {
     public class getStatisticsUpdateRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getStatisticsUpdate getStatisticsUpdate;
     }
     
@@ -177,6 +188,7 @@ namespace BribeRia.Five9SUP {
     public class getStatisticsUpdateResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.getStatisticsUpdateResponse getStatisticsUpdateResponse;
     }
     
@@ -187,6 +199,7 @@ namespace BribeRia.Five9SUP {
     public class setSessionParametersRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.setSessionParameters setSessionParameters;
     }
     
@@ -197,6 +210,7 @@ namespace BribeRia.Five9SUP {
     public class setSessionParametersResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.supervisor.ws.quavanor.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://service.supervisor.ws.quavanor.com/")]
         public BribeRia.Five9SUP.setSessionParametersResponse setSessionParametersResponse;
     }
     
