@@ -80,6 +80,7 @@ namespace Tests.BribeRia
                 try
                 {
                     Assert.True(initialized.WaitOne(10000));
+                    // The subscription asks for its snapshot (whose hop to the WPF UI thread goes no further under Mono).
                     Assert.True(SpinWait.SpinUntil(() => Stub.Requested(User).Contains("AgentState"), 10000));
                     supervisor.ViewSettings = null;
                     supervisor.GetSessionParametersCommand.Execute(null);
