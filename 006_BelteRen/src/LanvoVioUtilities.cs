@@ -10,7 +10,6 @@ using System.ComponentModel.Composition;
 
 using Five9CommonLib;
 using BelteRen.LanvoVio;
-using BelteRen.LanvoVio805;
 using BelteRen.Model;
 
 using log4net;

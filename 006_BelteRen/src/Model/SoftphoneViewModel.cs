@@ -174,7 +174,7 @@ namespace BelteRen.Model
       return false;
     }
 
-    public object Module
+    public dynamic Module
     {
       get { return this; }
     }
