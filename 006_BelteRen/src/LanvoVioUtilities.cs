@@ -172,7 +172,16 @@ namespace BelteRen
         {
             var catalog = new AggregateCatalog();
             string dir = System.IO.Path.GetDirectoryName(typeof(LanvoVioUtilities).Assembly.Location);
-            catalog.Catalogs.Add(new DirectoryCatalog(dir));
+            // Per file rather than a DirectoryCatalog, so that types which cannot load here (WPF
+            // ones where WPF is absent) are left out instead of failing the whole composition.
+            foreach (string file in System.IO.Directory.GetFiles(dir, "*.dll"))
+            {
+                Type[] types;
+                try { types = Assembly.LoadFrom(file).GetTypes(); }
+                catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+                catch (BadImageFormatException) { continue; }
+                catalog.Catalogs.Add(new TypeCatalog(types));
+            }
 
             try
             {
