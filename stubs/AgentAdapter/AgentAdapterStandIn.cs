@@ -7,7 +7,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.Text;
@@ -18,26 +17,19 @@ using BelteRen.LanvoVio;
 
 namespace Stubs.AgentAdapter
 {
-    public class AgentAdapterStandIn : IDisposable
+    public class AgentAdapterStandIn : HttpStandIn
     {
         private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly ConcurrentDictionary<Type, XmlSerializer> Serializers = new ConcurrentDictionary<Type, XmlSerializer>();
         private readonly ConcurrentDictionary<string, BlockingCollection<@event>> _listeners = new ConcurrentDictionary<string, BlockingCollection<@event>>();
-        private readonly int _port;
-        private HttpListener _http;
         private int _waiting;
 
-        public AgentAdapterStandIn()
+        public AgentAdapterStandIn() : base("/")
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            _port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             Agents = new Dictionary<long, agentInfo>();
-            Start();
         }
 
-        public string Address { get { return "http://127.0.0.1:" + _port + "/agent/v2"; } }
+        public string Address { get { return Url + "agent/v2"; } }
         public string Version { get; set; }
         public agentBridgeStatus Status { get; set; }
         public userInfo Self { get; set; }
@@ -47,27 +39,12 @@ namespace Stubs.AgentAdapter
         /// <summary>The checkEvent calls now waiting for an event.</summary>
         public int Waiting { get { return _waiting; } }
 
-        /// <summary>Listens (again) on the same port.</summary>
-        public void Start()
-        {
-            _http = new HttpListener();
-            _http.Prefixes.Add("http://127.0.0.1:" + _port + "/");
-            _http.Start();
-            var http = _http;
-            new Thread(() => Accept(http)) { IsBackground = true }.Start();
-        }
-
         /// <summary>Stops answering, as an adapter that ends: its listeners are gone.</summary>
-        public void Stop()
+        public override void Stop()
         {
-            _http.Close();
+            base.Stop();
             foreach (string id in _listeners.Keys)
                 Drop(id);
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         /// <summary>Queues the event for every registered listener.</summary>
@@ -141,34 +118,17 @@ namespace Stubs.AgentAdapter
             return true;
         }
 
-        private void Accept(HttpListener http)
-        {
-            while (true)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = http.GetContext();
-                }
-                catch (Exception)
-                {
-                    return; // stopped
-                }
-                new Thread(() => Answer(context)) { IsBackground = true }.Start();
-            }
-        }
-
         /// <summary>
         /// Reads the operation from the name of the body's element, calls the method of that name
         /// with the request message and writes its response message, or a SOAP fault.
         /// </summary>
-        private void Answer(HttpListenerContext context)
+        protected override string Handle(HttpListenerRequest request, HttpListenerResponse response)
         {
             var body = new MemoryStream();
             try
             {
-                object response;
-                using (XmlReader reader = XmlReader.Create(context.Request.InputStream))
+                object answer;
+                using (XmlReader reader = XmlReader.Create(request.InputStream))
                 {
                     reader.ReadToFollowing("Body", SoapNs);
                     reader.ReadStartElement();
@@ -176,21 +136,21 @@ namespace Stubs.AgentAdapter
                     MethodInfo operation = GetType().GetMethod(reader.LocalName, BindingFlags.NonPublic | BindingFlags.Instance);
                     if (operation == null)
                         throw new FaultException("Unknown operation " + reader.LocalName);
-                    object request = SerializerOf(operation.GetParameters()[0].ParameterType).Deserialize(reader);
+                    object message = SerializerOf(operation.GetParameters()[0].ParameterType).Deserialize(reader);
                     try
                     {
-                        response = operation.Invoke(this, new[] { request });
+                        answer = operation.Invoke(this, new[] { message });
                     }
                     catch (TargetInvocationException e)
                     {
                         throw e.InnerException;
                     }
                 }
-                Write(body, writer => SerializerOf(response.GetType()).Serialize(writer, response));
+                Write(body, writer => SerializerOf(answer.GetType()).Serialize(writer, answer));
             }
             catch (Exception e)
             {
-                context.Response.StatusCode = 500;
+                response.StatusCode = 500;
                 body.SetLength(0);
                 Write(body, writer =>
                 {
@@ -200,17 +160,8 @@ namespace Stubs.AgentAdapter
                     writer.WriteEndElement();
                 });
             }
-            try
-            {
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.ContentLength64 = body.Length;
-                context.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
-                context.Response.Close();
-            }
-            catch (Exception)
-            {
-                // the caller is gone, or the stand-in was stopped meanwhile
-            }
+            response.ContentType = "text/xml; charset=utf-8";
+            return Encoding.UTF8.GetString(body.GetBuffer(), 0, (int)body.Length);
         }
 
         private static void Write(Stream stream, Action<XmlWriter> writeBody)

@@ -12,6 +12,8 @@ namespace Stubs.Supervisor
 {
     public class StatProxyService : HttpStandIn
     {
+        public StatisticsBoard Board { get; } = new StatisticsBoard();
+
         // Session id -> subscribed statistic type -> timestamp of the board the session has seen.
         private readonly Dictionary<string, Dictionary<string, long>> _sessions = new Dictionary<string, Dictionary<string, long>>();
 

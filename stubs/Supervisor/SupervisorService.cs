@@ -13,6 +13,8 @@ namespace Stubs.Supervisor
 {
     public class SupervisorService : HttpStandIn
     {
+        public StatisticsBoard Board { get; } = new StatisticsBoard();
+
         private static readonly XNamespace Env = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace Ns = "http://service.supervisor.ws.quavanor.com/";
 
