@@ -2,6 +2,8 @@
 // chosen at start) serving the agentPort operations BelteRen calls, with the contract's own message
 // classes. It keeps a listener registry and an event queue per listener that checkEvent drains; the
 // version, status and agent answers are what a test sets, and a test pushes events with Push.
+// Every request message it answers is kept in Requests. The operations of each module stand in
+// partial files beside this one.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -17,7 +19,7 @@ using BelteRen.LanvoVio;
 
 namespace Stubs.AgentAdapter
 {
-    public class AgentAdapterStandIn : HttpStandIn
+    public partial class AgentAdapterStandIn : HttpStandIn
     {
         private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly ConcurrentDictionary<Type, XmlSerializer> Serializers = new ConcurrentDictionary<Type, XmlSerializer>();
@@ -38,6 +40,8 @@ namespace Stubs.AgentAdapter
         public int ListenerCount { get { return _listeners.Count; } }
         /// <summary>The checkEvent calls now waiting for an event.</summary>
         public int Waiting { get { return _waiting; } }
+        /// <summary>The request messages answered, oldest first.</summary>
+        public readonly ConcurrentQueue<object> Requests = new ConcurrentQueue<object>();
 
         /// <summary>Stops answering, as an adapter that ends: its listeners are gone.</summary>
         public override void Stop()
@@ -137,6 +141,7 @@ namespace Stubs.AgentAdapter
                     if (operation == null)
                         throw new FaultException("Unknown operation " + reader.LocalName);
                     object message = SerializerOf(operation.GetParameters()[0].ParameterType).Deserialize(reader);
+                    Requests.Enqueue(message);
                     try
                     {
                         answer = operation.Invoke(this, new[] { message });
