@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using RightNow.AddIns.AddInViews;
 using Quavanor.RightNow.Cti.Model;
-using LanvoVio.UI.Converters;
+using BelteRen.Model.Converters;
 using BelteRen.Model;
 
 namespace Quavanor.RightNow.Cti.UI
@@ -65,7 +65,7 @@ namespace Quavanor.RightNow.Cti.UI
 		{
 			get
 			{
-				CallTypeConverter callTypeConverter = new CallTypeConverter();
+				CallTypeConvertor callTypeConverter = new CallTypeConvertor();
 				// Title is "<converted call type> - <number>", read live from the current call on
 				// each access.
 				return callTypeConverter.Convert(Five9ApplicationContext.Instance.ApplicationViewModel.Softphone.Module.Call.CallInfo.callType, null, null, null) + " - " 

@@ -8,15 +8,15 @@ namespace BelteRen.Model.Converters
     public class CallTypeConvertor : IValueConverter
     {
         /// <summary>
-        /// The value must be a numeric string despite the attribute's int; a boxed int throws
-        /// InvalidCastException and non-numeric text throws FormatException.
+        /// The value is the int call type, or its number as text; non-numeric text throws
+        /// FormatException.
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             if (value != null)
             {
                 string strReturnValue = null;
-                long longValue = long.Parse((string)value);
+                long longValue = System.Convert.ToInt64(value);
 
                 // Codes 257–259 are voicemail variants (for example 257 is inbound voicemail). Any
                 // code not listed returns null, which shows as blank.
