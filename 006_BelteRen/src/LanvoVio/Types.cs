@@ -311,6 +311,8 @@ namespace BelteRen.LanvoVio {
         
         private long idField;
         
+        private string nameField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long id {
@@ -320,6 +322,18 @@ namespace BelteRen.LanvoVio {
             set {
                 this.idField = value;
                 this.RaisePropertyChanged("id");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
