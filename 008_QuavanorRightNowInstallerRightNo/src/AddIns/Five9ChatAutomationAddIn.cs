@@ -1,4 +1,3 @@
-using System.AddIn; //not a typo: http://social.msdn.microsoft.com/Forums/en/vsto/thread/53312223-33cb-4223-97ef-738d0343c13a
 
 /* The [AddIn] attribute is required for the RightNow Customer Service Desktop to find your AddIn.
  * Edit the [AddIn] attribute values to change the name, description, and publisher seen by users in
