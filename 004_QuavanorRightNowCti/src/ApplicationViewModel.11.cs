@@ -3,8 +3,6 @@ using System.Collections.Specialized;
 using Five9CommonLib;
 using LanvoVio.SoCoCare;
 using BelteRen.Model;
-using BelteRen.Service;
-using BelteRen.Utils;
 using log4net;
 using RightNow.AddIns.AddInViews;
 using Quavanor.RightNow.Cti.Properties;

@@ -1,10 +1,7 @@
 using Quavanor.RightNow.Cti.UI;
-using Quavanor.RightNow.Cti.Utilities;
 using System;
 using System.Windows;
-using BelteRen.UI.Login;
 using BelteRen.Model;
-using BelteRen.Cti;
 using Five9CommonLib;
 
 namespace Quavanor.RightNow.Cti

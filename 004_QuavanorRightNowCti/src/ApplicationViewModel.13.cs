@@ -197,7 +197,12 @@ namespace Quavanor.RightNow.Cti
 						System.Windows.Forms.Application.OpenForms[0],
 						messageBoxText, caption,
 						(System.Windows.Forms.MessageBoxButtons)button,
-						(System.Windows.Forms.MessageBoxIcon)icon);
+						(System.Windows.Forms.MessageBoxIcon)icon,
+						// defResult names the default button by its place in the box: No, or the
+						// Cancel of OK/Cancel, is the second; the Cancel of Yes/No/Cancel the third.
+						defResult == MessageBoxResult.No || (defResult == MessageBoxResult.Cancel && button == MessageBoxButton.OKCancel)
+							? System.Windows.Forms.MessageBoxDefaultButton.Button2
+							: defResult == MessageBoxResult.Cancel ? System.Windows.Forms.MessageBoxDefaultButton.Button3 : System.Windows.Forms.MessageBoxDefaultButton.Button1);
 			} else {
 				log.Info("Display Message box with WPF RN owner. Message: " + messageBoxText);
 				if(MainWpfWindow!=null){

@@ -6,7 +6,6 @@ using BelteRen.Model;
 using Five9CommonLib;
 using Microsoft.Win32;
 using Quavanor.RightNow.Cti;
-using BelteRen.Configuration;
 using System.Security.Principal;
 using LanvoVio.UI;
 

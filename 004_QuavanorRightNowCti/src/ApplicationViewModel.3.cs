@@ -185,7 +185,7 @@ namespace Quavanor.RightNow.Cti
         /// CTI events may arrive off the UI thread. They are re-posted asynchronously to the
         /// dispatcher, so handlers always run on the UI thread and in the order they were queued.
         /// </summary>
-        void _ctiUtils_LanvoVioEventReceived(LanvoVio.@event evt)
+        void _ctiUtils_LanvoVioEventReceived(BelteRen.LanvoVio.@event evt)
         {
             if (!Application.Current.Dispatcher.CheckAccess())
             {
@@ -262,22 +262,22 @@ namespace Quavanor.RightNow.Cti
         /// the message null and shows nothing. The reason line is added only when the reason is not
         /// the empty string.
         /// </summary>
-        void Softphone_DataCenterChanged(object sender, LanvoVio.@event evt)
+        void Softphone_DataCenterChanged(object sender, BelteRen.LanvoVio.@event evt)
         {
             string message = null;
 
-            if (evt is LanvoVio.switchToBDC)
+            if (evt is BelteRen.LanvoVio.switchToBDC)
             {
-                LanvoVio.switchToBDC e = (LanvoVio.switchToBDC)evt;
+                BelteRen.LanvoVio.switchToBDC e = (BelteRen.LanvoVio.switchToBDC)evt;
                 message = "Your application has automatically switched to your backup data center.";
                 if (e.reason != "")
                 {
                     message = message + "\nReason: " + e.reason;
                 }
             }
-            else if (evt is LanvoVio.switchToPDC)
+            else if (evt is BelteRen.LanvoVio.switchToPDC)
             {
-                LanvoVio.switchToPDC e = (LanvoVio.switchToPDC)evt;
+                BelteRen.LanvoVio.switchToPDC e = (BelteRen.LanvoVio.switchToPDC)evt;
                 message = "Your application has automatically switched to your primary data center.";
                 if (e.reason != "")
                 {

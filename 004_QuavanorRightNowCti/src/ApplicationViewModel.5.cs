@@ -1,23 +1,15 @@
-using Quavanor.RightNow.Cti.Filesystem;
 using System;
 using System.IO.IsolatedStorage;
 using System.Windows;
 using System.Windows.Controls;
 using log4net;
 using RightNow.AddIns.AddInViews;
-using Agent.UI.Driver;
-using Quavanor.VendorSpecific.RightNow.MyXmlObjects;
 using RightNow.AddIns.Common;
 using Five9CommonLib;
-using Quavanor.RightNow.Cti.VendorSpecific;
 using BelteRen;
-using BelteRen.Filesystem;
 using BelteRen.Model;
-using Quavanor.RightNow.Cti.Model;
 using LanvoVio.UI.Views;
 using BelteRen.LanvoVio;
-using BelteRen.RCP;
-using Quavanor.Cti.App;
 
 namespace Quavanor.RightNow.Cti
 {

@@ -133,9 +133,9 @@ namespace Quavanor.RightNow.Cti
       // 125 s, shown as 02:05.
       long timeoutInSec = evt.timeout / 1000;
       TimeSpan ts = TimeSpan.FromSeconds(timeoutInSec);
-      // Only minutes and seconds are shown, so a limit of an hour or more loses its hours (3725 s
-      // shows as 02:05).
-      var formatted = String.Format("{0:D2}:{1:D2}", ts.Minutes, ts.Seconds);
+      // Minutes count the whole limit, so a limit of an hour or more keeps its hours (3725 s shows
+      // as 62:05).
+      var formatted = String.Format("{0:D2}:{1:D2}", (int)ts.TotalMinutes, ts.Seconds);
       for (int i = 0; i < dispositionValues.Count; ++i)
       {
         SelectionItem<dispositionValue2> item = dispositionValues[i];

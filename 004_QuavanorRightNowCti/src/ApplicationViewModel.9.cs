@@ -1,5 +1,4 @@
 using Five9CommonLib;
-using LanvoVio.UI.Interfaces;
 using LanvoVio.UI.Views;
 using BelteRen;
 using BelteRen.LanvoVio;
@@ -13,9 +12,7 @@ using System.Diagnostics;
 using System.Windows;
 using Quavanor.RightNow.Cti.UI;
 using System.Windows.Interop;
-using TorviLin.Interfaces;
-using TorviLin.Messaging.SCCEventMessages;
-using TorviLin.Messaging.SCCResponseMessages;
+using static TorviLin.Messaging.SCCResponseMessages;
 using BelteRen.Model;
 
 namespace Quavanor.RightNow.Cti
@@ -188,7 +185,11 @@ namespace Quavanor.RightNow.Cti
             return dialogResult != null && (bool)dialogResult;
         }
 
-        enum Dialogs
+        /// <summary>
+        /// Identifies which call-related dialog to open: call info, skill voicemail, preview call,
+        /// call queue, live callback, personal callbacks or callback.
+        /// </summary>
+        private enum Dialogs
         {
             CallInfo,
             SkillVoicemail,

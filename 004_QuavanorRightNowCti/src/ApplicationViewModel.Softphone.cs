@@ -66,13 +66,13 @@ namespace Quavanor.RightNow.Cti
             ShowMessageInMainApp(textToDisplay, "Quavanor RightNow plugin", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
-        private void Agent_FailedAddingNumberToDNC(object sender, Five9ModuleEventArgs args)
+        private void Softphone_FailedAddingNumberToDNC(object sender, Five9ModuleEventArgs args)
         {
             ShowMessageInMainApp("Could not add number to the DNC list", "Warning", MessageBoxButton.OK,
                                                MessageBoxImage.Warning);
         }
 
-        private void Agent_StationDisconnected(object sender, Five9ModuleEventArgs args)
+        private void Softphone_StationDisconnected(object sender, Five9ModuleEventArgs args)
         {
             ShowMessageInMainApp("Your station needs to be restarted to accommodate the recent configuration changes.\n Until it’s done you could miss calls.", "Information", MessageBoxButton.OK,
                                                MessageBoxImage.Asterisk);

@@ -235,11 +235,11 @@ namespace Quavanor.RightNow.Cti
                 {
                     log.Debug("Logging agent out of Quavanor...");
                     this.RightNowGlobalContext.AutomationContext.CurrentEditorTabChanged -= this.TabChangeEventHandler.AutomationContext_CurrentEditorTabChanged;
-                    LanvoVio.reasonCodeValue reasonCode = null;
+                    BelteRen.LanvoVio.reasonCodeValue reasonCode = null;
                     
                     // The first reason code whose name equals the configured exit reason is used.
                     // The match is exact and case-sensitive.
-                    foreach (SelectionItem<LanvoVio.reasonCodeValue> code in Softphone.Module.Agent.LogoutReasonCodes)
+                    foreach (SelectionItem<BelteRen.LanvoVio.reasonCodeValue> code in Softphone.Module.Agent.LogoutReasonCodes)
                     {
                         if (code.Item.name.Equals(this.ApplicationViewModel.DefaultLogoutReasonOnExit))
                         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using RightNow.AddIns.AddInViews;
-using Quavanor.RightNow.Cti.Model;
 using LanvoVio.UI.Converters;
 using BelteRen.Model;
 

@@ -40,9 +40,9 @@ namespace Quavanor.RightNow.Cti.UI
             // The Text of each button doubles as the view key that ShowView switches on, so
             // renaming a button's Text without changing the matching case label leaves that button
             // doing nothing but changing the header.
-            _buttons.Add(new BaseEditorRibbonButton(HandleViewChangeRequest) { GroupName = "View", Text = "Call Information", Tooltip = "Call Information", KeyTips = "Call Information", Image16 = Resources.CallInfo_16x16, Image32 = Resources.CallInfo_32x32 });
-            _buttons.Add(new BaseEditorRibbonButton(HandleViewChangeRequest) { GroupName = "View", Text = "Contact Information", Tooltip = "Contact Information", KeyTips = "Contact Information", Image16 = Resources.ContactInfo_16x16, Image32 = Resources.ContactInfo_32x32 });
-            _buttons.Add(new BaseEditorRibbonButton(HandleViewChangeRequest) { GroupName = "View", Text = "Script", Tooltip = "Script", KeyTips = "Script", Image16 = Resources.Script_16x16, Image32 = Resources.Script_32x32 });
+            _buttons.Add(new BaseEditorRibbonButton(HandleViewChangeRequest) { GroupName = "View", Text = "Call Information", Tooltip = "Call Information", KeyTips = "Call Information", Image16 = Properties.Resources.CallInfo_16x16, Image32 = Properties.Resources.CallInfo_32x32 });
+            _buttons.Add(new BaseEditorRibbonButton(HandleViewChangeRequest) { GroupName = "View", Text = "Contact Information", Tooltip = "Contact Information", KeyTips = "Contact Information", Image16 = Properties.Resources.ContactInfo_16x16, Image32 = Properties.Resources.ContactInfo_32x32 });
+            _buttons.Add(new BaseEditorRibbonButton(HandleViewChangeRequest) { GroupName = "View", Text = "Script", Tooltip = "Script", KeyTips = "Script", Image16 = Properties.Resources.Script_16x16, Image32 = Properties.Resources.Script_32x32 });
         }
 
 

@@ -12,7 +12,7 @@ namespace Quavanor.RightNow.Cti.UI
     /// This hosts a ConnectorView web page as a host content pane. The URL serves as both its title
     /// and its identity.
     /// </summary>
-    public class ConnectorElementHost : Panel, RightNow.AddIns.AddInViews.IContentPaneControl
+    public class ConnectorElementHost : Panel, global::RightNow.AddIns.AddInViews.IContentPaneControl
     {
         private ConnectorView _connectorView;
         private string _url;

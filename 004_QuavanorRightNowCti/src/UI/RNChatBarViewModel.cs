@@ -40,7 +40,7 @@ namespace Quavanor.RightNow.Cti.UI
             }
         }
 
-        private void _ctiUtils_LanvoVioEventReceived(LanvoVio.@event evt) {
+        private void _ctiUtils_LanvoVioEventReceived(BelteRen.LanvoVio.@event evt) {
             // CTI events can arrive off the UI thread. They are marshalled to the dispatcher
             // before DispatchEvent invokes the attributed handlers on this object, since those
             // handlers touch bound properties and commands.
@@ -62,36 +62,36 @@ namespace Quavanor.RightNow.Cti.UI
         }
 
         [LanvoVioEventHandler("logoutProcessFinished")]
-        public void logoutProcessFinished(LanvoVio.@event evt) {
-            LanvoVio.logoutProcessFinished state = (LanvoVio.logoutProcessFinished)evt;
+        public void logoutProcessFinished(BelteRen.LanvoVio.@event evt) {
+            BelteRen.LanvoVio.logoutProcessFinished state = (BelteRen.LanvoVio.logoutProcessFinished)evt;
 
             log.Info("Logout Process Finished");
             Logout();
         }
 
         [LanvoVioEventHandler("forceSelfLogout")]
-        public void forceSelfLogoutHandler(LanvoVio.@event evt)
+        public void forceSelfLogoutHandler(BelteRen.LanvoVio.@event evt)
         {
             log.Info("Force Self Logout");
             Logout();
         }
 
         [LanvoVioEventHandler("bridgeForcedLogout")]
-        public void bridgeForcedLogout(LanvoVio.@event evt)
+        public void bridgeForcedLogout(BelteRen.LanvoVio.@event evt)
         {
             log.Info("Bridge Forced Logout");
             Logout();
         }
 
         [LanvoVioEventHandler("bridgeDisconnected")]
-        public void bridgeDisconnected(LanvoVio.@event evt)
+        public void bridgeDisconnected(BelteRen.LanvoVio.@event evt)
         {
             log.Info("Bridge disconnected");
             Logout();
         }
 
         [LanvoVioEventHandler("bridgeConnected")]
-        public void bridgeConnectedHandler(LanvoVio.@event evt)
+        public void bridgeConnectedHandler(BelteRen.LanvoVio.@event evt)
         {
             log.Info("Bridge Connected");
 

@@ -278,7 +278,7 @@ namespace Quavanor.RightNow.Cti.UI
                     // Only skills marked as selected in the agent's skill list are included, and
                     // the conditions are combined with OR. If none are selected, the filter stays
                     // empty and all skills are shown.
-                    foreach (SelectionItem<skillInfo> skill in _softphoneViewModel.Module.Skills.Agent)
+                    foreach (SelectionItem<skillInfo> skill in _softphoneViewModel.Module.Agent.Skills)
                     {
                         if (skill.IsSelected)
                         {
@@ -498,7 +498,7 @@ namespace Quavanor.RightNow.Cti.UI
             try
             {
                 // Keep only the row for the logged-in agent's own username.
-                statisticsTable.DefaultView.RowFilter = "[Username] = '" + EscapeFilterValue(_softphoneViewModel.Module.AgentInfo.Agent.name) + "'";
+                statisticsTable.DefaultView.RowFilter = "[Username] = '" + EscapeFilterValue(_softphoneViewModel.Module.AgentInfo.name) + "'";
             }
             catch (Exception ex)
             {

@@ -52,7 +52,7 @@ namespace Quavanor.RightNow.Cti.UI
             _viewModel = (ApplicationViewModel)this.DataContext;
         }
 
-        private void LanvoVioUtils_LanvoVioEventReceived(LanvoVio.@event evt)
+        private void LanvoVioUtils_LanvoVioEventReceived(BelteRen.LanvoVio.@event evt)
         {
             // CTI events can arrive off the UI thread. They are re-posted to the application
             // dispatcher so the timer and the bound properties are only touched on the UI thread.
@@ -133,13 +133,13 @@ namespace Quavanor.RightNow.Cti.UI
         //*********************************
 
         [LanvoVioEventHandler("callWrapupTimerStarted")]
-        public void callWrapupTimerStartedHandler(LanvoVio.@event evt)
+        public void callWrapupTimerStartedHandler(BelteRen.LanvoVio.@event evt)
         {
             _afterCallWorkTimer.Start();
         }
 
         [LanvoVioEventHandler("callFinished")]
-        public void callFinishedHandler(LanvoVio.@event evt)
+        public void callFinishedHandler(BelteRen.LanvoVio.@event evt)
         {
             // The timer is stopped before the reset, so no later tick writes the wrap-up time or
             // the red brush back.
