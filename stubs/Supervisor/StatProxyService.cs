@@ -1,7 +1,8 @@
 // Stand-in for the statistics gateway's REST requests (GET StatProxy/...), JSON over HTTP on 127.0.0.1:
-// register opens a session, subscribe and unsubscribe choose its statistic types, getSubscriptionStatistics
-// answers a snapshot of the board, and getEvents waits for the next change to a subscribed type: the rows
-// changed and deleted since as a stat_update, or a fresh stat_snapshot once a row has been added.
+// register opens a session (for a domain and user name), subscribe and unsubscribe choose its statistic types,
+// getSubscriptionStatistics answers a snapshot of the board, and getEvents waits for the next change to a
+// subscribed type: the rows changed and deleted since as a stat_update, or a fresh stat_snapshot once a row
+// has been added, as it has for a type just subscribed to.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,6 +25,11 @@ namespace Stubs.Supervisor
         /// <summary>How long getEvents waits for a change before it answers Timeout.</summary>
         public int EventWait { get; set; } = 2000;
 
+        public int Sessions
+        {
+            get { lock (Board) return _sessions.Count; }
+        }
+
         /// <summary>How many sessions are subscribed to the statistic type.</summary>
         public int Subscribers(string type)
         {
@@ -42,8 +48,8 @@ namespace Stubs.Supervisor
             {
                 if (operation == "register")
                 {
-                    if (new[] { "domain", "username", "password" }.Any(p => String.IsNullOrEmpty(request.QueryString[p])))
-                        return Error("Domain, username and password are required");
+                    if (new[] { "domain", "username" }.Any(p => String.IsNullOrEmpty(request.QueryString[p])))
+                        return Error("Domain and username are required");
                     string id = Guid.NewGuid().ToString("N");
                     _sessions[id] = new Dictionary<string, long>();
                     return new JObject(new JProperty("SessionId", id)).ToString();
@@ -76,7 +82,7 @@ namespace Stubs.Supervisor
                 switch (operation)
                 {
                     case "subscribe":
-                        seen[type] = Board.Stamp;
+                        seen[type] = 0;
                         return new JValue(type).ToString();
                     case "unsubscribe":
                         seen.Remove(type);

@@ -21,7 +21,7 @@ namespace Tests.BribeRia
         }
 
         // The view model's gateway handlers hop to the WPF UI thread first; the message is handed in below the hop.
-        private static DataTable Handle(SubscriptionF9SGViewModel subscription, string message)
+        internal static DataTable Handle(SubscriptionF9SGViewModel subscription, string message)
         {
             typeof(SubscriptionF9SGViewModel).GetMethod("HandleEvent", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(subscription, new object[] { message });
@@ -36,7 +36,7 @@ namespace Tests.BribeRia
                 stub.Board.Define("AGENT_STATE", "Username", "Full Name", "State");
                 stub.Board.Put("AGENT_STATE", "ann", "Ann A", "Ready");
                 stub.Board.Put("AGENT_STATE", "bob", "Bob B", "Not Ready");
-                Assert.Contains("Exception", new Five9ServicesGateway(new Uri(stub.Url)).Register("centre", "sup@centre", ""));
+                Assert.Contains("Exception", new Five9ServicesGateway(new Uri(stub.Url)).Register("centre", "", "pw"));
                 Five9ServicesGateway gateway = Registered(stub);
                 Assert.Equal("1.0", gateway.Version());
                 string message = null;
