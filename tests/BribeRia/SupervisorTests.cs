@@ -14,7 +14,9 @@ using Xunit;
 namespace Tests.BribeRia
 {
     // The supervisor client reads its endpoint from the configuration first: each test runs in an app domain
-    // whose configuration points that endpoint at the stand-in.
+    // whose configuration points that endpoint at the stand-in. The domain shadow-copies the assemblies: one that
+    // shares the test's files gets all the test's references loaded at once under Mono, and the client's lookup of
+    // its configured contract stops at the first loaded assembly with types that need WPF.
     public class SupervisorTests
     {
         private const string User = "sup@centre";
@@ -30,7 +32,7 @@ namespace Tests.BribeRia
                 File.WriteAllText(config, "<configuration><system.serviceModel><client><endpoint address='" + stub.Url
                     + "' binding='basicHttpBinding' contract='Five9SUP.WsSupervisor'/></client></system.serviceModel></configuration>");
                 AppDomain domain = AppDomain.CreateDomain("supervisor", null,
-                    new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                    new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config, ShadowCopyFiles = "true" });
                 try
                 {
                     domain.SetData("stub", stub);
