@@ -447,10 +447,24 @@ namespace BelteRen.LanvoVio {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:types_v2.agent.api.quavanor.com")]
     public class reasonCodeValue : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private long idField;
+        
         private string nameField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+                this.RaisePropertyChanged("id");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string name {
             get {
                 return this.nameField;
