@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
+using BelteRen;
+using BelteRen.LanvoVio;
+using BelteRen.Model;
+using Tests.BelteRen;
+using Xunit;
+
+namespace Tests.Agent
+{
+    public class AgentTests
+    {
+        /// <summary>
+        /// A ready state of a derived kind, as the media bar's ReadyStateValueEx is. Made at run
+        /// time: such a type compiled into this assembly stops, under Mono, the supervisor
+        /// session in the supervisor tests' own app domains.
+        /// </summary>
+        static readyStateValue CustomReadyState()
+        {
+            ModuleBuilder module = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("Custom"), AssemblyBuilderAccess.Run).DefineDynamicModule("Custom");
+            return (readyStateValue)Activator.CreateInstance(module.DefineType("CustomReadyState", TypeAttributes.Public, typeof(readyStateValue)).CreateType());
+        }
+
+        readonly List<string> events = new List<string>();
+        readonly List<object> payloads = new List<object>();
+
+        /// <summary>
+        /// Composes the modules as the program does, with the adapter's agent set. The test runner
+        /// runs BelteRen from a shadow copy: the module is put beside it there, as it is installed.
+        /// </summary>
+        dynamic Start(Adapter a)
+        {
+            string dir = Path.GetDirectoryName(typeof(LanvoVioUtilities).Assembly.Location);
+            if (dir != AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'))
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanvoVio.Agent.dll"), Path.Combine(dir, "LanvoVio.Agent.dll"), true);
+            a.Stand.UserName = "ann";
+            a.Stand.Password = "secret";
+            a.Stand.Permissions = new agentPermission { canManageSkillAvailability = true };
+            a.Stand.Skills.Add(new skillInfo { skillId = 5, name = "Sales" });
+            a.Stand.Skills.Add(new skillInfo { skillId = 6, name = "Support" });
+            a.Stand.LogoutReasonCodes.Add(new reasonCodeValue { id = 11, name = "End of shift" });
+            a.Stand.NotReadyReasonCodes.Add(new reasonCodeValue { id = 21, name = "Lunch" });
+            a.Connect();
+            a.Utils.InitializeSoftphoneViewModel();
+            SoftphoneViewModel vm = a.Utils.Five9SoftphoneViewModel;
+            vm.ModuleEvent += (s, e) => { events.Add(e.EventType); payloads.Add(e.Payload); };
+            return vm.Module.Agent;
+        }
+
+        void LogIn(Adapter a, dynamic agent, string password)
+        {
+            agent.UserName = "ann";
+            agent.Password = password;
+            agent.StationId = "100";
+            agent.StationType = "PSTN";
+            agent.LoginCommand.Execute(null);
+            a.Utils.DispatchEvent(a.Next(), (object)agent);
+        }
+
+        [Fact]
+        public void ALoginBringsPermissionsSkillsReasonCodesAndStates()
+        {
+            using (var a = new Adapter())
+            {
+                dynamic agent = Start(a);
+                LogIn(a, agent, "secret");
+
+                var login = a.Stand.Requests.OfType<loginAsync2Request>().Single();
+                Assert.Equal("100", login.stationId);
+                Assert.Equal("PSTN", login.stationType);
+                Assert.True(agent.IsLoggedIn);
+                Assert.False(agent.CanLogIn);
+                Assert.True(agent.AgentPermissions.canManageSkillAvailability);
+                Assert.Equal(new[] { "Sales", "Support" }, ((IEnumerable<dynamic>)agent.Skills).Select(s => (string)s.Item.name));
+                Assert.Equal("End of shift", agent.LogoutReasonCodes[0].Item.name);
+                Assert.Equal(new[] { "Ready", "Lunch" }, ((IEnumerable<dynamic>)agent.AgentStates).Select(s => (string)s.Item.name));
+                Assert.Equal(new[] { "LoginStarted", "LoginFinished", "SkillsChanged" }, events);
+
+                agent.SelectAllSkillsCommand.Execute(null);
+                agent.SetActiveSkillsCommand.Execute(null);
+                Assert.Equal(new long?[] { 5, 6 }, a.Stand.ActiveSkills);
+            }
+        }
+
+        [Fact]
+        public void AFailedLoginLeavesTheAgentLoggedOutAndReportsTheMessage()
+        {
+            using (var a = new Adapter())
+            {
+                dynamic agent = Start(a);
+                agent.ForceLogout = true;
+                LogIn(a, agent, "wrong");
+
+                Assert.False(agent.IsLoggedIn);
+                Assert.True(agent.CanLogIn);
+                Assert.False(agent.ForceLogout);
+                Assert.True(a.Stand.Requests.OfType<loginAsync2Request>().Single().force);
+                Assert.Equal("Invalid user name or password", ((loginProcessFinished)payloads[events.IndexOf("LoginFinished")]).message);
+                Assert.DoesNotContain("SkillsChanged", events);
+
+                agent.LogoutCommand.Execute(0L);
+                Assert.Empty(a.Stand.Requests.OfType<logoutRequest>());
+            }
+        }
+
+        [Fact]
+        public void ReadyAndNotReadyReachTheAdapterAndTheStateFollows()
+        {
+            using (var a = new Adapter())
+            {
+                dynamic agent = Start(a);
+                LogIn(a, agent, "secret");
+                events.Clear();
+
+                agent.SetAgentStateCommand.Execute(agent.AgentStates[0].Item);
+                a.Utils.DispatchEvent(a.Next(), (object)agent);
+                Assert.Equal(0, a.Stand.Requests.OfType<setReadyStateRequest>().Single().stateId);
+                Assert.Equal("Ready", agent.CurrentAgentState);
+                Assert.Equal(0, agent.SelectedReadyState.id);
+
+                agent.SetAgentStateCommand.Execute(agent.AgentStates[1].Item);
+                a.Utils.DispatchEvent(a.Next(), (object)agent);
+                Assert.Equal(21, a.Stand.Requests.OfType<setNotReadyStateRequest>().Single().reasonId);
+                Assert.Equal("Lunch", agent.CurrentAgentState);
+                Assert.Equal(3, agent.SelectedReadyState.id);
+                Assert.Equal(new[] { "AgentStateChanged", "AgentStateChanged" }, events);
+
+                var custom = CustomReadyState();
+                agent.SetAgentStateCommand.Execute(custom);
+                Assert.Equal("SetAgentStateEx", events.Last());
+                Assert.Same(custom, payloads.Last());
+                Assert.Single(a.Stand.Requests.OfType<setReadyStateRequest>());
+            }
+        }
+
+        [Fact]
+        public void LogoutWithAReasonCodeOffersTheLoginAgain()
+        {
+            using (var a = new Adapter())
+            {
+                dynamic agent = Start(a);
+                LogIn(a, agent, "secret");
+                events.Clear();
+
+                agent.LogoutCommand.Execute(agent.LogoutReasonCodes[0].Item);
+                Assert.True(agent.IsLoggingOut);
+                Assert.Equal(11, a.Stand.Requests.OfType<logoutRequest>().Single().reasonId);
+                a.Utils.DispatchEvent(a.Next(), (object)agent);
+
+                Assert.False(agent.IsLoggedIn);
+                Assert.False(agent.IsLoggingOut);
+                Assert.True(agent.CanLogIn);
+                Assert.Equal(new[] { "LogoutInit", "LogoutStarted", "LogoutFinished", "LoginInit" }, events);
+            }
+        }
+
+        [Fact]
+        public void APasswordChangeSendsTheGivenPasswordOrElseThePasswordProperty()
+        {
+            using (var a = new Adapter())
+            {
+                dynamic agent = Start(a);
+                agent.ChangePasswordCommand.Execute("fresh");
+                Assert.Equal("fresh", a.Stand.Password);
+
+                agent.Password = "typed";
+                agent.ChangePasswordCommand.Execute(null);
+                Assert.Equal("typed", a.Stand.Password);
+            }
+        }
+    }
+}
