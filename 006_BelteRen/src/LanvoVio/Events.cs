@@ -489,6 +489,20 @@ namespace BelteRen.LanvoVio {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:events_v2.agent.api.quavanor.com")]
     public class callWrapupTimerStarted : @event {
+        
+        private long timeoutField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long timeout {
+            get {
+                return this.timeoutField;
+            }
+            set {
+                this.timeoutField = value;
+                this.RaisePropertyChanged("timeout");
+            }
+        }
     }
     
     /// <remarks/>

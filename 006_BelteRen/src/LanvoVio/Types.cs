@@ -121,6 +121,8 @@ namespace BelteRen.LanvoVio {
         
         private bool transferField;
         
+        private long campaignIdField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string callSessionId {
@@ -181,6 +183,18 @@ namespace BelteRen.LanvoVio {
             }
         }
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long campaignId {
+            get {
+                return this.campaignIdField;
+            }
+            set {
+                this.campaignIdField = value;
+                this.RaisePropertyChanged("campaignId");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -189,6 +203,37 @@ namespace BelteRen.LanvoVio {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+    
+    /// <summary>
+    /// The codes of callInfo.callType. Outbound (1), inbound (2) and agent call (4) are codes that
+    /// CallTypeConvertor names; it names none for the others, which take codes after its 7.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:types_v2.agent.api.quavanor.com")]
+    public enum callType {
+        
+        /// <remarks/>
+        AGENT_VOICE_CALL_OUTBOUND = 1,
+        
+        /// <remarks/>
+        AGENT_VOICE_CALL_INBOUND = 2,
+        
+        /// <remarks/>
+        AGENT_VOICE_CALL_CONSULT = 4,
+        
+        /// <remarks/>
+        DIAL_3_WAY = 8,
+        
+        /// <remarks/>
+        PREVIEW_CALL_MANUAL = 9,
+        
+        /// <remarks/>
+        EMAIL_INBOUND_WITH_VOICE = 10,
+        
+        /// <remarks/>
+        EMAIL_OUTBOUND_WITH_VOICE = 11,
     }
     
     /// <remarks/>
@@ -928,7 +973,58 @@ namespace BelteRen.LanvoVio {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:types_v2.agent.api.quavanor.com")]
-    public class cavFullValue : object {
+    public class cavFullValue : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string groupField;
+        
+        private string nameField;
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string group {
+            get {
+                return this.groupField;
+            }
+            set {
+                this.groupField = value;
+                this.RaisePropertyChanged("group");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
