@@ -107,7 +107,7 @@ namespace Tests.BelteRen
             a.Stand.Details = new userDetails { domain = "example" };
         }
 
-        static SoftphoneViewModel Start(Adapter a)
+        internal static SoftphoneViewModel Start(Adapter a)
         {
             a.Connect();
             a.Utils.InitializeSoftphoneViewModel();
