@@ -171,7 +171,9 @@ namespace BelteRen
         public void InitializeSoftphoneViewModel()
         {
             var catalog = new AggregateCatalog();
-            string dir = System.IO.Path.GetDirectoryName(typeof(LanvoVioUtilities).Assembly.Location);
+            // CodeBase is where the add-in is installed; Location is a shadow copy's folder where the
+            // host shadow-copies assemblies, and holds BelteRen alone.
+            string dir = System.IO.Path.GetDirectoryName(new Uri(typeof(LanvoVioUtilities).Assembly.CodeBase).LocalPath);
             // Per file rather than a DirectoryCatalog, so that types which cannot load here (WPF
             // ones where WPF is absent) are left out instead of failing the whole composition.
             foreach (string file in System.IO.Directory.GetFiles(dir, "*.dll"))
