@@ -101,7 +101,8 @@ namespace LanvoVio.Messaging
 
         /// <summary>
         /// SendMessageInit carries the recipient's name to the listener, which puts the text to
-        /// send in its place, or null to send nothing.
+        /// send in its place, or null to send nothing; with no listener the name is left there and
+        /// nothing is sent.
         /// </summary>
         void SendMessageCommand_Executed(object state)
         {
