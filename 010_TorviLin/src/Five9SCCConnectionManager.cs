@@ -201,7 +201,7 @@ namespace TorviLin
 
         /// <summary>
         /// Queued messages always go out before the new one, to keep their order; a failed send
-        /// stops the flush and leaves the rest queued at the head.
+        /// stops the flush, leaves the rest queued at the head and queues the new one behind them.
         /// </summary>
         void SendMessage(SccOutgoingMessage message)
         {
@@ -227,7 +227,8 @@ namespace TorviLin
                             else
                             {
                                 log.Info("Could not send message");
-                                //Retry later
+                                //Retry later, after the queued ones
+                                EnqueueMessage(message);
                                 return;
                             }
                         }
@@ -280,30 +281,38 @@ namespace TorviLin
             }
             else
             {
-                // Disconnecting is true only after Disconnect, so only a requested close clears
-                // connection; an unexpected close keeps it so the worker thread reconnects.
-                if (connection.Disconnecting)
-                {
-                    log.Info("SCC connection closed");
-                    connection.MessageReceivedEvent -= new SccConnection.MessageReceived(connection_MessageReceivedEvent);
-                    connection.ConnectionOpened -= new SccConnection.WebsocketOpened(connection_ConnectionOpened);
-                    connection.ConnectionClosed -= new SccConnection.WebsocketClosed(connection_ConnectionClosed);
-                    // With connection null, later sends go straight to the queue and the next
-                    // Login creates a new SccConnection.
-                    connection = null;
+                ConnectionClosed(sender, e);
+            }
+        }
 
-                    if (SccDisconnected != null)
-                    {
-                        SccDisconnected(sender, e);
-                    }
-                }
-                else
+        /// <summary>
+        /// The part of connection_ConnectionClosed that runs on the UI thread.
+        /// </summary>
+        internal void ConnectionClosed(object sender, EventArgs e)
+        {
+            // Disconnecting is true only after Disconnect, so only a requested close clears
+            // connection; an unexpected close keeps it so the worker thread reconnects.
+            if (connection.Disconnecting)
+            {
+                log.Info("SCC connection closed");
+                connection.MessageReceivedEvent -= new SccConnection.MessageReceived(connection_MessageReceivedEvent);
+                connection.ConnectionOpened -= new SccConnection.WebsocketOpened(connection_ConnectionOpened);
+                connection.ConnectionClosed -= new SccConnection.WebsocketClosed(connection_ConnectionClosed);
+                // With connection null, later sends go straight to the queue and the next
+                // Login creates a new SccConnection.
+                connection = null;
+
+                if (SccDisconnected != null)
                 {
-                    log.Info("SCC connection lost");
-                    if (SccConnectionLost != null)
-                    {
-                        SccConnectionLost(sender, e);
-                    }
+                    SccDisconnected(sender, e);
+                }
+            }
+            else
+            {
+                log.Info("SCC connection lost");
+                if (SccConnectionLost != null)
+                {
+                    SccConnectionLost(sender, e);
                 }
             }
         }
@@ -317,15 +326,23 @@ namespace TorviLin
             }
             else
             {
-                log.Info("SCC connection opened");
-                if (SccConnected != null)
-                {
-                    SccConnected(sender, e);
-                }
-
-                //do agent login with all queued messages sent after
-                SendMessage(apiCommunicator.AgentLoginCommand(useConfigForSccLogin));
+                ConnectionOpened(sender, e);
             }
+        }
+
+        /// <summary>
+        /// The part of connection_ConnectionOpened that runs on the UI thread.
+        /// </summary>
+        internal void ConnectionOpened(object sender, EventArgs e)
+        {
+            log.Info("SCC connection opened");
+            if (SccConnected != null)
+            {
+                SccConnected(sender, e);
+            }
+
+            //do agent login with all queued messages sent after
+            SendMessage(apiCommunicator.AgentLoginCommand(useConfigForSccLogin));
         }
 
         void CloseConnection()

@@ -260,7 +260,10 @@ namespace TorviLin
                 }
                 else
                 {
+                    // Between a lost socket and the next one (or with the server down) there is
+                    // no socket to close; the close callback still tells the owner it is closed.
                     log.Error("Websocket is already closed");
+                    websocket_Closed(this, new EventArgs());
                 }
             }
         }

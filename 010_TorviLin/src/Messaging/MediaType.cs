@@ -5,6 +5,6 @@ namespace TorviLin.Messaging
     /// </summary>
     public enum MediaType
     {
-        SOCIAL = 1, CHAT = 1000, AGENT_CHAT = 1010, EMAIL = 2000
+        SOCIAL = 1, CHAT = 1000, AGENT_CHAT = 1010, EMAIL = 2000, RightNow = 3000
     }
 }
