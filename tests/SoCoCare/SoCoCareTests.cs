@@ -209,5 +209,20 @@ namespace Tests.SoCoCare
             Reply();
             Assert.Equal("closed", server.Items["it-1"]);
         }
+
+        [Fact]
+        public void ADisconnectWithNoSocketStillReportsTheClose()
+        {
+            // As a logout between a lost socket and the next one: without the close the manager
+            // would keep the dead connection and reuse it at every later login.
+            var connection = new SccConnection();
+            bool closed = false;
+            connection.ConnectionClosed += (s, e) => closed = true;
+
+            connection.Disconnect();
+
+            Assert.True(closed);
+            Assert.True(connection.Disconnecting);
+        }
     }
 }
