@@ -157,12 +157,21 @@ namespace LanvoVio.SoCoCare
 
         #region Interaction Commands
 
+        /// <summary>
+        /// The interaction commands can always be given: transfers and dispositions made while the
+        /// server is out of reach are kept by the connection and sent once it is back.
+        /// </summary>
+        private bool InteractionCommand_CanExecute()
+        {
+            return true;
+        }
+
         /// <summary>Accepts an offered Interaction.</summary>
         public ICommand AcceptInteractionCommand
         {
             get
             {
-                return _acceptInteractionCommand ?? (_acceptInteractionCommand = new RelayCommand(param => AcceptInteractionCommand_Executed(param), param => true));
+                return _acceptInteractionCommand ?? (_acceptInteractionCommand = new RelayCommand(param => AcceptInteractionCommand_Executed(param), param => InteractionCommand_CanExecute()));
             }
         }
 
@@ -176,7 +185,7 @@ namespace LanvoVio.SoCoCare
         {
             get
             {
-                return _rejectInteractionCommand ?? (_rejectInteractionCommand = new RelayCommand(param => RejectInteractionCommand_Executed(param), param => true));
+                return _rejectInteractionCommand ?? (_rejectInteractionCommand = new RelayCommand(param => RejectInteractionCommand_Executed(param), param => InteractionCommand_CanExecute()));
             }
         }
 
@@ -185,14 +194,11 @@ namespace LanvoVio.SoCoCare
             SccEventHandlers.RejectInteraction(((Interaction)state).ItemId);
         }
 
-        // Transfers and dispositions can always be given: while the server is out of reach the
-        // connection keeps them and sends them once it is back.
-
         public ICommand TransferInteractionToAgentCommand
         {
             get
             {
-                return _transferInteractionToAgentCommand ?? (_transferInteractionToAgentCommand = new RelayCommand(param => TransferInteractionToAgentCommand_Executed(param), param => true));
+                return _transferInteractionToAgentCommand ?? (_transferInteractionToAgentCommand = new RelayCommand(param => TransferInteractionToAgentCommand_Executed(param), param => InteractionCommand_CanExecute()));
             }
         }
 
@@ -207,7 +213,7 @@ namespace LanvoVio.SoCoCare
         {
             get
             {
-                return _transferInteractionToGroupCommand ?? (_transferInteractionToGroupCommand = new RelayCommand(param => TransferInteractionToGroupCommand_Executed(param), param => true));
+                return _transferInteractionToGroupCommand ?? (_transferInteractionToGroupCommand = new RelayCommand(param => TransferInteractionToGroupCommand_Executed(param), param => InteractionCommand_CanExecute()));
             }
         }
 
@@ -225,8 +231,13 @@ namespace LanvoVio.SoCoCare
         {
             get
             {
-                return _enqueueInteractionCommand ?? (_enqueueInteractionCommand = new RelayCommand(param => Dispose((RnInteractionItem)param, IS_CLOSE.OPEN), param => true));
+                return _enqueueInteractionCommand ?? (_enqueueInteractionCommand = new RelayCommand(param => EnqueueInteractionCommand_Executed(param), param => InteractionCommand_CanExecute()));
             }
+        }
+
+        private void EnqueueInteractionCommand_Executed(object state)
+        {
+            SetDisposition((RnInteractionItem)state, IS_CLOSE.OPEN);
         }
 
         /// <summary>Closes the item with a closing disposition.</summary>
@@ -234,14 +245,19 @@ namespace LanvoVio.SoCoCare
         {
             get
             {
-                return _setDispositionCommand ?? (_setDispositionCommand = new RelayCommand(param => Dispose((RnInteractionItem)param, IS_CLOSE.CLOSE), param => true));
+                return _setDispositionCommand ?? (_setDispositionCommand = new RelayCommand(param => SetDispositionCommand_Executed(param), param => InteractionCommand_CanExecute()));
             }
+        }
+
+        private void SetDispositionCommand_Executed(object state)
+        {
+            SetDisposition((RnInteractionItem)state, IS_CLOSE.CLOSE);
         }
 
         /// <summary>
         /// Sends the first of the server's dispositions of the kind asked for, -1 if it gave none.
         /// </summary>
-        private void Dispose(RnInteractionItem item, IS_CLOSE kind)
+        private void SetDisposition(RnInteractionItem item, IS_CLOSE kind)
         {
             log.Info("SetDisposition " + kind + ": " + item.RightnowId);
             AgentDispositionBody disposition = (Dispositions ?? new List<AgentDispositionBody>()).FirstOrDefault(d => d.isClose == (int)kind);

@@ -62,7 +62,7 @@ namespace Tests.SoCoCare
             int opened = server.Opened;
             module.LoginCommand.Execute(null);
             Assert.True(SpinWait.SpinUntil(() => server.Opened > opened, 5000));
-            Thread.Sleep(200); // the client reads the handshake's answer
+            Thread.Sleep(300); // the client reads the handshake's answer
             module.SccEventHandlers.ConnectionOpened(null, EventArgs.Empty);
         }
 
