@@ -165,13 +165,14 @@ namespace BelteRen
         }
 
         /// <summary>
-        /// Composes this instance from every assembly in this library's folder, which fills
-        /// Five9SoftphoneViewModel. It fails if no single export matches.
+        /// Composes this instance from every assembly in the folder this library was installed in
+        /// (not that of a shadow copy), which fills Five9SoftphoneViewModel. It fails if no single
+        /// export matches.
         /// </summary>
         public void InitializeSoftphoneViewModel()
         {
             var catalog = new AggregateCatalog();
-            string dir = System.IO.Path.GetDirectoryName(typeof(LanvoVioUtilities).Assembly.Location);
+            string dir = System.IO.Path.GetDirectoryName(new Uri(typeof(LanvoVioUtilities).Assembly.CodeBase).LocalPath);
             // Per file rather than a DirectoryCatalog, so that types which cannot load here (WPF
             // ones where WPF is absent) are left out instead of failing the whole composition.
             foreach (string file in System.IO.Directory.GetFiles(dir, "*.dll"))
@@ -180,7 +181,7 @@ namespace BelteRen
                 try { types = Assembly.LoadFrom(file).GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
                 catch (BadImageFormatException) { continue; }
-                catalog.Catalogs.Add(new TypeCatalog(types));
+                catalog.Catalogs.Add(new TypeCatalog(types.Where(MembersLoad)));
             }
 
             try
@@ -193,6 +194,21 @@ namespace BelteRen
                 log.Error(string.Format("Exception for typename {0}, Source {1}, Data: {2}", tle.TypeName, tle.Source, tle.Data.ToString()));
                 throw;
             }
+        }
+
+        /// <summary>
+        /// False for a type that loads but whose members cannot (a WPF property or field type
+        /// where WPF is absent): composing it would fail.
+        /// </summary>
+        private static bool MembersLoad(Type type)
+        {
+            try
+            {
+                foreach (var part in new TypeCatalog(type).Parts)
+                    part.ExportDefinitions.Count();
+                return true;
+            }
+            catch (TypeLoadException) { return false; }
         }
 
         private agentPortClient _agentBridgeClient;
