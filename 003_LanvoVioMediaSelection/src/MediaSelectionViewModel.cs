@@ -1,4 +1,5 @@
 using System.ComponentModel.Composition;
+using System.Linq;
 using Five9CommonLib;
 using System.Windows.Input;
 
@@ -15,8 +16,8 @@ namespace LanvoVio.MediaSelection
     {
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(MediaSelectionViewModel));
         /// <summary>
-        /// These values are used as positions in MediaSources, so their order must match the order
-        /// in which the getter adds items: call, then voicemail, then text.
+        /// These values are the ids of the items in MediaSources, by which MediaSource finds them:
+        /// the voicemail item is there only with the permission, so positions differ.
         /// </summary>
         private enum READY_STATE { CALL, VOICEMAIL, TEXT };
         private const int CUSTOM_READY_STATE_ID = 4;
@@ -100,6 +101,15 @@ namespace LanvoVio.MediaSelection
             }
         }
 
+        /// <summary>
+        /// The item of a ready state; without it (no voicemail permission) a detached item, never
+        /// ticked, that nothing shows.
+        /// </summary>
+        private SelectionItem<readyStateValue> MediaSource(READY_STATE state)
+        {
+            return this.MediaSources.FirstOrDefault(source => source.Item.id == (long)state) ?? new SelectionItem<readyStateValue>(null);
+        }
+
         public bool IsVisibleTextStateEnabled
         {
             get
@@ -123,9 +133,9 @@ namespace LanvoVio.MediaSelection
                 // Compares the last visible state with the current checkbox selections. It is true
                 // when any one channel differs, for example visible text=false while the text item
                 // is ticked.
-                bool changed = (this.visibleReadyState.text != this.MediaSources[(int)READY_STATE.TEXT].IsSelected) ||
-                                   (this.visibleReadyState.voicemail != this.MediaSources[(int)READY_STATE.VOICEMAIL].IsSelected) ||
-                                   (this.visibleReadyState.call != this.MediaSources[(int)READY_STATE.CALL].IsSelected);
+                bool changed = (this.visibleReadyState.text != this.MediaSource(READY_STATE.TEXT).IsSelected) ||
+                                   (this.visibleReadyState.voicemail != this.MediaSource(READY_STATE.VOICEMAIL).IsSelected) ||
+                                   (this.visibleReadyState.call != this.MediaSource(READY_STATE.CALL).IsSelected);
 
                 log.Info("ReadyStateChanged: " + changed.ToString());
 
@@ -209,9 +219,9 @@ namespace LanvoVio.MediaSelection
             // executed.
             readyStateValueCommon setState = new readyStateValueCommon
             {
-                call = this.MediaSources[(int)READY_STATE.CALL].IsSelected,
-                voicemail = this.MediaSources[(int)READY_STATE.VOICEMAIL].IsSelected,
-                text = this.MediaSources[(int)READY_STATE.TEXT].IsSelected
+                call = this.MediaSource(READY_STATE.CALL).IsSelected,
+                voicemail = this.MediaSource(READY_STATE.VOICEMAIL).IsSelected,
+                text = this.MediaSource(READY_STATE.TEXT).IsSelected
             };
 
             log.Info(string.Format("SetReadyState - Executed: call: {0}, vm: {1}, text: {2}", setState.call, setState.voicemail, setState.text));
@@ -246,9 +256,9 @@ namespace LanvoVio.MediaSelection
         {
             log.Info("RefreshMediaSources - Executed: " + state);
             // Moves the visible state back into the checkboxes, discarding any unsent ticks.
-            this.MediaSources[(int)READY_STATE.CALL].IsSelected = this.visibleReadyState.call;
-            this.MediaSources[(int)READY_STATE.VOICEMAIL].IsSelected = this.visibleReadyState.voicemail;
-            this.MediaSources[(int)READY_STATE.TEXT].IsSelected = this.visibleReadyState.text;
+            this.MediaSource(READY_STATE.CALL).IsSelected = this.visibleReadyState.call;
+            this.MediaSource(READY_STATE.VOICEMAIL).IsSelected = this.visibleReadyState.voicemail;
+            this.MediaSource(READY_STATE.TEXT).IsSelected = this.visibleReadyState.text;
         }
 
         private ICommand _changeVisibleReadyStateCommand;
@@ -352,14 +362,14 @@ namespace LanvoVio.MediaSelection
 
         private void SetTextReadyCommand_Executed(object state)
         {
-            log.Info("SetTextReady. Current state: " + MediaSources[(int)READY_STATE.TEXT].IsSelected);
+            log.Info("SetTextReady. Current state: " + MediaSource(READY_STATE.TEXT).IsSelected);
             // Sends the request even when the box is already ticked if the actual state is not yet
             // text-ready. This lets the server catch up with what the agent sees.
-            if (!MediaSources[(int)READY_STATE.TEXT].IsSelected || !actualReadyState.text)
+            if (!MediaSource(READY_STATE.TEXT).IsSelected || !actualReadyState.text)
             {
                 // The tick is set before SetReadyState runs, because that command reads the
                 // selections to build the request.
-                MediaSources[(int)READY_STATE.TEXT].IsSelected = true;
+                MediaSource(READY_STATE.TEXT).IsSelected = true;
                 SetReadyStateCommand.Execute(null);
             }
         }
@@ -388,14 +398,14 @@ namespace LanvoVio.MediaSelection
 
         private void SetTextNotReadyCommand_Executed(object state)
         {
-            log.Info("SetTextNotReady. Current state: " + MediaSources[(int)READY_STATE.TEXT].IsSelected);
+            log.Info("SetTextNotReady. Current state: " + MediaSource(READY_STATE.TEXT).IsSelected);
             // Only the ticked state is checked here, so clearing an already cleared box sends
             // nothing to the server.
-            if (MediaSources[(int)READY_STATE.TEXT].IsSelected)
+            if (MediaSource(READY_STATE.TEXT).IsSelected)
             {
                 // The tick is cleared before SetReadyState runs so that the request carries
                 // text=false.
-                MediaSources[(int)READY_STATE.TEXT].IsSelected = false;
+                MediaSource(READY_STATE.TEXT).IsSelected = false;
                 SetReadyStateCommand.Execute(null);
             }
         }
