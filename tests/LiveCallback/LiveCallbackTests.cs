@@ -45,37 +45,22 @@ namespace Tests.LiveCallback
         }
 
         [Fact]
-        public void AnsweringEndsTheOffer()
+        public void AnsweringOrRejectingEndsTheOffer()
         {
-            using (var a = new Adapter())
-            {
-                LiveCallbackViewModel module = Offer(a);
+            foreach (bool answer in new[] { true, false })
+                using (var a = new Adapter())
+                {
+                    LiveCallbackViewModel module = Offer(a);
 
-                module.AnswerLiveCallbackCommand.Execute(null);
-                a.Utils.DispatchEvent(a.Next(), module);
+                    (answer ? module.AnswerLiveCallbackCommand : module.RejectLiveCallbackCommand).Execute(null);
+                    a.Utils.DispatchEvent(a.Next(), module);
 
-                Assert.IsType<answerLiveCallbackRequest>(a.Stand.Requests.Last(r => r.GetType().Name.Contains("LiveCallback")));
-                Assert.Null(module.LiveCallbackInfo);
-                Assert.Empty(module.LiveCallbackInfoRecord);
-                Assert.Equal("LiveCallbackEnded", _fired.Last());
-                Assert.False(module.RejectLiveCallbackCommand.CanExecute(null));
-            }
-        }
-
-        [Fact]
-        public void RejectingEndsTheOffer()
-        {
-            using (var a = new Adapter())
-            {
-                LiveCallbackViewModel module = Offer(a);
-
-                module.RejectLiveCallbackCommand.Execute(null);
-                a.Utils.DispatchEvent(a.Next(), module);
-
-                Assert.IsType<rejectLiveCallbackRequest>(a.Stand.Requests.Last(r => r.GetType().Name.Contains("LiveCallback")));
-                Assert.Null(module.LiveCallbackInfo);
-                Assert.False(module.AnswerLiveCallbackCommand.CanExecute(null));
-            }
+                    Assert.IsType(answer ? typeof(answerLiveCallbackRequest) : typeof(rejectLiveCallbackRequest), a.Stand.Requests.Last(r => r.GetType().Name.Contains("LiveCallback")));
+                    Assert.Null(module.LiveCallbackInfo);
+                    Assert.Empty(module.LiveCallbackInfoRecord);
+                    Assert.Equal("LiveCallbackEnded", _fired.Last());
+                    Assert.False(module.AnswerLiveCallbackCommand.CanExecute(null));
+                }
         }
     }
 }

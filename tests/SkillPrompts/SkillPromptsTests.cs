@@ -79,5 +79,22 @@ namespace Tests.SkillPrompts
                 Assert.IsType<skillPromptStopFailed>(_fired[1].Payload);
             }
         }
+
+        [Fact]
+        public void PromptsCanBePlayedOnACallWithThePermissionOnly()
+        {
+            using (var a = new Adapter())
+            {
+                a.Stand.Status = new agentBridgeStatus { onCall = true };
+                SkillPromptsViewModel module = LogIn(a);
+                var agent = a.Utils.Five9SoftphoneViewModel.Modules["Agent"];
+                Assert.False(module.CanPlaySkillPrompts);
+
+                a.Stand.Push(new permissionsUpdated { permissions = new agentPermission { canPlayPromptToCaller = true } });
+                a.Utils.DispatchEvent(a.Next(), agent);
+
+                Assert.True(module.CanPlaySkillPrompts);
+            }
+        }
     }
 }
