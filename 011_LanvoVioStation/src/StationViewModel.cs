@@ -496,7 +496,7 @@ namespace LanvoVio.Station
             bool result = (IsSoftphone || IsPSTN)
                 && (Available || stationRestartFailed)
                 && readyState != null && (readyState.id < 0 || readyState.id >= 2)
-                && !_softphoneViewModel.Module.Agent.Call.IsCallActive;
+                && !_softphoneViewModel.Module.Call.IsCallActive;
 
             return result;
         }
