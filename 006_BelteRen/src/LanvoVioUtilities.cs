@@ -165,13 +165,14 @@ namespace BelteRen
         }
 
         /// <summary>
-        /// Composes this instance from every assembly in this library's folder, which fills
-        /// Five9SoftphoneViewModel. It fails if no single export matches.
+        /// Composes this instance from every assembly in the folder this library was installed in
+        /// (not that of a shadow copy), which fills Five9SoftphoneViewModel. It fails if no single
+        /// export matches.
         /// </summary>
         public void InitializeSoftphoneViewModel()
         {
             var catalog = new AggregateCatalog();
-            string dir = System.IO.Path.GetDirectoryName(typeof(LanvoVioUtilities).Assembly.Location);
+            string dir = System.IO.Path.GetDirectoryName(new Uri(typeof(LanvoVioUtilities).Assembly.CodeBase).LocalPath);
             // Per file rather than a DirectoryCatalog, so that types which cannot load here (WPF
             // ones where WPF is absent) are left out instead of failing the whole composition.
             foreach (string file in System.IO.Directory.GetFiles(dir, "*.dll"))
