@@ -212,7 +212,8 @@ namespace Quavanor.RightNow.Cti
                 log.Info("RightNow Screen Pop BackgroundWorker popping Incident[" + _incidentId + "]");
                 Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.EditWorkspaceRecord(WorkspaceRecordType.Incident, _incidentId);
             }
-            else if (!String.IsNullOrEmpty(_ANI))
+            // With no ids both contact searches failed (the error ends DoWork): nothing to pop.
+            else if (!String.IsNullOrEmpty(_ANI) && _ids != null)
             {
                 log.Info("RightNow Screen Pop BackgroundWorker performing screen pop for ANI[" + _ANI + "]");
 
@@ -277,7 +278,7 @@ namespace Quavanor.RightNow.Cti
 
         /// <summary>
         /// Opens every record found for each Rightnow CAV; a table name that is not a
-        /// WorkspaceRecordType member leaves the type Unspecified.
+        /// WorkspaceRecordType member opens nothing.
         /// </summary>
         private void ShowRnCavScreenPop()
         {
@@ -290,10 +291,12 @@ namespace Quavanor.RightNow.Cti
                     WorkspaceRecordType parsed_table = WorkspaceRecordType.Unspecified;
                     try
                     {
-                        Enum.TryParse(cavObject.Key.Substring(0, cavObject.Key.IndexOf('.')), out parsed_table);
-                        foreach (long id in cavObject.Value)
+                        if (Enum.TryParse(cavObject.Key.Substring(0, cavObject.Key.IndexOf('.')), out parsed_table))
                         {
-                            Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.EditWorkspaceRecord(parsed_table, id);
+                            foreach (long id in cavObject.Value)
+                            {
+                                Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.EditWorkspaceRecord(parsed_table, id);
+                            }
                         }
                     }
                     catch (Exception ex)

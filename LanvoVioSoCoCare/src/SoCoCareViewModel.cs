@@ -255,13 +255,14 @@ namespace LanvoVio.SoCoCare
         }
 
         /// <summary>
-        /// Sends the first of the server's dispositions of the kind asked for, -1 if it gave none.
+        /// Sends the item's disposition, else the first of the server's dispositions of the kind
+        /// asked for, -1 if it gave none.
         /// </summary>
         private void SetDisposition(RnInteractionItem item, IS_CLOSE kind)
         {
             log.Info("SetDisposition " + kind + ": " + item.RightnowId);
             AgentDispositionBody disposition = (Dispositions ?? new List<AgentDispositionBody>()).FirstOrDefault(d => d.isClose == (int)kind);
-            SccEventHandlers.SetDisposition(ItemId(item), disposition == null ? -1 : disposition.id, (int)kind, item.MediaType);
+            SccEventHandlers.SetDisposition(ItemId(item), item.DispositionId != 0 ? item.DispositionId : disposition == null ? -1 : disposition.id, (int)kind, item.MediaType);
         }
 
         /// <summary>The server's id of the accepted item with this CRM id; the CRM id if none is.</summary>

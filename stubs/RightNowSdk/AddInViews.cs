@@ -1,11 +1,13 @@
 // Stand-in for the CRM agent desktop's add-in SDK, namespace RightNow.AddIns.AddInViews: the
 // contracts through which the host loads the add-ins (004, and the proxies of 008) and hands them its
-// global context, workspaces, records and chat session. Only the members the add-ins call or
+// global context (with the address of the CRM's Connect web service and the agent's credentials
+// for it), workspaces, records and chat session. Only the members the add-ins call or
 // implement; the host's own side of them is not rebuilt here.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Net;
 using System.Windows;
 using System.Windows.Forms;
 using RightNow.AddIns.Common;
@@ -122,6 +124,10 @@ namespace RightNow.AddIns.AddInViews
 		void LogMessage(string message);
 		IAutomationContext AutomationContext { get; }
 		int AccountId { get; }
+		/// <summary>The address of the CRM's Connect web service the add-ins query.</summary>
+		string ConnectUrl { get; }
+		/// <summary>The signed-in agent's credentials for that service.</summary>
+		NetworkCredential ConnectCredentials { get; }
 	}
 
 	public interface IAutomationContext

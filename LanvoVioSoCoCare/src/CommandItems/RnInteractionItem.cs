@@ -3,13 +3,15 @@ using TorviLin.Messaging;
 namespace LanvoVio.SoCoCare.CommandItems
 {
     /// <summary>
-    /// Parameter of EnqueueInteractionCommand and SetDispositionCommand: the CRM item and who sends it.
+    /// Parameter of EnqueueInteractionCommand and SetDispositionCommand: the CRM item, who sends it
+    /// and the disposition the CRM gave it (0 for none).
     /// </summary>
     public class RnInteractionItem
     {
         public string RightnowId { get; set; }
         public string FromEmail { get; set; }
         public MediaType MediaType { get; set; }
+        public int DispositionId { get; set; }
     }
 
     /// <summary>

@@ -170,8 +170,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model {
             // Readiness is restored only after the last open chat closes. It is also restored only
             // if the agent has not already made call or voicemail ready again.
             if (changedChatProperties.Count == 0) {
-                // previousVccReadyState is read here even when no chat ever saved it.
-                if (previousVccReadyState.call || previousVccReadyState.voicemail) {
+                // Only a state saved when the first chat opened is restored, and only once.
+                if (previousVccReadyState != null) {
                     if (!vvcOldReadyState.call && !vvcOldReadyState.voicemail) {
                         log.Info("Restore ready state");
 
@@ -179,6 +179,7 @@ namespace Quavanor.RightNow.Cti.RightNow.Model {
                         Five9ApplicationContext.Instance.Softphone.Module.MediaSelection.SetReadyStateCommand.Execute(null);
                     }
                 }
+                previousVccReadyState = null;
             }
         }
         

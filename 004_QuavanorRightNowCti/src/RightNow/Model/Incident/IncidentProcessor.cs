@@ -164,9 +164,6 @@ namespace Quavanor.RightNow.Cti.RightNow.Model.Incident
             }
         }
 
-        /// <summary>
-        /// The disposition argument is not passed on; the command receives only the incident ID.
-        /// </summary>
         public void Complete(IIncident incident, int rnDisposition)
         {
             try
@@ -179,7 +176,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model.Incident
                     Five9ApplicationContext.Instance.Softphone.Module.SoCoCare.SetDispositionCommand.Execute(new RnInteractionItem
                     {
                         RightnowId = incident.ID.ToString(),
-                        MediaType = MediaType.RightNow
+                        MediaType = MediaType.RightNow,
+                        DispositionId = rnDisposition
                     });
                 }
             }
