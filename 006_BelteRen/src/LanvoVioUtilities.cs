@@ -180,7 +180,7 @@ namespace BelteRen
                 try { types = Assembly.LoadFrom(file).GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
                 catch (BadImageFormatException) { continue; }
-                catalog.Catalogs.Add(new TypeCatalog(types));
+                catalog.Catalogs.Add(LoadableParts(types));
             }
 
             try
@@ -193,6 +193,18 @@ namespace BelteRen
                 log.Error(string.Format("Exception for typename {0}, Source {1}, Data: {2}", tle.TypeName, tle.Source, tle.Data.ToString()));
                 throw;
             }
+        }
+
+        /// <summary>
+        /// The types' parts; where reading their members fails (members that name WPF types where
+        /// WPF is absent), only the types whose members can be read.
+        /// </summary>
+        private static TypeCatalog LoadableParts(Type[] types)
+        {
+            Func<Type[], TypeCatalog> loaded = t => { var parts = new TypeCatalog(t); parts.Parts.Count(); return parts; };
+            try { return loaded(types); }
+            catch (Exception) { }
+            return new TypeCatalog(types.Where(t => { try { loaded(new[] { t }); return true; } catch (Exception) { return false; } }));
         }
 
         private agentPortClient _agentBridgeClient;
