@@ -28,7 +28,7 @@ namespace Quavanor.RightNow.Cti
                 // The flag must be set before LoginCommand runs, so the new login takes over the
                 // remote session.
                 _softphoneViewModel.Module.Agent.ForceLogout = true;
-                _softphoneViewModel.Module.LoginCommand.Execute(_softphoneViewModel.Module.Agent);
+                _softphoneViewModel.Module.Agent.LoginCommand.Execute(_softphoneViewModel.Module.Agent);
             }
             else
             {
@@ -71,11 +71,11 @@ namespace Quavanor.RightNow.Cti
             var result = maintenance.ShowDialog();
             // The notice id is set before the command runs so the acknowledgement refers to this
             // notice.
-            _softphoneViewModel.Module.MaintenanceInfo.MaintenanceNoticeId = noticeData.id;
+            _softphoneViewModel.Module.Maintenance.MaintenanceInfo.MaintenanceNoticeId = noticeData.id;
             // Closing the dialog without an explicit result (ShowDialog returns null) is sent as a
             // refusal, not an acknowledgement.
-            _softphoneViewModel.Module.MaintenanceInfo.Acknowledge = result ?? false;
-            _softphoneViewModel.Module.Maintenance.AcknowledgeMaintenanceCommand.Execute(_softphoneViewModel.Module.MaintenanceInfo);
+            _softphoneViewModel.Module.Maintenance.MaintenanceInfo.Acknowledge = result ?? false;
+            _softphoneViewModel.Module.Maintenance.AcknowledgeMaintenanceCommand.Execute(_softphoneViewModel.Module.Maintenance.MaintenanceInfo);
         }
         private void Maintenance_MaintenanceCanceled(object sender, Five9ModuleEventArgs args)
         {

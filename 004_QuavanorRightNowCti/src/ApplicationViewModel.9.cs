@@ -177,7 +177,7 @@ namespace Quavanor.RightNow.Cti
             {
                 // The logout reason code is read from the agent after the dialog closes, so it
                 // carries whatever the dialog bound into SelectedLogoutReasonCode.
-                _softphoneViewModel.Module.LogoutCommand.Execute(_softphoneViewModel.Module.Agent.SelectedLogoutReasonCode);
+                _softphoneViewModel.Module.Agent.LogoutCommand.Execute(_softphoneViewModel.Module.Agent.SelectedLogoutReasonCode);
             }
 
             // Returns true only when the user confirmed, letting callers tell whether logout was

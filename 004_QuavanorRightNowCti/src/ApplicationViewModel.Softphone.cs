@@ -111,6 +111,7 @@ namespace Quavanor.RightNow.Cti
                         RightNowChat.LoginCommand.Execute(null);
                     }
                 }
+                StartStatisticsModel();
             }
         }
 

@@ -250,12 +250,12 @@ namespace Quavanor.RightNow.Cti
 
                     if (reasonCode != null)
                     {
-                        Softphone.Module.LogoutCommand.Execute(Softphone.Module.Agent, reasonCode);
+                        Softphone.Module.Agent.LogoutCommand.Execute(reasonCode);
                     }
                     else
                     {
                         // With no matching name, 0L is passed in place of a reason code.
-                        Softphone.Module.LogoutCommand.Execute(Softphone.Module.Agent, 0L);
+                        Softphone.Module.Agent.LogoutCommand.Execute(0L);
                     }
 
                     this.isLogoutCalled = true;

@@ -498,7 +498,7 @@ namespace Quavanor.RightNow.Cti.UI
             try
             {
                 // Keep only the row for the logged-in agent's own username.
-                statisticsTable.DefaultView.RowFilter = "[Username] = '" + EscapeFilterValue(_softphoneViewModel.Module.AgentInfo.name) + "'";
+                statisticsTable.DefaultView.RowFilter = "[Username] = '" + EscapeFilterValue(_softphoneViewModel.AgentInfo.name) + "'";
             }
             catch (Exception ex)
             {
