@@ -202,7 +202,7 @@ namespace BelteRen
         /// </summary>
         private static TypeCatalog LoadableParts(Type[] types)
         {
-            Func<Type[], TypeCatalog> loaded = t => { var parts = new TypeCatalog(t); parts.Parts.Count(); return parts; };
+            Func<Type[], TypeCatalog> loaded = t => { var parts = new TypeCatalog(t); parts.Parts.Sum(p => p.ExportDefinitions.Count()); return parts; };
             try { return loaded(types); }
             catch (Exception) { }
             return new TypeCatalog(types.Where(t => { try { loaded(new[] { t }); return true; } catch (Exception) { return false; } }));
