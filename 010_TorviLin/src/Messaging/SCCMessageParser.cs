@@ -62,10 +62,11 @@ namespace TorviLin.Messaging
 
                 // Scans only assemblies whose full name starts with "Quavanor" and classes in the
                 // TorviLin.Messaging namespace. Nested response classes report that namespace too,
-                // so they are included.
+                // so they are included. Of an assembly whose types do not all load (the add-in's WPF
+                // views where WPF is absent), the types that load are scanned.
                 IEnumerable<Type> sccResponses = AppDomain.CurrentDomain.GetAssemblies().
                                                  Where(t => t.FullName.StartsWith("Quavanor")).
-                                                 SelectMany(t => t.GetTypes()).
+                                                 SelectMany(t => { try { return t.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } }).
                                                  Where(t => t.IsClass && t.Namespace == "TorviLin.Messaging");
 
                 foreach (Type type in sccResponses)
