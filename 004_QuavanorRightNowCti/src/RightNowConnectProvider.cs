@@ -20,8 +20,12 @@ namespace Quavanor.RightNow.Cti
         private readonly RightNowSyncPortClient _client;
 
         public RightNowConnectProvider()
+            : this(Five9ApplicationContext.Instance.RightNowGlobalContext)
         {
-            IGlobalContext context = Five9ApplicationContext.Instance.RightNowGlobalContext;
+        }
+
+        public RightNowConnectProvider(IGlobalContext context)
+        {
             BasicHttpBinding binding = new BasicHttpBinding(context.ConnectUrl.StartsWith("https", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
             binding.MaxReceivedMessageSize = Int32.MaxValue;
             _client = new RightNowSyncPortClient(binding, new EndpointAddress(context.ConnectUrl));

@@ -1,9 +1,9 @@
 // Stand-in for the CRM agent desktop (the host) as the add-ins see it: the global context it hands
 // them (the signed-in account, the address of the CRM's Connect web service and the credentials for
 // it, a log), and the automation context, which records the records it is asked to open, create or
-// report on, keeps the editors opened, and holds the workspace in front. A workspace holds its
-// record; a test loads, saves and closes it, raising the events the host raises then. Records raise
-// PropertyChanged when a field is set.
+// report on, keeps the editors opened, and holds the workspace in front (which a test sets). A
+// workspace holds its record; a test saves and closes it, raising the events the host raises then.
+// Records raise PropertyChanged when a field is set.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -57,14 +57,6 @@ namespace Stubs.RightNowHost
 
         public event EventHandler<EditorTabChangedEventArgs> CurrentEditorTabChanged;
 
-        /// <summary>Brings a workspace to the front, as the agent does by choosing its tab.</summary>
-        public void Focus(IRecordContext workspace, string oldTabIdentifier, string newTabIdentifier)
-        {
-            CurrentWorkspace = workspace;
-            if (CurrentEditorTabChanged != null)
-                CurrentEditorTabChanged(this, new EditorTabChangedEventArgs(oldTabIdentifier, newTabIdentifier));
-        }
-
         public void OpenEditor(IContentPaneControl editor)
         {
             _editors[editor.UniqueID] = editor;
@@ -116,8 +108,7 @@ namespace Stubs.RightNowHost
         }
 
         public WorkspaceRecordType WorkspaceType { get; private set; }
-        /// <summary>The record, null until loaded when the workspace was opened empty.</summary>
-        public IWorkspaceRecord Record { get; set; }
+        public IWorkspaceRecord Record { get; private set; }
 
         public event EventHandler DataLoaded;
         public event CancelEventHandler Saving;
@@ -127,13 +118,6 @@ namespace Stubs.RightNowHost
         public IWorkspaceRecord GetWorkspaceRecord(WorkspaceRecordType type)
         {
             return type == WorkspaceType ? Record : null;
-        }
-
-        public void Load(IWorkspaceRecord record)
-        {
-            Record = record;
-            if (DataLoaded != null)
-                DataLoaded(this, EventArgs.Empty);
         }
 
         /// <summary>Saves unless a Saving handler cancels; true when saved.</summary>

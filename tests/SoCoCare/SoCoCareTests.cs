@@ -18,15 +18,16 @@ using Xunit;
 namespace Tests.SoCoCare
 {
     /// <summary>
-    /// The SoCoCare module composed as the program composes it, its settings pointed at the chat
-    /// server stand-in. The connection's hops to the UI thread do not run under Mono: the tests
-    /// enter below them, at ConnectionOpened / ConnectionClosed and at DispatchEvent with the frames
-    /// the server sent.
+    /// The SoCoCare module composed as the program composes it, in a session with the chat server
+    /// stand-in. The connection's hops to the UI thread do not run under Mono: the tests enter below
+    /// them, at ConnectionOpened / ConnectionClosed and at DispatchEvent with the frames the server
+    /// sent.
     /// </summary>
     public class SoCoCareTests : IDisposable
     {
         private readonly Adapter a = new Adapter();
-        private readonly ChatServerStandIn server = new ChatServerStandIn();
+        private readonly ChatSession session;
+        private readonly ChatServerStandIn server;
         private readonly SoCoCareViewModel module;
         private readonly List<Five9ModuleEventArgs> events = new List<Five9ModuleEventArgs>();
 
@@ -42,60 +43,15 @@ namespace Tests.SoCoCare
             a.Utils.InitializeSoftphoneViewModel();
             var vm = a.Utils.Five9SoftphoneViewModel;
             vm.ModuleEvent += (s, e) => events.Add(e);
-            vm.AgentInfo = new agentInfo { name = "agent@x" };
-            vm.UserDetails = new userDetails { domain = "acme" };
-            module = (SoCoCareViewModel)vm.Modules["SoCoCare"];
-            module.SccWebSocketURL = server.Url;
-            module.RightNowAccountId = 42;
-            server.Agents["agent@x"] = null; // no Agent module here to give a password
+            session = new ChatSession(vm);
+            server = session.Server;
+            module = session.Module;
         }
 
         public void Dispose()
         {
-            module.SccEventHandlers.Logout();
-            server.Dispose();
+            session.Dispose();
             a.Dispose();
-        }
-
-        private void Open()
-        {
-            int opened = server.Opened;
-            module.LoginCommand.Execute(null);
-            Assert.True(SpinWait.SpinUntil(() => server.Opened > opened, 5000));
-            Thread.Sleep(300); // the client reads the handshake's answer
-            module.SccEventHandlers.ConnectionOpened(null, EventArgs.Empty);
-        }
-
-        private JObject Request()
-        {
-            JObject frame;
-            Assert.True(server.Received.TryTake(out frame, 5000));
-            return frame;
-        }
-
-        /// <summary>Hands the server's next frame to the module as the manager does on the UI thread.</summary>
-        private object Reply()
-        {
-            string frame;
-            Assert.True(server.Sent.TryTake(out frame, 5000));
-            object evt = SCCMessageParser.ParseJsonEvent(frame);
-            module._sccUtils.DispatchEvent(evt, module.SccEventHandlers);
-            return evt;
-        }
-
-        /// <summary>Logs in and takes the login's requests and their answers.</summary>
-        private void LogIn()
-        {
-            Open();
-            Assert.Equal(1000, Type(Request()));
-            for (int i = 0; i < 4; i++)
-                Reply();
-            Assert.Equal(new[] { 1200, 1105, 1750 }, new[] { Type(Request()), Type(Request()), Type(Request()) });
-        }
-
-        private static int Type(JObject frame)
-        {
-            return (int)frame["header"]["msgType"];
         }
 
         private IEnumerable<string> Events()
@@ -106,39 +62,39 @@ namespace Tests.SoCoCare
         [Fact]
         public void LoginSendsTheLoginFrameAndSuccessLogsTheAgentIn()
         {
-            Open();
+            session.Open();
 
-            JObject login = Request();
+            JObject login = session.Request();
             Assert.Equal(1000, (int)login["header"]["msgType"]);
             Assert.Equal("agent@x", (string)login["body"]["username"]);
             Assert.Equal("acme", (string)login["body"]["tenantId"]);
             Assert.Equal(42, (int)login["body"]["rightNowId"]);
             Assert.False(module.IsLoggedIn);
 
-            Reply();
+            session.Reply();
 
             Assert.True(module.IsLoggedIn);
             Assert.Equal(18000, ((SCCResponseMessages.AgentLoginResponse)events.Single(e => e.EventType == "AgentLoginResponse").Payload).status);
-            Assert.Equal(new[] { 1200, 1105, 1750 }, new[] { Type(Request()), Type(Request()), Type(Request()) });
+            Assert.Equal(new[] { 1200, 1105, 1750 }, new[] { ChatSession.Type(session.Request()), ChatSession.Type(session.Request()), ChatSession.Type(session.Request()) });
         }
 
         [Fact]
         public void ARefusedLoginOrAnInvalidSessionLeavesTheAgentLoggedOut()
         {
             server.Agents["agent@x"] = "other";
-            Open();
-            Assert.Equal(18001, ((SCCResponseMessages.AgentLoginResponse)Reply()).status);
+            session.Open();
+            Assert.Equal(18001, ((SCCResponseMessages.AgentLoginResponse)session.Reply()).status);
             Assert.False(module.IsLoggedIn);
             Assert.True(module.LoginCommand.CanExecute(null));
 
             server.Agents["agent@x"] = null;
             module.SccEventHandlers.ConnectionOpened(null, EventArgs.Empty); // as after a reconnect
             for (int i = 0; i < 4; i++)
-                Reply();
+                session.Reply();
             Assert.True(module.IsLoggedIn);
             server.DropSessions();
             module.RejectInteractionCommand.Execute(new Interaction { ItemId = "it-1" });
-            Assert.IsType<SCCResponseMessages.AgentInvalidSessionResponse>(Reply());
+            Assert.IsType<SCCResponseMessages.AgentInvalidSessionResponse>(session.Reply());
 
             Assert.False(module.IsLoggedIn);
             Assert.Equal(new[] { "AgentInvalidSessionResponse", "RejectPendingInteractions" }, Events().Skip(Events().Count() - 2));
@@ -147,15 +103,15 @@ namespace Tests.SoCoCare
         [Fact]
         public void AnOfferedItemPopsUpAndAcceptAndRejectReachTheServer()
         {
-            LogIn();
+            session.LogIn();
 
             server.Offer("it-1", "501", (int)MediaType.RightNow);
-            Reply();
+            session.Reply();
             var interaction = (Interaction)events.Last(e => e.EventType == "ShowInteractionScreenPop").Payload;
             Assert.Equal("501", interaction.RightnowId);
             module.AcceptInteractionCommand.Execute(interaction);
-            Assert.Equal("it-1", (string)Request()["body"]["itemId"]);
-            Reply();
+            Assert.Equal("it-1", (string)session.Request()["body"]["itemId"]);
+            session.Reply();
 
             Assert.Equal("accepted", server.Items["it-1"]);
             Assert.Equal(InteractionState.Open, module.AcceptedInteractions.Single().State);
@@ -163,10 +119,10 @@ namespace Tests.SoCoCare
             Assert.Equal("501", events.Last().Payload);
 
             server.Offer("it-2", "502", (int)MediaType.RightNow);
-            Reply();
+            session.Reply();
             module.RejectInteractionCommand.Execute(events.Last().Payload);
-            Assert.Equal(19502, Type(Request()));
-            Reply();
+            Assert.Equal(19502, ChatSession.Type(session.Request()));
+            session.Reply();
             Assert.Equal("rejected", server.Items["it-2"]);
             Assert.Equal("AgentRejectInteractionResponse", events.Last().EventType);
             Assert.Single(module.AcceptedInteractions);
@@ -179,17 +135,17 @@ namespace Tests.SoCoCare
             server.Dispositions.Add(Tuple.Create(5L, 1, "Solved"));
             bool disconnected = false;
             module.SccEventHandlers.SccDisconnected += (s, e) => disconnected = true;
-            LogIn();
+            session.LogIn();
             server.Offer("it-1", "501", (int)MediaType.RightNow);
-            Reply();
+            session.Reply();
             module.AcceptInteractionCommand.Execute(events.Last().Payload);
-            Request();
-            Reply();
+            session.Request();
+            session.Reply();
 
             a.Stand.Push(new logoutProcessFinished());
             a.Utils.DispatchEvent(a.Next(), module);
-            Assert.Equal(1001, Type(Request()));
-            Reply();
+            Assert.Equal(1001, ChatSession.Type(session.Request()));
+            session.Reply();
             Assert.False(module.IsLoggedIn);
             Assert.Equal("RejectPendingInteractions", events.Last().EventType);
             // The socket is closing: both wait, the second behind the first.
@@ -198,15 +154,15 @@ namespace Tests.SoCoCare
             module.SccEventHandlers.ConnectionClosed(null, EventArgs.Empty);
             Assert.True(disconnected);
 
-            Open();
-            Assert.Equal(1000, Type(Request()));
-            Reply();
-            JObject transfer = Request(), disposition = Request();
+            session.Open();
+            Assert.Equal(1000, ChatSession.Type(session.Request()));
+            session.Reply();
+            JObject transfer = session.Request(), disposition = session.Request();
             Assert.Equal(new[] { "1751", "it-1", "77", "Tier 2", "me@x", "3000" }, new[] { transfer["header"]["msgType"], transfer["body"]["itemId"], transfer["body"]["groupId"], transfer["body"]["groupName"], transfer["body"]["from"], transfer["body"]["mediaType"] }.Select(t => (string)t));
             Assert.Equal(new[] { "1101", "it-1", "5", "1" }, new[] { disposition["header"]["msgType"], disposition["body"]["itemId"], disposition["body"]["dispositionId"], disposition["body"]["isClose"] }.Select(t => (string)t));
-            Assert.Equal(1200, Type(Request()));
-            Reply();
-            Reply();
+            Assert.Equal(1200, ChatSession.Type(session.Request()));
+            session.Reply();
+            session.Reply();
             Assert.Equal("closed", server.Items["it-1"]);
         }
 
