@@ -27,7 +27,7 @@ namespace Tests.SoCoCare
             Module = (SoCoCareViewModel)vm.Modules["SoCoCare"];
             Module.SccWebSocketURL = Server.Url;
             Module.RightNowAccountId = 42;
-            Server.Agents["agent@x"] = null; // no Agent module here to give a password
+            Server.Agents["agent@x"] = null; // the Agent module has no password set
         }
 
         public void Open()

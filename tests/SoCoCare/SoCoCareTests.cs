@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using BelteRen;
 using BelteRen.LanvoVio;
@@ -33,12 +31,6 @@ namespace Tests.SoCoCare
 
         public SoCoCareTests()
         {
-            // The test run shadow-copies each assembly to a folder of its own; composition looks in
-            // BelteRen's, so the module and TorviLin are put there as the add-in folder has them.
-            string folder = Path.GetDirectoryName(typeof(LanvoVioUtilities).Assembly.Location);
-            foreach (Assembly assembly in new[] { typeof(SoCoCareViewModel).Assembly, typeof(Five9SCCUtilities).Assembly })
-                if (!File.Exists(Path.Combine(folder, Path.GetFileName(assembly.Location))))
-                    File.Copy(assembly.Location, Path.Combine(folder, Path.GetFileName(assembly.Location)));
             a.Connect();
             a.Utils.InitializeSoftphoneViewModel();
             var vm = a.Utils.Five9SoftphoneViewModel;

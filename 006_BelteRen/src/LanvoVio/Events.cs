@@ -46,6 +46,16 @@ namespace BelteRen.LanvoVio {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(conferenceParticipantRemoved))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(endOfPreviewingFailed))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(chatBroadcastMessageReceived))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(incomingVoicemail))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(voicemailAccepted))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(voicemailPostponed))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(voicemailResumed))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(voicemailEnded))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(maintenanceCanceled))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(callbacksChanged))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(callbackReminder))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(recordingsReceived))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(chatInvite))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(makeCallFailed))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(callError))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(conferenceCreateFailed))]
@@ -489,6 +499,20 @@ namespace BelteRen.LanvoVio {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:events_v2.agent.api.quavanor.com")]
     public class callWrapupTimerStarted : @event {
+        
+        private long timeoutField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long timeout {
+            get {
+                return this.timeoutField;
+            }
+            set {
+                this.timeoutField = value;
+                this.RaisePropertyChanged("timeout");
+            }
+        }
     }
     
     /// <remarks/>
@@ -820,6 +844,34 @@ namespace BelteRen.LanvoVio {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:events_v2.agent.api.quavanor.com")]
     public class readyStateChanged : @event {
+        
+        private readyStateValue stateField;
+        
+        private reasonCodeValue reasonField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public readyStateValue state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+                this.RaisePropertyChanged("state");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public reasonCodeValue reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+                this.RaisePropertyChanged("reason");
+            }
+        }
     }
     
     /// <remarks/>
