@@ -180,7 +180,7 @@ namespace BelteRen
                 try { types = Assembly.LoadFrom(file).GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
                 catch (BadImageFormatException) { continue; }
-                catalog.Catalogs.Add(LoadableParts(types));
+                catalog.Catalogs.Add(new TypeCatalog(types.Where(MembersLoad)));
             }
 
             try
@@ -196,15 +196,19 @@ namespace BelteRen
         }
 
         /// <summary>
-        /// The types' parts; where reading their members fails (members that name WPF types where
-        /// WPF is absent), only the types whose members can be read.
+        /// False for a type that loads but whose members cannot (a WPF property, field or
+        /// parameter type where WPF is absent): composing it would fail.
         /// </summary>
-        private static TypeCatalog LoadableParts(Type[] types)
+        private static bool MembersLoad(Type type)
         {
-            Func<Type[], TypeCatalog> loaded = t => { var parts = new TypeCatalog(t); parts.Parts.Count(); return parts; };
-            try { return loaded(types); }
-            catch (Exception) { }
-            return new TypeCatalog(types.Where(t => { try { loaded(new[] { t }); return true; } catch (Exception) { return false; } }));
+            try
+            {
+                foreach (var part in new TypeCatalog(type).Parts)
+                    part.ExportDefinitions.Concat(part.ImportDefinitions.Cast<object>()).Count();
+                return true;
+            }
+            catch (TypeLoadException) { return false; }
+            catch (System.IO.FileNotFoundException) { return false; }
         }
 
         private agentPortClient _agentBridgeClient;
