@@ -3,12 +3,11 @@ namespace LanvoVio.UI.Views
     public partial class AddCallbackDialog : DialogWindow
     {
         /// <summary>
-        /// The save command gets updateFlag: true updates the callback being edited, false adds a
-        /// new one.
+        /// updateFlag only names the window: the save command updates the callback when
+        /// CallbackInfo holds one loaded by EditCallbackCommand (it has an id) and adds it otherwise.
         /// </summary>
         public AddCallbackDialog(bool updateFlag)
         {
-            save.CommandParameter = updateFlag;
             if (updateFlag)
             {
                 Title = "Update Callback";

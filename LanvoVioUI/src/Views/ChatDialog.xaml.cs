@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 
 namespace LanvoVio.UI.Views
 {
@@ -8,13 +7,6 @@ namespace LanvoVio.UI.Views
     /// </summary>
     public partial class ChatDialog : DialogWindow
     {
-        private void Send_Click(object sender, RoutedEventArgs e)
-        {
-            dynamic chat = DataContext;
-            chat.SendMessageCommand.Execute(message.Text);
-            message.Clear();
-        }
-
         /// <summary>
         /// Closing the window leaves the chat.
         /// </summary>
