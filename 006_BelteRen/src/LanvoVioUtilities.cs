@@ -165,14 +165,13 @@ namespace BelteRen
         }
 
         /// <summary>
-        /// Composes this instance from every assembly in the folder this library was installed in
-        /// (not that of a shadow copy), which fills Five9SoftphoneViewModel. It fails if no single
-        /// export matches.
+        /// Composes this instance from every assembly in this library's folder, which fills
+        /// Five9SoftphoneViewModel. It fails if no single export matches.
         /// </summary>
         public void InitializeSoftphoneViewModel()
         {
             var catalog = new AggregateCatalog();
-            string dir = System.IO.Path.GetDirectoryName(new Uri(typeof(LanvoVioUtilities).Assembly.CodeBase).LocalPath);
+            string dir = System.IO.Path.GetDirectoryName(typeof(LanvoVioUtilities).Assembly.Location);
             // Per file rather than a DirectoryCatalog, so that types which cannot load here (WPF
             // ones where WPF is absent) are left out instead of failing the whole composition.
             foreach (string file in System.IO.Directory.GetFiles(dir, "*.dll"))
@@ -181,7 +180,7 @@ namespace BelteRen
                 try { types = Assembly.LoadFrom(file).GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
                 catch (BadImageFormatException) { continue; }
-                catalog.Catalogs.Add(LoadableParts(types));
+                catalog.Catalogs.Add(new TypeCatalog(types.Where(MembersLoad)));
             }
 
             try
@@ -197,15 +196,19 @@ namespace BelteRen
         }
 
         /// <summary>
-        /// The types' parts; where reading their members fails (members that name WPF types where
-        /// WPF is absent), only the types whose members can be read.
+        /// False for a type that loads but whose members cannot (a WPF property, field or
+        /// parameter type where WPF is absent): composing it would fail.
         /// </summary>
-        private static TypeCatalog LoadableParts(Type[] types)
+        private static bool MembersLoad(Type type)
         {
-            Func<Type[], TypeCatalog> loaded = t => { var parts = new TypeCatalog(t); parts.Parts.Sum(p => p.ExportDefinitions.Count()); return parts; };
-            try { return loaded(types); }
-            catch (Exception) { }
-            return new TypeCatalog(types.Where(t => { try { loaded(new[] { t }); return true; } catch (Exception) { return false; } }));
+            try
+            {
+                foreach (var part in new TypeCatalog(type).Parts)
+                    part.ExportDefinitions.Concat(part.ImportDefinitions.Cast<object>()).Count();
+                return true;
+            }
+            catch (TypeLoadException) { return false; }
+            catch (System.IO.FileNotFoundException) { return false; }
         }
 
         private agentPortClient _agentBridgeClient;
