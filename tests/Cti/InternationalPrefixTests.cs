@@ -1,38 +1,15 @@
-using System.IO;
-using System.Reflection;
 using System.Runtime.Serialization;
-using Mono.Cecil;
 using Xunit;
 
 namespace Tests.Cti
 {
     /// <summary>
     /// ApplicationViewModel.ApplyInternationalPrefix, the number the agent dials from a contact's
-    /// phone. Mono cannot load ApplicationViewModel (its fields are WPF windows), so the test loads a
-    /// copy of the add-in's assembly whose reference-type fields are retyped as object: the method
-    /// run is the add-in's own, unchanged. The class is named, not referenced: once Mono failed to
-    /// load it (composition reads every assembly in the folder), a reference to it fails too.
+    /// phone, run from the copy of the add-in's assembly that Mono can load (WithoutWpfFields).
     /// </summary>
     public class InternationalPrefixTests
     {
-        private static readonly object viewModel = LoadWithoutWpfFields("Quavanor.RightNow.Cti.WPF.dll", "Quavanor.RightNow.Cti.ApplicationViewModel");
-
-        private static object LoadWithoutWpfFields(string file, string typeName)
-        {
-            string folder = Path.GetDirectoryName(typeof(InternationalPrefixTests).Assembly.Location);
-            var resolver = new DefaultAssemblyResolver();
-            resolver.AddSearchDirectory(folder);
-            var assembly = AssemblyDefinition.ReadAssembly(Path.Combine(folder, file), new ReaderParameters { AssemblyResolver = resolver });
-            assembly.Name.Name = "WithoutWpfFields." + assembly.Name.Name;
-            foreach (FieldDefinition field in assembly.MainModule.GetType(typeName).Fields)
-            {
-                if (!field.FieldType.IsValueType)
-                    field.FieldType = assembly.MainModule.TypeSystem.Object;
-            }
-            var image = new MemoryStream();
-            assembly.Write(image);
-            return FormatterServices.GetUninitializedObject(Assembly.Load(image.ToArray()).GetType(typeName));
-        }
+        private static readonly object viewModel = FormatterServices.GetUninitializedObject(WithoutWpfFields.AddIn.GetType("Quavanor.RightNow.Cti.ApplicationViewModel"));
 
         private static string Dialed(string number)
         {

@@ -1,49 +1,24 @@
 using System;
 using System.Net;
-using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 using System.ServiceModel;
-using BelteRen;
 using BelteRen.LanvoVio;
 using BelteRen.Model;
-using Quavanor.RightNow.Cti;
 using Stubs.RightNowConnect;
 using Stubs.RightNowHost;
 using Tests.BelteRen;
-using Xunit;
+using Tests.Cti;
 
 namespace Tests.RightNow
 {
     /// <summary>
-    /// A fact about what runs through Five9ApplicationContext: skipped where that class cannot load,
-    /// as under Mono, which has no WPF for the views it holds.
-    /// </summary>
-    public sealed class AddInFactAttribute : FactAttribute
-    {
-        public AddInFactAttribute()
-        {
-            try
-            {
-                Load();
-            }
-            catch (Exception e)
-            {
-                Skip = "Five9ApplicationContext cannot load here: " + e.Message;
-            }
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void Load()
-        {
-            RuntimeHelpers.RunClassConstructor(typeof(Five9ApplicationContext).TypeHandle);
-        }
-    }
-
-    /// <summary>
-    /// The add-in's application context as the host starts it: the host stand-in's global context
-    /// (account 7, the Connect stand-in's address and credentials), the softphone composed against
-    /// the adapter stand-in, and the server configuration's defaults. The application context is one
-    /// per process, so the tests using it run one at a time (collection RightNow). Startup's connection
-    /// and its hops to the UI thread are entered below: the softphone and the view model are handed in.
+    /// The add-in's application context as the host starts it, in the copy of the add-in's assembly
+    /// that Mono can load: the host stand-in's global context (account 7, the Connect stand-in's
+    /// address and credentials), the softphone composed against the adapter stand-in, and the server
+    /// configuration's defaults. The application context is one per process, so the tests using it
+    /// run one at a time (collection RightNow). Startup's connection, its hops to the UI thread and
+    /// the view model's construction (WPF dialogs) are entered below: the softphone and the view
+    /// model with its settings are handed in.
     /// </summary>
     sealed class AddIn : IDisposable
     {
@@ -59,16 +34,22 @@ namespace Tests.RightNow
             A.Connect();
             A.Utils.InitializeSoftphoneViewModel();
             Softphone = A.Utils.Five9SoftphoneViewModel;
-            Five9ApplicationContext context = Five9ApplicationContext.Instance;
-            context.RightNowGlobalContext = Host;
-            typeof(Five9ApplicationContext).GetProperty("Softphone").SetValue(context, Softphone);
-            ApplicationViewModel settings = new ApplicationViewModel(new LanvoVioUtilities("Tests", new agentPortClient(new BasicHttpBinding(), new EndpointAddress(A.Stand.Address))))
-            {
-                IncidentIDFields = "Custom.IncidentId,Customer.IncidentId",
-                ContactIDFields = "Call.number,Customer.number1",
-                CreateNewContactIfNotFound = true
-            };
-            typeof(Five9ApplicationContext).GetProperty("ApplicationViewModel").SetValue(context, settings);
+            Type contextType = Class("Five9ApplicationContext");
+            object context = contextType.GetProperty("Instance").GetValue(null);
+            contextType.GetProperty("RightNowGlobalContext").SetValue(context, Host);
+            contextType.GetProperty("Softphone").SetValue(context, Softphone);
+            Type settingsType = Class("ApplicationViewModel");
+            object settings = FormatterServices.GetUninitializedObject(settingsType);
+            settingsType.GetProperty("IncidentIDFields").SetValue(settings, "Custom.IncidentId,Customer.IncidentId");
+            settingsType.GetProperty("ContactIDFields").SetValue(settings, "Call.number,Customer.number1");
+            settingsType.GetProperty("CreateNewContactIfNotFound").SetValue(settings, true);
+            contextType.GetProperty("ApplicationViewModel").SetValue(context, settings);
+        }
+
+        /// <summary>A class of the add-in (in the copy), by its name under Quavanor.RightNow.Cti.</summary>
+        public static Type Class(string name)
+        {
+            return WithoutWpfFields.AddIn.GetType("Quavanor.RightNow.Cti." + name, true);
         }
 
         /// <summary>A call starts with these variables ("Group.Name", value, ...), as the Call module takes it.</summary>

@@ -5,7 +5,6 @@ using System.Reflection;
 using BelteRen;
 using LanvoVio.SoCoCare;
 using Newtonsoft.Json.Linq;
-using Quavanor.RightNow.Cti.RightNow.Model;
 using RightNow.AddIns.Common;
 using Stubs.RightNowHost;
 using Tests.SoCoCare;
@@ -25,7 +24,7 @@ namespace Tests.RightNow
         private readonly AddIn addIn = new AddIn();
         private readonly ChatSession chat;
         private readonly List<Five9ModuleEventArgs> events = new List<Five9ModuleEventArgs>();
-        private readonly IncidentTabManager tabs;
+        private readonly dynamic tabs;
 
         public IncidentTests()
         {
@@ -35,7 +34,7 @@ namespace Tests.RightNow
             chat.Server.Dispositions.Add(Tuple.Create(6L, 0, "Later"));
             chat.Server.Groups["Tier 2"] = 77;
             chat.LogIn();
-            tabs = new IncidentTabManager();
+            tabs = Activator.CreateInstance(AddIn.Class("RightNow.Model.IncidentTabManager"));
         }
 
         public void Dispose()
@@ -77,7 +76,7 @@ namespace Tests.RightNow
             return new[] { ChatSession.Type(frame).ToString() }.Concat(fields.Select(field => (string)frame["body"][field])).ToArray();
         }
 
-        [AddInFact]
+        [Fact]
         public void AnIncidentSolvedWithADispositionCompletesItsInteraction()
         {
             Accept("it-1", 501);
@@ -97,7 +96,7 @@ namespace Tests.RightNow
             Assert.Equal(InteractionState.Completed, State(501));
         }
 
-        [AddInFact]
+        [Fact]
         public void AnAssigneeChangeTransfersTheIncidentToThatAgent()
         {
             addIn.Crm.Add("Account", 8, "Login", "bob", "Emails.Address", "bob@acme.com");
@@ -112,7 +111,7 @@ namespace Tests.RightNow
             Assert.Equal(InteractionState.Rejected, State(501));
         }
 
-        [AddInFact]
+        [Fact]
         public void AQueueChangeTransfersTheIncidentToTheQueuesGroup()
         {
             addIn.Crm.Add("Incident", 501, "Queue.Name", "Tier 2");
@@ -126,7 +125,7 @@ namespace Tests.RightNow
             Assert.Equal(new[] { "1751", "it-1", "77", "Tier 2", "agent@acme.com" }, Body(chat.Request(), "itemId", "groupId", "groupName", "from"));
         }
 
-        [AddInFact]
+        [Fact]
         public void AtLogoutTheAcceptedIncidentsAreQueuedAgain()
         {
             Accept("it-1", 501);
@@ -134,7 +133,7 @@ namespace Tests.RightNow
             Open(new HostIncident(501));
 
             // EnqueueAll asks the agent first (a WPF message box); the queueing below it:
-            object states = typeof(IncidentTabManager).GetField("incidentStateManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tabs);
+            object states = ((object)tabs).GetType().GetField("incidentStateManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tabs);
             object processor = states.GetType().GetField("incidentProcessor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(states);
             processor.GetType().GetMethod("EnqueueItems", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(processor, new object[] { chat.Module.AcceptedInteractions });
 

@@ -1,7 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Threading;
-using Quavanor.RightNow.Cti;
 using RightNow.AddIns.AddInViews;
 using RightNow.AddIns.Common;
 using Xunit;
@@ -13,7 +14,7 @@ namespace Tests.RightNow
     /// Connect stand-in and opens, creates or reports on records in the host stand-in.
     /// </summary>
     [Collection("RightNow")]
-    public class ScreenPopTests : System.IDisposable
+    public class ScreenPopTests : IDisposable
     {
         private readonly AddIn addIn = new AddIn();
 
@@ -24,7 +25,7 @@ namespace Tests.RightNow
 
         private void Pop()
         {
-            var worker = new RightNowScreenPopBackgroundWorker();
+            var worker = (BackgroundWorker)Activator.CreateInstance(AddIn.Class("RightNowScreenPopBackgroundWorker"));
             var done = new ManualResetEventSlim();
             worker.RunWorkerCompleted += (s, e) => done.Set();
             worker.RunWorkerAsync();
@@ -41,7 +42,7 @@ namespace Tests.RightNow
             return new KeyValuePair<WorkspaceRecordType, long>(type, id);
         }
 
-        [AddInFact]
+        [Fact]
         public void ACallNamingAnIncidentOpensIt()
         {
             addIn.Crm.Add("Contact", 11, "Phones.RawNumber", "5550102030");
@@ -52,7 +53,7 @@ namespace Tests.RightNow
             Assert.Equal(new[] { Record(WorkspaceRecordType.Incident, 314) }, Opened());
         }
 
-        [AddInFact]
+        [Fact]
         public void TheCallersOneContactIsOpened()
         {
             addIn.Crm.Add("Contact", 11, "Phones.RawNumber", "5550102030");
@@ -64,7 +65,7 @@ namespace Tests.RightNow
             Assert.Equal(new[] { Record(WorkspaceRecordType.Contact, 11) }, Opened());
         }
 
-        [AddInFact]
+        [Fact]
         public void SeveralContactsRunTheContactReportOnTheNumber()
         {
             addIn.Crm.Add("Contact", 11, "Phones.RawNumber", "5550102030");
@@ -80,7 +81,7 @@ namespace Tests.RightNow
             Assert.Empty(Opened());
         }
 
-        [AddInFact]
+        [Fact]
         public void NoContactCreatesOneWithTheNumber()
         {
             addIn.Crm.Add("Contact", 12, "Phones.RawNumber", "5550109999");
@@ -91,7 +92,7 @@ namespace Tests.RightNow
             Assert.Equal("(555) 010-2030", ((IContact)addIn.Host.Automation.Created.Single().Record).PhHome);
         }
 
-        [AddInFact]
+        [Fact]
         public void WhereTheRawNumberIsRefusedTheNumberAsStoredIsSearched()
         {
             addIn.Crm.Add("Contact", 13, "Phones.Number", "O'Brien \\ 555");
@@ -102,7 +103,7 @@ namespace Tests.RightNow
             Assert.Equal(new[] { Record(WorkspaceRecordType.Contact, 13) }, Opened());
         }
 
-        [AddInFact]
+        [Fact]
         public void WhenBothContactSearchesFailNothingIsPopped()
         {
             addIn.StartCall("Call.number", "(555) 010-2030");
@@ -113,7 +114,7 @@ namespace Tests.RightNow
             Assert.Empty(addIn.Host.Automation.Created);
         }
 
-        [AddInFact]
+        [Fact]
         public void RightnowVariablesOpenTheRecordsTheyMatchThatAreWorkspaceRecords()
         {
             addIn.Crm.Add("Incident", 21, "Subject", "Printer jam");
