@@ -197,4 +197,14 @@ namespace Stubs.RightNowHost
 
         public int? AcctID { get { return _acctId; } set { Set(ref _acctId, value, "AcctID"); } }
     }
+
+    public class HostChat : HostRecord, IChat
+    {
+        public HostChat(long id)
+        {
+            ID = id;
+        }
+
+        public long ID { get; private set; }
+    }
 }
