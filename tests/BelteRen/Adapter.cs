@@ -22,6 +22,7 @@ namespace Tests.BelteRen
 
         public Adapter()
         {
+            Assert.True(Tests.TorviLin.SccResponseClasses.Filled);
             Utils = new LanvoVioUtilities("Tests", new agentPortClient(new BasicHttpBinding(), new EndpointAddress(Stand.Address)));
             Utils.LanvoVioEventReceived += Received.Add;
             Utils.LanvoVioConnected += (s, e) => Connected.Release();

@@ -8,17 +8,27 @@ using Stubs.RightNowConnect;
 using Stubs.RightNowHost;
 using Tests.BelteRen;
 using Tests.Cti;
+using Xunit;
 
 namespace Tests.RightNow
 {
     /// <summary>
+    /// The test classes that share state of the process and so run one at a time: the add-in's
+    /// application context (one per process) and the chat/text server login, which TorviLin keeps in
+    /// static fields.
+    /// </summary>
+    [CollectionDefinition("Shared state")]
+    public class SharedState
+    {
+    }
+
+    /// <summary>
     /// The add-in's application context as the host starts it, in the copy of the add-in's assembly
     /// that Mono can load: the host stand-in's global context (account 7, the Connect stand-in's
     /// address and credentials), the softphone composed against the adapter stand-in, and the server
-    /// configuration's defaults. The application context is one per process, so the tests using it
-    /// run one at a time (collection RightNow). Startup's connection, its hops to the UI thread and
-    /// the view model's construction (WPF dialogs) are entered below: the softphone and the view
-    /// model with its settings are handed in.
+    /// configuration's defaults. The application context is one per process (collection Shared
+    /// state). Startup's connection, its hops to the UI thread and the view model's construction (WPF
+    /// dialogs) are entered below: the softphone and the view model with its settings are handed in.
     /// </summary>
     sealed class AddIn : IDisposable
     {

@@ -10,7 +10,7 @@ namespace Tests.RightNow
     /// Chat tabs and the agent's readiness for calls and voicemail, through the chat tab manager as
     /// the tab change handler drives it, with the MediaSelection module of the composed softphone.
     /// </summary>
-    [Collection("RightNow")]
+    [Collection("Shared state")]
     public class ChatTabTests : IDisposable
     {
         private readonly AddIn addIn = new AddIn();

@@ -18,7 +18,7 @@ namespace Tests.RightNow
     /// change handler drives it: shown, selected, saved and closed in the host stand-in, their
     /// interactions completed, transferred or queued again at the chat server stand-in.
     /// </summary>
-    [Collection("RightNow")]
+    [Collection("Shared state")]
     public class IncidentTests : IDisposable
     {
         private readonly AddIn addIn = new AddIn();

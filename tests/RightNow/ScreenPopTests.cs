@@ -13,7 +13,7 @@ namespace Tests.RightNow
     /// The screen pop worker as a call's start runs it: it reads the call's variables, asks the
     /// Connect stand-in and opens, creates or reports on records in the host stand-in.
     /// </summary>
-    [Collection("RightNow")]
+    [Collection("Shared state")]
     public class ScreenPopTests : IDisposable
     {
         private readonly AddIn addIn = new AddIn();

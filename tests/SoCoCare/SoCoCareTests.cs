@@ -21,6 +21,7 @@ namespace Tests.SoCoCare
     /// them, at ConnectionOpened / ConnectionClosed and at DispatchEvent with the frames the server
     /// sent.
     /// </summary>
+    [Collection("Shared state")]
     public class SoCoCareTests : IDisposable
     {
         private readonly Adapter a = new Adapter();

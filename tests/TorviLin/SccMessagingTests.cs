@@ -7,8 +7,14 @@ using static TorviLin.Messaging.SCCResponseMessages;
 
 namespace Tests.TorviLin
 {
+    [Collection("Shared state")]
     public class SccMessagingTests
     {
+        public SccMessagingTests()
+        {
+            Assert.True(SccResponseClasses.Filled);
+        }
+
         // A server frame goes the way the connection hands it on: PushJsonEvent parses it and
         // raises Five9SCCEventReceived with the response object.
         private static object Receive(string frame)
