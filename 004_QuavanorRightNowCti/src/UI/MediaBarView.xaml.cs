@@ -146,6 +146,11 @@ namespace Quavanor.RightNow.Cti.UI
             _viewModel.ShowDialpad();
         }
 
+        private void btnLogin_Click(object sender, RoutedEventArgs e)
+        {
+            _viewModel.ShowLoginDialog();
+        }
+
         private void btnLogout_Click(object sender, RoutedEventArgs e)
         {
             _viewModel.ShowLogoutDialog();
