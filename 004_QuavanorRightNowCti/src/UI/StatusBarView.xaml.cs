@@ -81,7 +81,7 @@ namespace Quavanor.RightNow.Cti.UI
                 // not cause rebinding.
                 if(value == _ACWBrush) return;
                 _ACWBrush = value;
-                PropertyChanged(this, new PropertyChangedEventArgs("ACWBrush"));
+                if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("ACWBrush"));
             }
         }
 
@@ -98,7 +98,7 @@ namespace Quavanor.RightNow.Cti.UI
             set
             {
                 _counter = value;
-                PropertyChanged(this, new PropertyChangedEventArgs("Counter"));
+                if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Counter"));
             }
         }
 
