@@ -24,7 +24,7 @@ namespace Quavanor.RightNow.Cti.UI
             // This is required to make the background of the WPF host transparent.
             this.BackColor = System.Drawing.Color.Transparent;
             // Fixed height because the host panel does not size itself to the WPF content; the
-            // three links need this room.
+            // links need this room.
             this.Height = 235;
 
             // Create the WPF view.
