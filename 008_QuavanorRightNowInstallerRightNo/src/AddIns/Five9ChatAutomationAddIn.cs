@@ -8,7 +8,8 @@ using RightNow.AddIns.AddInViews;
 
 namespace Quavanor.RightNow.Installer.RightNow.AddIns
 {
-    public class Five9ChatAutomationAddIn : AssemblyProxy, IChatAutomationClient
+    [AddIn( "Quavanor Proxy Chat Automation", Publisher = "Quavanor, Inc.", Version = "1.0.0.1" )]
+    public class Five9ChatAutomationAddIn : AssemblyProxy, IChatAutomationClient, IAddInControl
     {
 		
 		private const string className = "Quavanor.RightNow.Cti.RightNow.AddIns.Five9ChatAutomationAddIn";
@@ -35,5 +36,12 @@ namespace Quavanor.RightNow.Installer.RightNow.AddIns
             set { SetProperty( "ChatSession", value ); }
         }
 		#endregion
+		#region IAddInControl Members
+
+        public System.Windows.Forms.Control GetControl()
+        {
+			return (System.Windows.Forms.Control) CallMethod( "GetControl", null );
+		}
+        #endregion
     }
 }

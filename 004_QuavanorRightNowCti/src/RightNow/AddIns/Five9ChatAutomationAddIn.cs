@@ -3,7 +3,8 @@ using RightNow.AddIns.AddInViews;
 
 namespace Quavanor.RightNow.Cti.RightNow.AddIns
 {
-    public class Five9ChatAutomationAddIn : IChatAutomationClient
+    [AddIn("Quavanor Chat Automation", Version = "13.0.0.0")]
+    public class Five9ChatAutomationAddIn : IChatAutomationClient, IAddInControl
     {
         /// <summary>
         /// This logger is created from the media bar add-in's type, so its messages appear under
@@ -51,6 +52,21 @@ namespace Quavanor.RightNow.Cti.RightNow.AddIns
 
             log.Info("Five9ChatAutomationAddIn initialized.");
             return continueLoading;
+        }
+
+        private UI.ChatBarElementHost _chatBarElementHost;
+
+        /// <summary>
+        /// The chat bar over the chat view model; a single live instance is reused, as for the
+        /// other bars.
+        /// </summary>
+        public System.Windows.Forms.Control GetControl()
+        {
+            if (_chatBarElementHost == null || _chatBarElementHost.IsDisposed)
+            {
+                _chatBarElementHost = new UI.ChatBarElementHost();
+            }
+            return _chatBarElementHost;
         }
     }
 }
