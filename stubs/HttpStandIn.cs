@@ -1,5 +1,5 @@
 // Stand-in plumbing shared by the stand-ins: an HTTP listener on 127.0.0.1, at a port found free at
-// start, that hands each request, on a thread of its own (long polls wait there), to the service and
+// start or at the address given, that hands each request, on a thread of its own (long polls wait there), to the service and
 // writes back its answer. Stop and Start end and resume listening on the same port.
 using System;
 using System.Net;
@@ -13,12 +13,17 @@ namespace Stubs
     {
         private HttpListener _listener;
 
-        protected HttpStandIn(string path)
+        /// <param name="address">a path ("/x/"), served at a free port, or a whole address on this machine ("http://127.0.0.1:30059/")</param>
+        protected HttpStandIn(string address)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + path;
-            probe.Stop();
+            if (address.StartsWith("/"))
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + address;
+                probe.Stop();
+            }
+            Url = address;
             Start();
         }
 

@@ -1,5 +1,5 @@
 // Stand-in for the agent adapter: a plain SOAP 1.1 service over HTTP on 127.0.0.1 (a free port
-// chosen at start) serving the agentPort operations BelteRen calls, with the contract's own message
+// chosen at start, or the address given) serving the agentPort operations BelteRen calls, with the contract's own message
 // classes. It keeps a listener registry and an event queue per listener that checkEvent drains; the
 // version, status and agent answers are what a test sets, and a test pushes events with Push.
 // Every request message it answers is kept in Requests. The operations of each module stand in
@@ -26,7 +26,7 @@ namespace Stubs.AgentAdapter
         private readonly ConcurrentDictionary<string, BlockingCollection<@event>> _listeners = new ConcurrentDictionary<string, BlockingCollection<@event>>();
         private int _waiting;
 
-        public AgentAdapterStandIn() : base("/")
+        public AgentAdapterStandIn(string address = "/") : base(address)
         {
             Agents = new Dictionary<long, agentInfo>();
         }

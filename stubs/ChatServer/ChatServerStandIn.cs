@@ -1,6 +1,6 @@
 // Stand-in for the chat/text server: a plain WebSocket server (RFC 6455 text frames, written on a
 // TcpListener because Mono's HttpListener does not upgrade) on 127.0.0.1 at a port found free at
-// start, and on the same port the REST call `GET /scim/tenants/<name>/id`. One JSON object per
+// start or the port given, and on the same port the REST call `GET /scim/tenants/<name>/id`. One JSON object per
 // frame: requests come as {"header":{..},"body":{..}}, replies and pushes go out flat with msgType
 // and status. It keeps the agents and passwords, tenants, dispositions and items a test sets, logs
 // agents in and out, offers items (Offer) and tracks what becomes of them; every frame received and
@@ -21,12 +21,13 @@ namespace Stubs.ChatServer
 {
     public class ChatServerStandIn : IDisposable
     {
-        private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
+        private readonly TcpListener _listener;
         private readonly List<Session> _sessions = new List<Session>();
         private int _opened;
 
-        public ChatServerStandIn()
+        public ChatServerStandIn(int port = 0)
         {
+            _listener = new TcpListener(IPAddress.Loopback, port);
             _listener.Start();
             Url = "ws://127.0.0.1:" + ((IPEndPoint)_listener.LocalEndpoint).Port + "/";
             new Thread(Listen) { IsBackground = true }.Start();

@@ -1,12 +1,14 @@
 // Stand-in for the CRM agent desktop (the host), and the start: it does the host's part for the add-ins
 // and no more. It places the build output where the installer add-ins (008) look for the add-in (the
 // update folder: ualFinished holding the version, the assemblies in that version's folder), starts the
-// agent-adapter stand-in on this machine (or leaves the configured adapter), creates the WPF application
-// the add-ins dispatch on and a main window, creates the installer's [AddIn] classes and initializes them
-// with its global context (the login and console-open events among them), sets their server
-// configuration, shows the controls they return, opens the editors they ask for, and raises console
-// close and logout when the window closes. Its records are plain field bags kept in memory, opened,
-// created and saved from the window; a report shows only its filters.
+// stand-ins of the agent adapter, the Connect web service, the statistics gateway and the chat/text
+// server on this machine where the settings point (or leaves them to servers already there), creates the
+// WPF application the add-ins dispatch on and a main window, creates the installer's [AddIn] classes and
+// initializes them with its global context (the login and console-open events among them), sets their
+// server configuration, hands the chat add-in its chat session, shows the controls they return, opens
+// the editors they ask for, and raises console close and logout when the window closes. Its records are
+// plain field bags kept in memory, opened, created and saved from the window (a saved contact or incident
+// also goes to the Connect stand-in); a report shows only its filters.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,22 +19,30 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.ServiceModel.Configuration;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BelteRen.LanvoVio;
 using Quavanor.RightNow.Installer.RightNow.AddIns;
 using RightNow.AddIns.AddInViews;
 using RightNow.AddIns.Common;
 using Stubs.AgentAdapter;
+using Stubs.ChatServer;
+using Stubs.RightNowConnect;
+using Stubs.Supervisor;
 
 namespace Stubs.Host
 {
     static class Program
     {
+        /// <summary>The Connect stand-in that the host's saved contacts and incidents go to; null when none was started.</summary>
+        static ConnectStandIn Crm;
+
         [STAThread]
         static void Main()
         {
             PlaceBuildOutput();
             using (AgentAdapterStandIn adapter = StartAgentAdapter())
+            using (Servers servers = StartServers())
                 Run();
         }
 
@@ -48,16 +58,96 @@ namespace Stubs.Host
             File.WriteAllText(ual + "ualFinished", version);
         }
 
-        /// <summary>Starts the agent-adapter stand-in if the settings say so, and points the agentPort endpoint at it.</summary>
+        /// <summary>
+        /// Starts the agent-adapter stand-in where the agentPort endpoint points, if the settings say so,
+        /// with the one agent the settings describe.
+        /// </summary>
         static AgentAdapterStandIn StartAgentAdapter()
         {
-            if (!bool.Parse(ConfigurationManager.AppSettings["StartAgentAdapterStandIn"]))
+            if (!bool.Parse(Setting("StartAgentAdapterStandIn")))
                 return null;
-            var adapter = new AgentAdapterStandIn { Version = "2.1", Status = new agentBridgeStatus() };
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            ((ClientSection)config.GetSection("system.serviceModel/client")).Endpoints[0].Address = new Uri(adapter.Address);
-            config.Save();
+            var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            var adapter = new AgentAdapterStandIn(Root(client.Endpoints[0].Address.ToString()))
+            {
+                Version = "2.1",
+                Status = new agentBridgeStatus(),
+                UserName = Setting("AgentUserName"),
+                Password = Setting("AgentPassword"),
+                Self = new userInfo { id = 1, name = Setting("AgentUserName") },
+                Details = new userDetails { domain = Setting("AgentDomain") },
+                Permissions = new agentPermission()
+            };
+            adapter.Agents[1] = new agentInfo { name = Setting("AgentName") };
+            foreach (string permission in List("AgentPermissions"))
+                typeof(agentPermission).GetProperty(permission).SetValue(adapter.Permissions, true, null);
+            adapter.Skills.AddRange(List("AgentSkills").Select((name, i) => new skillInfo { skillId = i + 1, name = name }));
+            adapter.LogoutReasonCodes.AddRange(List("LogoutReasonCodes").Select((name, i) => new reasonCodeValue { id = i + 1, name = name }));
+            adapter.NotReadyReasonCodes.AddRange(List("NotReadyReasonCodes").Select((name, i) => new reasonCodeValue { id = i + 1, name = name }));
             return adapter;
+        }
+
+        /// <summary>
+        /// Starts the stand-ins of the Connect web service, the statistics gateway and the chat/text
+        /// server at the addresses their settings name, if the settings say so.
+        /// </summary>
+        static Servers StartServers()
+        {
+            if (!bool.Parse(Setting("StartServerStandIns")))
+                return null;
+            Crm = new ConnectStandIn(Root(Setting("ConnectUrl"))) { UserName = Setting("ConnectUser"), Password = Setting("ConnectPassword") };
+            var gateway = new StatProxyService(Root(Setting("F9SG_Url")));
+            gateway.Board.Define("AGENT_STATE", "Username", "State");
+            gateway.Board.Define("ACD_STATUS", "Skill Name", "Calls In Queue");
+            gateway.Board.Define("AGENT_STATISTICS", "Username", "Total Calls");
+            gateway.Board.Put("AGENT_STATE", Setting("AgentName"), "Logged Out");
+            gateway.Board.Put("AGENT_STATISTICS", Setting("AgentName"), "0");
+            foreach (string skill in List("AgentSkills"))
+                gateway.Board.Put("ACD_STATUS", skill, "0");
+            var chat = new ChatServerStandIn(new Uri(Setting("SccWebSocketURL")).Port);
+            chat.Agents[Setting("AgentName")] = Setting("AgentPassword");
+            return new Servers { Crm, gateway, chat };
+        }
+
+        /// <summary>The stand-ins of the servers, stopped together.</summary>
+        class Servers : List<IDisposable>, IDisposable
+        {
+            public void Dispose()
+            {
+                ForEach(server => server.Dispose());
+            }
+        }
+
+        /// <summary>
+        /// Hands a saved contact or incident to the Connect stand-in, a contact with its phones as
+        /// Phones.Number and, in digits only, Phones.RawNumber, as the screen pop searches them.
+        /// </summary>
+        public static void Store(Record record)
+        {
+            if (Crm == null || record.Type != WorkspaceRecordType.Contact && record.Type != WorkspaceRecordType.Incident)
+                return;
+            var fields = new List<string>();
+            foreach (string phone in new[] { record.PhHome, record.PhOffice, record.PhMobile, record.PhAsst, record.PhFax }.Where(p => !String.IsNullOrEmpty(p)))
+                fields.AddRange(new[] { "Phones.Number", phone, "Phones.RawNumber", Regex.Replace(phone, "[^0-9]", "") });
+            lock (Crm.Records)
+                Crm.Records.RemoveAll(r => r.Table == record.Type.ToString() && r.Id == record.ID);
+            Crm.Add(record.Type.ToString(), record.ID, fields.ToArray());
+        }
+
+        static string Setting(string key)
+        {
+            return ConfigurationManager.AppSettings[key];
+        }
+
+        /// <summary>A setting's comma-separated values.</summary>
+        static IEnumerable<string> List(string key)
+        {
+            return Setting(key).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(value => value.Trim());
+        }
+
+        /// <summary>The root of an address, where a stand-in answers whatever path the add-in asks.</summary>
+        static string Root(string address)
+        {
+            return new Uri(address).GetLeftPart(UriPartial.Authority) + "/";
         }
 
         /// <summary>The add-ins dispatch on the WPF application; the window runs in the WinForms loop, which pumps its dispatcher too.</summary>
@@ -72,6 +162,7 @@ namespace Stubs.Host
     class Desktop : Form, IGlobalContext, IAutomationContext, IGDWContext
     {
         private readonly List<IAddInBase> _addIns = new List<IAddInBase>();
+        private readonly ChatSession _chat = new ChatSession();
         private readonly Dictionary<string, Dictionary<string, object>> _saved = new Dictionary<string, Dictionary<string, object>>();
         private readonly GroupBox _dock = new GroupBox { Dock = DockStyle.Top };
         private readonly TabControl _tabs = new TabControl { Dock = DockStyle.Fill };
@@ -104,7 +195,8 @@ namespace Stubs.Host
 
         /// <summary>
         /// Creates the installer's add-ins and initializes them (the login and console-open events among
-        /// them), then sets their server configuration and shows their controls.
+        /// them), then sets their server configuration, hands the chat add-in the chat session and shows
+        /// their controls.
         /// </summary>
         private void LoadAddIns()
         {
@@ -117,6 +209,8 @@ namespace Stubs.Host
             foreach (IAddInBase addIn in _addIns)
             {
                 Configure(addIn);
+                if (addIn is IChatAutomationClient)
+                    ((IChatAutomationClient)addIn).ChatSession = _chat;
                 if (addIn is IGlobalDockWindowControl)
                 {
                     ((IGlobalDockWindowControl)addIn).SetGDWContext(this);
@@ -330,6 +424,7 @@ namespace Stubs.Host
             if (Raise(Saving))
                 return;
             _saved[Name] = new Dictionary<string, object>(_record.Fields);
+            Program.Store(_record);
             if (Saved != null)
                 Saved(this, EventArgs.Empty);
         }

@@ -1,5 +1,5 @@
 // Stand-in for the CRM's Connect web service (SOAP, contract RightNowSyncPort): a plain SOAP 1.1
-// service over HTTP on 127.0.0.1 (a free port chosen at start) that answers the two operations the
+// service over HTTP on 127.0.0.1 (a free port chosen at start, or the address given) that answers the two operations the
 // add-in sends, from the records a test sets: QueryCSV with "SELECT ID FROM <table> WHERE <field> =
 // <number or quoted, backslash-escaped text>" gives the ids of the table's records holding that
 // value, and Get gives an account or incident by its id with its fields. A query it cannot read, a
@@ -23,7 +23,7 @@ namespace Stubs.RightNowConnect
         private static readonly XNamespace Faults = "urn:faults.ws.rightnow.com/v1_2";
         private static readonly Regex Query = new Regex(@"^SELECT ID FROM (\w+) WHERE ([\w.]+) = (?:(-?\d+)|'((?:[^'\\]|\\.)*)')$");
 
-        public ConnectStandIn() : base("/services/soap/connect/")
+        public ConnectStandIn(string address = "/services/soap/connect/") : base(address)
         {
             Records = new List<Record>();
         }

@@ -1,4 +1,5 @@
-// Stand-in for the statistics gateway's REST requests (GET StatProxy/...), JSON over HTTP on 127.0.0.1:
+// Stand-in for the statistics gateway's REST requests (GET StatProxy/...), JSON over HTTP on 127.0.0.1
+// (a free port chosen at start, or the address given):
 // register opens a session (for a domain and user name), subscribe and unsubscribe choose its statistic types,
 // getSubscriptionStatistics answers a snapshot of the board, and getEvents waits for the next change to a
 // subscribed type: the rows changed and deleted since as a stat_update, or a fresh stat_snapshot once a row
@@ -18,7 +19,7 @@ namespace Stubs.Supervisor
         // Session id -> subscribed statistic type -> timestamp of the board the session has seen.
         private readonly Dictionary<string, Dictionary<string, long>> _sessions = new Dictionary<string, Dictionary<string, long>>();
 
-        public StatProxyService() : base("/f9sg/")
+        public StatProxyService(string address = "/f9sg/") : base(address)
         {
         }
 
