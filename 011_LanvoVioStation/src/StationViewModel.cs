@@ -53,9 +53,7 @@ namespace LanvoVio.Station
 
                     GetSoftphoneOptions();
 
-                    // Start the softphone unmuted. This goes through the command, so it is skipped
-                    // if the command's CanExecute check fails. Available is set just above so that
-                    // the check can pass.
+                    // Start the softphone unmuted.
                     SetMuteSoftphoneCommand.Execute(false);
                 }
             }

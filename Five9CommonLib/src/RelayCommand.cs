@@ -4,8 +4,8 @@ using System.Windows.Input;
 namespace Five9CommonLib
 {
     /// <summary>
-    /// Command that relays Execute and CanExecute to delegates; Execute does nothing while
-    /// CanExecute is false.
+    /// Command that relays Execute and CanExecute to delegates; callers that mean to heed
+    /// CanExecute check it themselves.
     /// </summary>
     public class RelayCommand : ICommand
     {
@@ -31,10 +31,7 @@ namespace Five9CommonLib
 
         public void Execute(object parameter)
         {
-            if (CanExecute(parameter))
-            {
-                _execute(parameter);
-            }
+            _execute(parameter);
         }
     }
 }

@@ -87,8 +87,7 @@ namespace Tests.Agent
                 Assert.Equal("Invalid user name or password", ((loginProcessFinished)payloads[events.IndexOf("LoginFinished")]).message);
                 Assert.DoesNotContain("SkillsChanged", events);
 
-                agent.LogoutCommand.Execute(0L);
-                Assert.Empty(a.Stand.Requests.OfType<logoutRequest>());
+                Assert.False(agent.LogoutCommand.CanExecute(0L));
             }
         }
 
