@@ -57,11 +57,11 @@ namespace Stubs
 
         private void Serve(HttpListenerContext context)
         {
-            string answer;
-            try { answer = Handle(context.Request, context.Response); }
-            catch (Exception e) { context.Response.StatusCode = 500; answer = e.Message; }
             try
             {
+                string answer;
+                try { answer = Handle(context.Request, context.Response); }
+                catch (Exception e) { context.Response.StatusCode = 500; answer = e.Message; }
                 byte[] bytes = Encoding.UTF8.GetBytes(answer);
                 context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
