@@ -508,18 +508,6 @@ namespace LanvoVio.Agent
             _softphoneViewModel.FireModuleEvent(this, new Five9ModuleEventArgs("LoginUIMessage", evt));
         }
 
-        [LanvoVioEventHandler("failedAddingNumberToDNC")]
-        public void failedAddingNumberToDNCHandler(BelteRen.LanvoVio.@event evt)
-        {
-            _softphoneViewModel.FireModuleEvent(this, new Five9ModuleEventArgs("FailedAddingNumberToDNC", evt));
-        }
-
-        [LanvoVioEventHandler("stationDisconnected")]
-        public void stationDisconnectedHandler(BelteRen.LanvoVio.@event evt)
-        {
-            _softphoneViewModel.FireModuleEvent(this, new Five9ModuleEventArgs("StationDisconnected", evt));
-        }
-
         #endregion
     }
 }

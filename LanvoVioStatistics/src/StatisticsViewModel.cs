@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Threading;
-using System.Windows;
 using BelteRen;
 using BelteRen.Model;
 using BribeRia.Supervisor;
@@ -44,7 +43,6 @@ namespace LanvoVio.Statistics
 
         public override void Initialize()
         {
-            _ctiUtils.LanvoVioEventReceived += new LanvoVioUtilities.LanvoVioEventHandler(ctiUtils_LanvoVioEventReceived);
         }
 
         public override void Terminate()
@@ -170,18 +168,6 @@ namespace LanvoVio.Statistics
             {
                 _f9sg.GetEventsAsync();
             }
-        }
-
-        private void ctiUtils_LanvoVioEventReceived(BelteRen.LanvoVio.@event evt)
-        {
-            // Events can arrive on a non-UI thread; handlers run on the UI thread that owns the bound controls.
-            if (!Application.Current.Dispatcher.CheckAccess())
-            {
-                Application.Current.Dispatcher.BeginInvoke(new LanvoVioUtilities.LanvoVioEventHandler(ctiUtils_LanvoVioEventReceived), evt);
-                return;
-            }
-
-            _ctiUtils.DispatchEvent(evt, this);
         }
 
         #endregion
