@@ -2,9 +2,9 @@
 // TcpListener because Mono's HttpListener does not upgrade) on 127.0.0.1 at a port found free at
 // start, and on the same port the REST call `GET /scim/tenants/<name>/id`. One JSON object per
 // frame: requests come as {"header":{..},"body":{..}}, replies and pushes go out flat with msgType
-// and status. It keeps the agents and passwords, tenants, dispositions and items a test sets, logs
-// agents in and out, offers items (Offer) and tracks what becomes of them; every frame received and
-// sent is kept. DropSessions makes every later request of a session answer 18002 (invalid session).
+// and status. It keeps the agents and passwords, tenants, dispositions, agent statuses and items a
+// test sets, logs agents in and out, keeps each agent's status, offers items (Offer) and tracks what
+// becomes of them; every frame received and sent is kept. DropSessions makes every later request of a session answer 18002 (invalid session).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -41,6 +41,10 @@ namespace Stubs.ChatServer
         public readonly Dictionary<string, long> Groups = new Dictionary<string, long>();
         /// <summary>Dispositions offered to agents: id, isClose (0 open, 1 close, 2 transfer), name.</summary>
         public readonly List<Tuple<long, int, string>> Dispositions = new List<Tuple<long, int, string>>();
+        /// <summary>Agent statuses offered: id, shouldDisplay (0 or 1), name.</summary>
+        public readonly List<Tuple<long, int, string>> Statuses = new List<Tuple<long, int, string>>();
+        /// <summary>Each agent's current status id, as the agent last changed it.</summary>
+        public readonly ConcurrentDictionary<string, long> AgentStatuses = new ConcurrentDictionary<string, long>();
         /// <summary>Each item's state: offered, accepted, rejected, transferred, open, closed.</summary>
         public readonly ConcurrentDictionary<string, string> Items = new ConcurrentDictionary<string, string>();
         public readonly BlockingCollection<JObject> Received = new BlockingCollection<JObject>();
@@ -168,6 +172,10 @@ namespace Stubs.ChatServer
             }
             else if (type == 1105)
                 reply["body"] = new JArray(Dispositions.Select(d => new JObject { ["id"] = d.Item1, ["isClose"] = d.Item2, ["disposition"] = d.Item3 }));
+            else if (type == 1200)
+                reply["body"] = new JArray(Statuses.Select(st => new JObject { ["id"] = st.Item1, ["shouldDisplay"] = st.Item2, ["name"] = st.Item3 }));
+            else if (type == 1202)
+                reply["statusId"] = AgentStatuses[session.Agent] = (long)body["statusId"];
             else if (type == 1750)
                 reply["body"] = new JArray(Groups.Select(g => new JObject { ["id"] = g.Value, ["name"] = g.Key }));
             else if (type == 19501 || type == 19502)
