@@ -1,5 +1,6 @@
 // Stand-in for the agent adapter, the operations of the Agent module: login checks the user name
-// and password a test sets and pushes loginProcessFinished; logout, ready and not-ready change
+// and password a test sets and pushes loginProcessFinished, then for an agent logged in the
+// not-ready state and, for a softphone station, its start; logout, ready and not-ready change
 // Status and push their events; permissions, skills and reason codes are what a test sets.
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -22,7 +23,10 @@ namespace Stubs.AgentAdapter
             bool valid = request.userName == UserName && request.password == Password;
             Status.loggedIn = valid;
             Push(new loginProcessFinished { successfull = valid, message = valid ? null : "Invalid user name or password" });
-            return new removeListenerResponse();
+            if (!valid)
+                return new removeListenerResponse();
+            Push(new readyStateChanged { state = new readyStateValue { id = 3L, name = "Not Ready" } });
+            return request.stationType == "SOFTPHONE" ? restartStation(null) : new removeListenerResponse();
         }
 
         private removeListenerResponse logout(logoutRequest request)

@@ -1,11 +1,13 @@
 // Stand-in for the agent adapter (see AgentAdapterStandIn.cs): the call and preview operations the
-// Call and PreviewCall modules and the click-to-dial control call. A make-call, transfer or
-// conference changes the current call in Status and pushes the events that follow, or the failure
-// event with its cause; the attached variables, the campaigns' dispositions and the preview offered
-// are what a test sets.
+// Call and PreviewCall modules, the click-to-dial control and the dial pad call. A make-call,
+// transfer or conference changes the current call in Status and pushes the events that follow, or
+// the failure event with its cause; the attached variables, the campaigns' dispositions, the manual
+// calls' configuration, E.164 and the preview offered are what a test sets; the digits sent and the
+// numbers added to the DNC list are kept.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using BelteRen.LanvoVio;
 
 namespace Stubs.AgentAdapter
@@ -22,6 +24,11 @@ namespace Stubs.AgentAdapter
         public readonly List<string> Participants = new List<string>();
         /// <summary>The preview record offered, until the agent ends previewing it.</summary>
         public callInfo Preview { get; set; }
+        public manualCallsConfig ManualCallsConfig { get; set; } = new manualCallsConfig();
+        public bool E164Enabled { get; set; }
+        /// <summary>The DTMF digits sent, oldest first.</summary>
+        public readonly List<int> Digits = new List<int>();
+        public readonly HashSet<string> Dnc = new HashSet<string>();
 
         private removeListenerResponse makeCall(makeCallRequest request)
         {
@@ -100,6 +107,34 @@ namespace Stubs.AgentAdapter
                 Push(new previewEnded { callSessionId = Preview.callSessionId });
                 Preview = null;
             }
+            return new removeListenerResponse();
+        }
+
+        private getManualCallsConfigResponse getManualCallsConfig(getManualCallsConfigRequest request)
+        {
+            return new getManualCallsConfigResponse { @return = ManualCallsConfig };
+        }
+
+        private isE164EnabledResponse isE164Enabled(isE164EnabledRequest request)
+        {
+            return new isE164EnabledResponse { @return = E164Enabled };
+        }
+
+        private removeListenerResponse sendDTMF(sendDTMFRequest request)
+        {
+            if (Status.currentCall == null)
+                throw new FaultException("No call to send DTMF to");
+            Digits.Add(request.digit);
+            return new removeListenerResponse();
+        }
+
+        /// <summary>A number that cannot be dialled is refused with failedAddingNumberToDNC.</summary>
+        private removeListenerResponse addNumberToDnc(addNumberToDncRequest request)
+        {
+            if (IsDialable(request.number))
+                Dnc.Add(request.number);
+            else
+                Push(new failedAddingNumberToDNC { number = request.number, cause = InvalidNumber });
             return new removeListenerResponse();
         }
 

@@ -1,6 +1,8 @@
-// Stand-in for the agent adapter (see AgentAdapterStandIn.cs): campaigns and skills a test sets,
-// and the live callback on offer, which answering or rejecting ends (liveCallbackEnded).
+// Stand-in for the agent adapter (see AgentAdapterStandIn.cs): campaigns (all available to the
+// agent) and skills a test sets, and the live callback on offer, which answering or rejecting ends
+// (liveCallbackEnded).
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using BelteRen.LanvoVio;
 
@@ -19,6 +21,11 @@ namespace Stubs.AgentAdapter
             if (!Campaigns.TryGetValue(request.campaignId, out campaign))
                 throw new FaultException("Unknown campaign " + request.campaignId);
             return new getCampaignInfoResponse { @return = campaign };
+        }
+
+        private getAvailableCampaignsResponse getAvailableCampaigns(getAvailableCampaignsRequest request)
+        {
+            return new getAvailableCampaignsResponse { @return = Campaigns.Values.ToArray() };
         }
 
         private getAllSkillsResponse getAllSkills(getAllSkillsRequest request)

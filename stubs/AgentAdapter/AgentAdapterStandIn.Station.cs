@@ -1,7 +1,7 @@
 // Stand-in for the agent adapter (see AgentAdapterStandIn.cs): the agent's station and the
 // softphone's settings, as a test sets them and the operations change them. A level or volume set
 // is told back with softphoneVolumeChanged; a station restart ends with restartStationDone, or
-// with restartStationFailed while RestartFailure names a cause.
+// with restartStationFailed while RestartFailure names a cause; test calls are counted.
 using BelteRen.LanvoVio;
 
 namespace Stubs.AgentAdapter
@@ -19,6 +19,7 @@ namespace Stubs.AgentAdapter
         public bool Muted { get; set; }
         public bool OffHook { get; set; }
         public string RestartFailure { get; set; }
+        public int TestCalls { get; private set; }
 
         private getSoftphoneAutoHungupResponse getSoftphoneAutoHungup(getSoftphoneAutoHungupRequest request)
         {
@@ -103,6 +104,12 @@ namespace Stubs.AgentAdapter
         private removeListenerResponse softphoneHangupPhone(softphoneHangupPhoneRequest request)
         {
             OffHook = false;
+            return new removeListenerResponse();
+        }
+
+        private removeListenerResponse makeTestCall(makeTestCallRequest request)
+        {
+            TestCalls++;
             return new removeListenerResponse();
         }
 

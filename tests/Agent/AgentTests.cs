@@ -44,6 +44,8 @@ namespace Tests.Agent
             agent.StationType = "PSTN";
             agent.LoginCommand.Execute(null);
             a.Utils.DispatchEvent(a.Next(), (object)agent);
+            if (agent.IsLoggedIn)
+                a.Utils.DispatchEvent(a.Next(), (object)agent); // the state the agent starts in
         }
 
         [Fact]
@@ -63,7 +65,7 @@ namespace Tests.Agent
                 Assert.Equal(new[] { "Sales", "Support" }, ((IEnumerable<dynamic>)agent.Skills).Select(s => (string)s.Item.name));
                 Assert.Equal("End of shift", agent.LogoutReasonCodes[0].Item.name);
                 Assert.Equal(new[] { "Ready", "Lunch" }, ((IEnumerable<dynamic>)agent.AgentStates).Select(s => (string)s.Item.name));
-                Assert.Equal(new[] { "LoginStarted", "LoginFinished", "SkillsChanged" }, events);
+                Assert.Equal(new[] { "LoginStarted", "LoginFinished", "SkillsChanged", "AgentStateChanged" }, events);
 
                 agent.SelectAllSkillsCommand.Execute(null);
                 agent.SetActiveSkillsCommand.Execute(null);
