@@ -8,6 +8,7 @@ using Five9CommonLib;
 using BelteRen;
 using BelteRen.Model;
 using BelteRen.LanvoVio;
+using LanvoVio.MediaSelection;
 using log4net;
 
 namespace LanvoVio.Agent
@@ -24,10 +25,12 @@ namespace LanvoVio.Agent
         private static readonly ILog log = LogManager.GetLogger(typeof(AgentViewModel));
 
         /// <summary>
-        /// The ready state the state list offers. Ids 0 and 1 are the ready states (the station
-        /// cannot restart in them); 3 is not ready, which the media selection always re-applies.
+        /// The ready states the state list offers. Ids 0 and 1 are the ready states (the station
+        /// cannot restart in them); 3 is not ready, which the media selection always re-applies;
+        /// 4, the media selection's custom ready state, is ready for the media the agent ticks there.
         /// </summary>
         private static readonly readyStateValue ReadyState = new readyStateValue { id = 0L, name = "Ready" };
+        private static readonly readyStateValue CustomReadyState = new ReadyStateValueEx { id = 4L, name = "Ready (Custom)" };
         private static readonly readyStateValue NotReadyState = new readyStateValue { id = 3L, name = "Not Ready" };
 
         private userInfo _userInfo;
@@ -148,7 +151,7 @@ namespace LanvoVio.Agent
         }
 
         /// <summary>
-        /// The states the media bar offers: the ready state, then one not-ready state per reason code.
+        /// The states the media bar offers: the ready states, then one not-ready state per reason code.
         /// </summary>
         public SelectionList<object> AgentStates
         {
@@ -385,7 +388,7 @@ namespace LanvoVio.Agent
             AgentPermissions = _ctiUtils.AgentBridgeClient.getAgentPermissions();
             Fill(Skills, _ctiUtils.AgentBridgeClient.getAvailableSkills());
             Fill(LogoutReasonCodes, _ctiUtils.AgentBridgeClient.getReasonCodes());
-            Fill(AgentStates, new object[] { ReadyState }.Concat(_ctiUtils.AgentBridgeClient.getNotReadyReasonCodes() ?? new reasonCodeValue[0]));
+            Fill(AgentStates, new object[] { ReadyState, CustomReadyState }.Concat(_ctiUtils.AgentBridgeClient.getNotReadyReasonCodes() ?? new reasonCodeValue[0]));
             IsLoggedIn = true;
         }
 

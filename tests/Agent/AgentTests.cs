@@ -4,6 +4,7 @@ using System.Linq;
 using BelteRen;
 using BelteRen.LanvoVio;
 using BelteRen.Model;
+using LanvoVio.MediaSelection;
 using Tests.BelteRen;
 using Xunit;
 
@@ -11,9 +12,6 @@ namespace Tests.Agent
 {
     public class AgentTests
     {
-        /// <summary>A ready state of a derived kind, as the media bar's ReadyStateValueEx is.</summary>
-        class CustomReadyState : readyStateValue { }
-
         readonly List<string> events = new List<string>();
         readonly List<object> payloads = new List<object>();
 
@@ -64,7 +62,7 @@ namespace Tests.Agent
                 Assert.True(agent.AgentPermissions.canManageSkillAvailability);
                 Assert.Equal(new[] { "Sales", "Support" }, ((IEnumerable<dynamic>)agent.Skills).Select(s => (string)s.Item.name));
                 Assert.Equal("End of shift", agent.LogoutReasonCodes[0].Item.name);
-                Assert.Equal(new[] { "Ready", "Lunch" }, ((IEnumerable<dynamic>)agent.AgentStates).Select(s => (string)s.Item.name));
+                Assert.Equal(new[] { "Ready", "Ready (Custom)", "Lunch" }, ((IEnumerable<dynamic>)agent.AgentStates).Select(s => (string)s.Item.name));
                 Assert.Equal(new[] { "LoginStarted", "LoginFinished", "SkillsChanged", "AgentStateChanged" }, events);
 
                 agent.SelectAllSkillsCommand.Execute(null);
@@ -108,17 +106,18 @@ namespace Tests.Agent
                 Assert.Equal("Ready", agent.CurrentAgentState);
                 Assert.Equal(0, agent.SelectedReadyState.id);
 
-                agent.SetAgentStateCommand.Execute(agent.AgentStates[1].Item);
+                agent.SetAgentStateCommand.Execute(agent.AgentStates[2].Item);
                 a.Utils.DispatchEvent(a.Next(), (object)agent);
                 Assert.Equal(21, a.Stand.Requests.OfType<setNotReadyStateRequest>().Single().reasonId);
                 Assert.Equal("Lunch", agent.CurrentAgentState);
                 Assert.Equal(3, agent.SelectedReadyState.id);
                 Assert.Equal(new[] { "AgentStateChanged", "AgentStateChanged" }, events);
 
-                var custom = new CustomReadyState();
+                // The media selection's ready state opens the media selection.
+                object custom = agent.AgentStates[1].Item;
                 agent.SetAgentStateCommand.Execute(custom);
                 Assert.Equal("SetAgentStateEx", events.Last());
-                Assert.Same(custom, payloads.Last());
+                Assert.Same(custom, Assert.IsType<ReadyStateValueEx>(payloads.Last()));
                 Assert.Single(a.Stand.Requests.OfType<setReadyStateRequest>());
             }
         }
