@@ -31,6 +31,14 @@ namespace LanvoVio.Messaging
         public userInfo Requestor { get; private set; }
 
         /// <summary>
+        /// The messaging module's SendMessageCommand, by which the chat window writes to its requestor.
+        /// </summary>
+        public ICommand SendMessageCommand
+        {
+            get { return _messaging.SendMessageCommand; }
+        }
+
+        /// <summary>
         /// The parameter is true to join the chat, false to decline the invitation.
         /// </summary>
         public ICommand ProcessChatInviteCommand

@@ -27,7 +27,7 @@ namespace Tests.Modules
                 chat.ProcessChatInviteCommand.Execute(true);
                 Assert.Contains("c1", a.Stand.ChatsJoined);
 
-                messaging.SendMessageCommand.Execute(chat.Requestor);
+                chat.SendMessageCommand.Execute(chat.Requestor); // the chat window's Send Message
 
                 Assert.Equal(new KeyValuePair<long, string>(9, "Hello Bo"), Assert.Single(a.Stand.UserMessages));
             }

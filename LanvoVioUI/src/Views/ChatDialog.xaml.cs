@@ -3,7 +3,8 @@ using System;
 namespace LanvoVio.UI.Views
 {
     /// <summary>
-    /// DataContext is the chat, from the messaging module's Chats.
+    /// DataContext is the chat, from the messaging module's Chats; Send Message writes to its
+    /// requestor.
     /// </summary>
     public partial class ChatDialog : DialogWindow
     {
