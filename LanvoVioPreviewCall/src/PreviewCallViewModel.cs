@@ -14,8 +14,8 @@ namespace LanvoVio.PreviewCall
 {
     /// <summary>
     /// Exported as the "PreviewCall" module: the preview record offered to the agent (its call
-    /// info and CRM record), the disposition the adapter waits for after a preview call, and the
-    /// command that answers it.
+    /// info and CRM record), the commands that dial or skip it, the disposition the adapter waits
+    /// for after a preview call, and the command that answers it.
     /// </summary>
     [ExportMetadata("Name", "PreviewCall")]
     [Export(typeof(ILanvoVioModule))]
@@ -32,6 +32,8 @@ namespace LanvoVio.PreviewCall
         private long _previewWaitDispositionId;
         private readonly ObservableCollection<mapValue> _crmRecord = new ObservableCollection<mapValue>();
         private ICommand _continuePreviewCommand;
+        private ICommand _makePreviewCallCommand;
+        private ICommand _skipPreviewCallCommand;
 
         #endregion
 
@@ -142,6 +144,67 @@ namespace LanvoVio.PreviewCall
         public ObservableCollection<mapValue> CRMRecord
         {
             get { return _crmRecord; }
+        }
+
+        #endregion
+
+        #region Make and Skip Preview Call Commands
+
+        /// <summary>
+        /// Dials the number of the preview offered; previewCallInitiated follows.
+        /// </summary>
+        public ICommand MakePreviewCallCommand
+        {
+            get
+            {
+                if (_makePreviewCallCommand == null)
+                    _makePreviewCallCommand = new RelayCommand(
+                        param => MakePreviewCallCommand_Executed(param),
+                        param => MakePreviewCallCommand_CanExecute(param)
+                        );
+                return _makePreviewCallCommand;
+            }
+        }
+
+        bool MakePreviewCallCommand_CanExecute(object param)
+        {
+            return CallInfo != null;
+        }
+
+        void MakePreviewCallCommand_Executed(object param)
+        {
+            log.Info("MakePreviewCall - Executed: " + CallInfo.number);
+
+            _ctiUtils.AgentBridgeClient.makePreviewCall(CallInfo.number);
+        }
+
+        /// <summary>
+        /// Skips the preview offered; the parameter is the disposition to skip it with. previewEnded
+        /// follows.
+        /// </summary>
+        public ICommand SkipPreviewCallCommand
+        {
+            get
+            {
+                if (_skipPreviewCallCommand == null)
+                    _skipPreviewCallCommand = new RelayCommand(
+                        param => SkipPreviewCallCommand_Executed(param),
+                        param => SkipPreviewCallCommand_CanExecute(param)
+                        );
+                return _skipPreviewCallCommand;
+            }
+        }
+
+        bool SkipPreviewCallCommand_CanExecute(object param)
+        {
+            return param is long;
+        }
+
+        void SkipPreviewCallCommand_Executed(object param)
+        {
+            log.Info("SkipPreviewCall - Executed: disposition " + param);
+
+            _ctiUtils.AgentBridgeClient.skipPreviewCall((long)param);
         }
 
         #endregion

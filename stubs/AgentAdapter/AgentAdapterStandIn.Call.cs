@@ -1,9 +1,9 @@
 // Stand-in for the agent adapter (see AgentAdapterStandIn.cs): the call and preview operations the
 // Call and PreviewCall modules, the click-to-dial control and the dial pad call. A make-call,
 // transfer or conference changes the current call in Status and pushes the events that follow, or
-// the failure event with its cause; the attached variables, the campaigns' dispositions, the manual
-// calls' configuration, E.164 and the preview offered are what a test sets; the digits sent and the
-// numbers added to the DNC list are kept.
+// the failure event with its cause, as dialling or skipping the preview does; the attached
+// variables, the campaigns' dispositions, the manual calls' configuration, E.164 and the preview
+// offered are what a test sets; the digits sent and the numbers added to the DNC list are kept.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -93,6 +93,21 @@ namespace Stubs.AgentAdapter
             dispositionValue2[] dispositions;
             Dispositions.TryGetValue(request.campaignId, out dispositions);
             return new getCampaignDispositions2Response { @return = dispositions };
+        }
+
+        /// <summary>The preview record is dialled as a call of its campaign.</summary>
+        private removeListenerResponse makePreviewCall(makePreviewCallRequest request)
+        {
+            if (Preview == null)
+                throw new FaultException("No preview offered");
+            Push(new previewCallInitiated { callSessionId = Preview.callSessionId });
+            return makeCall(new makeCallRequest { number = request.number, campaignId = Preview.campaignId });
+        }
+
+        /// <summary>Skipping ends previewing the record, as continuing without dialling again does.</summary>
+        private removeListenerResponse skipPreviewCall(skipPreviewCallRequest request)
+        {
+            return continuePreview(new continuePreviewRequest { dispositionId = request.dispositionId });
         }
 
         /// <summary>Dialling again offers the record anew; otherwise previewing it ends.</summary>

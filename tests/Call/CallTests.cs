@@ -201,6 +201,26 @@ namespace Tests.Call
         }
 
         [Fact]
+        public void AnOfferedPreviewIsSkippedOrDialled()
+        {
+            var first = new callInfo { callSessionId = "p1", number = "5550000" };
+            a.Stand.Preview = first;
+            Deliver(new previewInitiated { callinfo = first });
+            module.SkipPreviewCallCommand.Execute(0L);
+            Take();
+            Assert.Equal("p1", ((previewEnded)Payload("PreviewEnded")).callSessionId);
+            Assert.False(module.MakePreviewCallCommand.CanExecute(null));
+
+            var second = new callInfo { callSessionId = "p2", number = "5550001", campaignId = 4 };
+            a.Stand.Preview = second;
+            Deliver(new previewInitiated { callinfo = second });
+            module.MakePreviewCallCommand.Execute(null);
+            Take();
+            Assert.Equal("5550001", a.Stand.Requests.OfType<makePreviewCallRequest>().Single().number);
+            Assert.Equal("p2", ((previewCallInitiated)Payload("PreviewCallInitiated")).callSessionId);
+        }
+
+        [Fact]
         public void ContinuingWithNoPreviewRaisesErrorOccurred()
         {
             module.ContinuePreviewCommand.Execute(new KeyValuePair<long, bool>(9, false));
