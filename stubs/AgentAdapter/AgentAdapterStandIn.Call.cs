@@ -1,9 +1,10 @@
 // Stand-in for the agent adapter (see AgentAdapterStandIn.cs): the call and preview operations the
-// Call and PreviewCall modules, the click-to-dial control and the dial pad call. A make-call,
-// transfer or conference changes the current call in Status and pushes the events that follow, or
-// the failure event with its cause, as dialling or skipping the preview does; the attached
-// variables, the campaigns' dispositions, the manual calls' configuration, E.164 and the preview
-// offered are what a test sets; the digits sent and the numbers added to the DNC list are kept.
+// Call and PreviewCall modules, the click-to-dial control, the dial pad and the call tab call. A
+// make-call, transfer or conference changes the current call in Status and pushes the events that
+// follow, or the failure event with its cause, as dialling or skipping the preview does; the
+// attached variables, the campaigns' dispositions and scripts, the manual calls' configuration,
+// E.164 and the preview offered are what a test sets; the digits sent and the numbers added to the
+// DNC list are kept.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,6 +21,8 @@ namespace Stubs.AgentAdapter
         public readonly List<cavFullValue> Variables = new List<cavFullValue>();
         /// <summary>The dispositions of each campaign, by campaign id.</summary>
         public readonly Dictionary<long, dispositionValue2[]> Dispositions = new Dictionary<long, dispositionValue2[]>();
+        /// <summary>The script of each campaign, by campaign id.</summary>
+        public readonly Dictionary<long, string> Scripts = new Dictionary<long, string>();
         /// <summary>The numbers conferenced into the current call.</summary>
         public readonly List<string> Participants = new List<string>();
         /// <summary>The preview record offered, until the agent ends previewing it.</summary>
@@ -123,6 +126,14 @@ namespace Stubs.AgentAdapter
                 Preview = null;
             }
             return new removeListenerResponse();
+        }
+
+        private requestScriptResponse requestScript(requestScriptRequest request)
+        {
+            // A campaign with none set has no script.
+            string script;
+            Scripts.TryGetValue(request.campaignId, out script);
+            return new requestScriptResponse { @return = script };
         }
 
         private getManualCallsConfigResponse getManualCallsConfig(getManualCallsConfigRequest request)

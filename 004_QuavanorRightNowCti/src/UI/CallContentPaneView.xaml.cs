@@ -47,7 +47,15 @@ namespace Quavanor.RightNow.Cti.UI
 
 
         private void CallContentPane_Loaded(object sender, RoutedEventArgs e) {
-            // The pane opens on the script view each time it is loaded.
+            // The pane opens on the script view each time it is loaded, with the script of the
+            // current call's campaign.
+            dynamic call = _viewModel.Softphone.Module.Call.CallInfo;
+            if (call != null) {
+                string script = Five9ApplicationContext.Instance.LanvoVioUtils.AgentBridgeClient.requestScript(call.campaignId);
+                if (!string.IsNullOrEmpty(script)) {
+                    wbScript.NavigateToString(script);
+                }
+            }
             ShowView("Script");
         }
 
