@@ -1,11 +1,14 @@
 // Stand-in for the agent adapter (see AgentAdapterStandIn.cs): the call and preview operations the
-// Call and PreviewCall modules and the click-to-dial control call. A make-call, transfer or
-// conference changes the current call in Status and pushes the events that follow, or the failure
-// event with its cause; the attached variables, the campaigns' dispositions and the preview offered
-// are what a test sets.
+// Call and PreviewCall modules, the click-to-dial control, the dial pad and the call tab call. A
+// make-call, transfer or conference changes the current call in Status and pushes the events that
+// follow, or the failure event with its cause, as dialling or skipping the preview does; the
+// attached variables, the campaigns' dispositions and scripts, the manual calls' configuration,
+// E.164 and the preview offered are what a test sets; the digits sent and the numbers added to the
+// DNC list are kept.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using BelteRen.LanvoVio;
 
 namespace Stubs.AgentAdapter
@@ -18,10 +21,17 @@ namespace Stubs.AgentAdapter
         public readonly List<cavFullValue> Variables = new List<cavFullValue>();
         /// <summary>The dispositions of each campaign, by campaign id.</summary>
         public readonly Dictionary<long, dispositionValue2[]> Dispositions = new Dictionary<long, dispositionValue2[]>();
+        /// <summary>The script of each campaign, by campaign id.</summary>
+        public readonly Dictionary<long, string> Scripts = new Dictionary<long, string>();
         /// <summary>The numbers conferenced into the current call.</summary>
         public readonly List<string> Participants = new List<string>();
         /// <summary>The preview record offered, until the agent ends previewing it.</summary>
         public callInfo Preview { get; set; }
+        public manualCallsConfig ManualCallsConfig { get; set; } = new manualCallsConfig();
+        public bool E164Enabled { get; set; }
+        /// <summary>The DTMF digits sent, oldest first.</summary>
+        public readonly List<int> Digits = new List<int>();
+        public readonly HashSet<string> Dnc = new HashSet<string>();
 
         private removeListenerResponse makeCall(makeCallRequest request)
         {
@@ -88,6 +98,21 @@ namespace Stubs.AgentAdapter
             return new getCampaignDispositions2Response { @return = dispositions };
         }
 
+        /// <summary>The preview record is dialled as a call of its campaign.</summary>
+        private removeListenerResponse makePreviewCall(makePreviewCallRequest request)
+        {
+            if (Preview == null)
+                throw new FaultException("No preview offered");
+            Push(new previewCallInitiated { callSessionId = Preview.callSessionId });
+            return makeCall(new makeCallRequest { number = request.number, campaignId = Preview.campaignId });
+        }
+
+        /// <summary>Skipping ends previewing the record, as continuing without dialling again does.</summary>
+        private removeListenerResponse skipPreviewCall(skipPreviewCallRequest request)
+        {
+            return continuePreview(new continuePreviewRequest { dispositionId = request.dispositionId });
+        }
+
         /// <summary>Dialling again offers the record anew; otherwise previewing it ends.</summary>
         private removeListenerResponse continuePreview(continuePreviewRequest request)
         {
@@ -100,6 +125,42 @@ namespace Stubs.AgentAdapter
                 Push(new previewEnded { callSessionId = Preview.callSessionId });
                 Preview = null;
             }
+            return new removeListenerResponse();
+        }
+
+        private requestScriptResponse requestScript(requestScriptRequest request)
+        {
+            // A campaign with none set has no script.
+            string script;
+            Scripts.TryGetValue(request.campaignId, out script);
+            return new requestScriptResponse { @return = script };
+        }
+
+        private getManualCallsConfigResponse getManualCallsConfig(getManualCallsConfigRequest request)
+        {
+            return new getManualCallsConfigResponse { @return = ManualCallsConfig };
+        }
+
+        private isE164EnabledResponse isE164Enabled(isE164EnabledRequest request)
+        {
+            return new isE164EnabledResponse { @return = E164Enabled };
+        }
+
+        private removeListenerResponse sendDTMF(sendDTMFRequest request)
+        {
+            if (Status.currentCall == null)
+                throw new FaultException("No call to send DTMF to");
+            Digits.Add(request.digit);
+            return new removeListenerResponse();
+        }
+
+        /// <summary>A number that cannot be dialled is refused with failedAddingNumberToDNC.</summary>
+        private removeListenerResponse addNumberToDnc(addNumberToDncRequest request)
+        {
+            if (IsDialable(request.number))
+                Dnc.Add(request.number);
+            else
+                Push(new failedAddingNumberToDNC { number = request.number, cause = InvalidNumber });
             return new removeListenerResponse();
         }
 
