@@ -1,10 +1,11 @@
 // Stand-in for the chat/text server: a plain WebSocket server (RFC 6455 text frames, written on a
 // TcpListener because Mono's HttpListener does not upgrade) on 127.0.0.1 at a port found free at
-// start or the port given, and on the same port the REST call `GET /scim/tenants/<name>/id`. One JSON object per
-// frame: requests come as {"header":{..},"body":{..}}, replies and pushes go out flat with msgType
-// and status. It keeps the agents and passwords, tenants, dispositions, agent statuses and items a
-// test sets, logs agents in and out, keeps each agent's status, offers items (Offer) and tracks what
-// becomes of them; every frame received and sent is kept. DropSessions makes every later request of a session answer 18002 (invalid session).
+// start or the port given, and on the same port the REST call `GET /scim/tenants/<name>/id`. One
+// JSON object per frame: requests come as {"header":{..},"body":{..}}, replies and pushes go out
+// flat with msgType and status. It keeps the agents and passwords, tenants, dispositions, agent
+// statuses and items a test sets, logs agents in and out, keeps each agent's status, offers items
+// (Offer) and tracks what becomes of them; every frame received and sent is kept. DropSessions makes
+// every later request of a session answer 18002 (invalid session).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
