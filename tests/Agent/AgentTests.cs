@@ -27,9 +27,7 @@ namespace Tests.Agent
             a.Stand.Skills.Add(new skillInfo { skillId = 6, name = "Support" });
             a.Stand.LogoutReasonCodes.Add(new reasonCodeValue { id = 11, name = "End of shift" });
             a.Stand.NotReadyReasonCodes.Add(new reasonCodeValue { id = 21, name = "Lunch" });
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            SoftphoneViewModel vm = a.Utils.Five9SoftphoneViewModel;
+            SoftphoneViewModel vm = a.Compose();
             vm.ModuleEvent += (s, e) => { events.Add(e.EventType); payloads.Add(e.Payload); };
             return vm.Module.Agent;
         }

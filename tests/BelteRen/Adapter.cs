@@ -4,6 +4,7 @@ using System.ServiceModel;
 using System.Threading;
 using BelteRen;
 using BelteRen.LanvoVio;
+using BelteRen.Model;
 using Stubs.AgentAdapter;
 using Xunit;
 
@@ -38,6 +39,14 @@ namespace Tests.BelteRen
             Utils.Connect(false);
             Assert.True(Connected.Wait(0));
             Assert.True(SpinWait.SpinUntil(() => Stand.Waiting > 0, 5000));
+        }
+
+        /// <summary>Connects, then composes the softphone and its modules as the program does.</summary>
+        public SoftphoneViewModel Compose()
+        {
+            Connect();
+            Utils.InitializeSoftphoneViewModel();
+            return Utils.Five9SoftphoneViewModel;
         }
 
         public @event Next(int ms = 5000)

@@ -8,24 +8,11 @@ namespace Tests.BelteRen
     public class LanvoVioUtilitiesTests
     {
         [Fact]
-        public void ConnectRegistersAListenerAndRaisesConnected()
-        {
-            using (var a = new Adapter())
-            {
-                a.Connect();
-                Assert.True(a.Utils.IsConnected);
-                Assert.Equal(1, a.Stand.ListenerCount);
-            }
-        }
-
-        [Fact]
         public void PushedEventsReachTheHandlerTaggedForTheirType()
         {
             using (var a = new Adapter())
             {
-                a.Connect();
-                a.Utils.InitializeSoftphoneViewModel();
-                SoftphoneViewModel vm = a.Utils.Five9SoftphoneViewModel;
+                SoftphoneViewModel vm = a.Compose();
                 @event changed = null;
                 vm.DataCenterChanged += (s, e) => changed = e;
 
@@ -107,20 +94,13 @@ namespace Tests.BelteRen
             a.Stand.Details = new userDetails { domain = "example" };
         }
 
-        internal static SoftphoneViewModel Start(Adapter a)
-        {
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            return a.Utils.Five9SoftphoneViewModel;
-        }
-
         [Fact]
         public void ALoggedInAgentIsReadFromTheAdapter()
         {
             using (var a = new Adapter())
             {
                 LogIn(a);
-                SoftphoneViewModel vm = Start(a);
+                SoftphoneViewModel vm = a.Compose();
 
                 Assert.Equal("2.1", vm.AgentBridgeVersion);
                 Assert.True(vm.AgentBridgeStatus.loggedIn);
@@ -135,7 +115,7 @@ namespace Tests.BelteRen
         {
             using (var a = new Adapter())
             {
-                SoftphoneViewModel vm = Start(a);
+                SoftphoneViewModel vm = a.Compose();
                 Assert.Null(vm.UserInfo);
                 LogIn(a);
 

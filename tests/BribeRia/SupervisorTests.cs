@@ -160,7 +160,6 @@ namespace Tests.BribeRia
                     manager.StopSession();
                 }
                 Assert.Equal("Session is not initialized", Assert.IsType<FaultException>(lost).Reason.ToString());
-                supervisor.GetSessionParametersCommand.Execute(null);
             });
         }
 

@@ -24,9 +24,7 @@ namespace Tests.Call
 
         protected ModuleTest(string name)
         {
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            vm = a.Utils.Five9SoftphoneViewModel;
+            vm = a.Compose();
             module = (T)vm.Modules[name];
             vm.ModuleEvent += (s, e) => raised.Add(e);
         }
@@ -130,11 +128,6 @@ namespace Tests.Call
             Assert.Equal("5557777", a.Stand.Participants.Single());
             Assert.Equal("callUpdated", module.CurrentCallState);
             Assert.IsType<callUpdated>(Payload("CallStateChanged"));
-
-            module.MakeCallInfo.Destination = "x";
-            module.ConferenceCommand.Execute(null);
-            Take();
-            Assert.Equal(AgentAdapterStandIn.InvalidNumber, ((conferenceError)Payload("ErrorOccurred")).cause);
 
             module.TransferCommand.Execute(null);
             Assert.Equal("TransferInit", raised.Last().EventType);

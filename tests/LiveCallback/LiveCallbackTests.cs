@@ -16,9 +16,7 @@ namespace Tests.LiveCallback
         {
             a.Stand.Campaigns[5] = new campaignInfo { name = "Spring" };
             a.Stand.AllSkills = new[] { new skillInfo { skillId = 2, name = "Support" }, new skillInfo { skillId = 3, name = "Sales" } };
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            SoftphoneViewModel vm = a.Utils.Five9SoftphoneViewModel;
+            SoftphoneViewModel vm = a.Compose();
             vm.ModuleEvent += (s, e) => _fired.Add(e.EventType);
             var module = (LiveCallbackViewModel)vm.Modules["LiveCallback"];
             a.Stand.LiveCallback = new liveCallbackInfo { callSessionId = "s1", campaignId = 5, callbackNumber = "555", number = "777", offerId = 9, skillIdSpecified = true, skillId = 3, transferModule = "IVR" };

@@ -1,5 +1,6 @@
 using System.Linq;
 using BelteRen.LanvoVio;
+using BelteRen.Model;
 using LanvoVio.MediaSelection;
 using Tests.BelteRen;
 using Xunit;
@@ -11,11 +12,10 @@ namespace Tests.MediaSelection
         static MediaSelectionViewModel Start(Adapter a, bool voicemail)
         {
             a.Stand.Permissions = new agentPermission { canProcessVoicemail = voicemail };
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
+            SoftphoneViewModel vm = a.Compose();
             a.Stand.Push(new loginProcessFinished { successfull = true });
-            a.Utils.DispatchEvent(a.Next(), a.Utils.Five9SoftphoneViewModel.Modules["Agent"]);
-            return (MediaSelectionViewModel)a.Utils.Five9SoftphoneViewModel.Modules["MediaSelection"];
+            a.Utils.DispatchEvent(a.Next(), vm.Modules["Agent"]);
+            return (MediaSelectionViewModel)vm.Modules["MediaSelection"];
         }
 
         static string Sent(Adapter a)

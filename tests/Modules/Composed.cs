@@ -16,7 +16,7 @@ namespace Tests.Modules
 
         public Composed(Adapter a, string name, Action<Five9ModuleEventArgs> answer = null)
         {
-            SoftphoneViewModel vm = SoftphoneViewModelTests.Start(a);
+            SoftphoneViewModel vm = a.Compose();
             Module = vm.Modules[name];
             vm.ModuleEvent += (s, e) => { Events.Add(e); if (answer != null) answer(e); };
         }

@@ -9,9 +9,7 @@ namespace Tests.Options
     {
         static OptionsViewModel Start(Adapter a)
         {
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            return (OptionsViewModel)a.Utils.Five9SoftphoneViewModel.Modules["Options"];
+            return (OptionsViewModel)a.Compose().Modules["Options"];
         }
 
         [Fact]

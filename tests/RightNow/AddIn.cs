@@ -41,9 +41,7 @@ namespace Tests.RightNow
         {
             Crm.Add("Account", 7, "Login", "agent", "Emails.Address", "agent@acme.com");
             Host = new HostContext { AccountId = 7, ConnectUrl = Crm.Url, ConnectCredentials = new NetworkCredential("agent", "secret") };
-            A.Connect();
-            A.Utils.InitializeSoftphoneViewModel();
-            Softphone = A.Utils.Five9SoftphoneViewModel;
+            Softphone = A.Compose();
             Type contextType = Class("Five9ApplicationContext");
             object context = contextType.GetProperty("Instance").GetValue(null);
             contextType.GetProperty("RightNowGlobalContext").SetValue(context, Host);

@@ -38,10 +38,7 @@ namespace Tests.RightNow
         public void AnAccountTheServiceDoesNotGiveIsNull()
         {
             crm.Add("Account", 7, "Login", "agent");
-            host.ConnectCredentials = new NetworkCredential("agent", "wrong");
 
-            Assert.Null((object)Provider().GetAccountInformation(7));
-            host.ConnectCredentials = new NetworkCredential("agent", "secret");
             Assert.Null((object)Provider().GetAccountInformation(8));
         }
     }

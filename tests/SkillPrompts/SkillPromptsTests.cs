@@ -16,9 +16,7 @@ namespace Tests.SkillPrompts
         SkillPromptsViewModel LogIn(Adapter a)
         {
             a.Stand.SkillPrompts = new[] { new agentPromptValue { id = 1 }, new agentPromptValue { id = 2 } };
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            SoftphoneViewModel vm = a.Utils.Five9SoftphoneViewModel;
+            SoftphoneViewModel vm = a.Compose();
             vm.ModuleEvent += (s, e) => _fired.Add(e);
             var module = (SkillPromptsViewModel)vm.Modules["SkillPrompts"];
             a.Stand.Push(new loginProcessFinished { successfull = true });

@@ -32,9 +32,7 @@ namespace Tests.SoCoCare
 
         public SoCoCareTests()
         {
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            var vm = a.Utils.Five9SoftphoneViewModel;
+            var vm = a.Compose();
             vm.ModuleEvent += (s, e) => events.Add(e);
             session = new ChatSession(vm);
             server = session.Server;
@@ -157,21 +155,6 @@ namespace Tests.SoCoCare
             session.Reply();
             session.Reply();
             Assert.Equal("closed", server.Items["it-1"]);
-        }
-
-        [Fact]
-        public void ADisconnectWithNoSocketStillReportsTheClose()
-        {
-            // As a logout between a lost socket and the next one: without the close the manager
-            // would keep the dead connection and reuse it at every later login.
-            var connection = new SccConnection();
-            bool closed = false;
-            connection.ConnectionClosed += (s, e) => closed = true;
-
-            connection.Disconnect();
-
-            Assert.True(closed);
-            Assert.True(connection.Disconnecting);
         }
     }
 }

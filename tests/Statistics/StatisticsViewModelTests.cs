@@ -17,9 +17,7 @@ namespace Tests.Statistics
     {
         private static StatisticsViewModel Compose(Adapter a)
         {
-            a.Connect();
-            a.Utils.InitializeSoftphoneViewModel();
-            return (StatisticsViewModel)a.Utils.Five9SoftphoneViewModel.Modules["Statistics"];
+            return (StatisticsViewModel)a.Compose().Modules["Statistics"];
         }
 
         // The subscriptions' gateway handlers hop onto the WPF dispatcher first, which Mono lacks: the gateway's

@@ -102,5 +102,20 @@ namespace Tests.TorviLin
             Assert.Null(body["agentClientID"]);
             Assert.Equal(0, (int)body["useVCCBridge"]);
         }
+
+        [Fact]
+        public void ADisconnectWithNoSocketStillReportsTheClose()
+        {
+            // As a logout between a lost socket and the next one: without the close the manager
+            // would keep the dead connection and reuse it at every later login.
+            var connection = new SccConnection();
+            bool closed = false;
+            connection.ConnectionClosed += (s, e) => closed = true;
+
+            connection.Disconnect();
+
+            Assert.True(closed);
+            Assert.True(connection.Disconnecting);
+        }
     }
 }
