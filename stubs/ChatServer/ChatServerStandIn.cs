@@ -4,8 +4,9 @@
 // JSON object per frame: requests come as {"header":{..},"body":{..}}, replies and pushes go out
 // flat with msgType and status. It keeps the agents and passwords, tenants, dispositions, agent
 // statuses and items a test sets, logs agents in and out, keeps each agent's status, offers items
-// (Offer) and tracks what becomes of them; every frame received and sent is kept. DropSessions makes
-// every later request of a session answer 18002 (invalid session).
+// (Offer) and tracks what becomes of them; an agent who rejects an item is set to REFUSED_ITEM
+// (-5000) and told so by a status change (1202). Every frame received and sent is kept.
+// DropSessions makes every later request of a session answer 18002 (invalid session).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -45,7 +46,7 @@ namespace Stubs.ChatServer
         public readonly List<Tuple<long, int, string>> Dispositions = new List<Tuple<long, int, string>>();
         /// <summary>Agent statuses offered: id, shouldDisplay (0 or 1), name.</summary>
         public readonly List<Tuple<long, int, string>> Statuses = new List<Tuple<long, int, string>>();
-        /// <summary>Each agent's current status id, as the agent last changed it.</summary>
+        /// <summary>Each agent's current status id, as the agent last changed it or REFUSED_ITEM after a reject.</summary>
         public readonly ConcurrentDictionary<string, long> AgentStatuses = new ConcurrentDictionary<string, long>();
         /// <summary>Each item's state: offered, accepted, rejected, transferred, open, closed.</summary>
         public readonly ConcurrentDictionary<string, string> Items = new ConcurrentDictionary<string, string>();
@@ -153,6 +154,7 @@ namespace Stubs.ChatServer
             JObject body = frame["body"] as JObject ?? new JObject();
             string itemId = (string)body["itemId"];
             var reply = new JObject { ["msgType"] = type };
+            JObject refused = null;
             if (type == 1000)
             {
                 string user = (string)body["username"], password;
@@ -184,6 +186,8 @@ namespace Stubs.ChatServer
             {
                 Items[itemId] = type == 19501 ? "accepted" : "rejected";
                 reply["itemId"] = itemId;
+                if (type == 19502)
+                    refused = new JObject { ["msgType"] = 1202, ["statusId"] = AgentStatuses[session.Agent] = -5000 };
             }
             else if (type == 1751 || type == 1752)
             {
@@ -196,6 +200,8 @@ namespace Stubs.ChatServer
                 reply["body"] = new JObject { ["dispositionId"] = body["dispositionId"], ["itemId"] = itemId };
             }
             session.Send(reply);
+            if (refused != null)
+                session.Send(refused);
         }
 
         private static string ReadLine(Stream stream)

@@ -117,6 +117,8 @@ namespace Tests.SoCoCare
             Assert.Equal("rejected", server.Items["it-2"]);
             Assert.Equal("AgentRejectInteractionResponse", events.Last().EventType);
             Assert.Single(module.AcceptedInteractions);
+            session.Reply(); // the server sets the agent not ready for the refused item
+            Assert.Equal(new[] { "SccAgentBusy", "ShowMessageBox" }, Events().Skip(Events().Count() - 2));
         }
 
         [Fact]
