@@ -120,6 +120,14 @@ namespace Stubs.RightNowHost
             return type == WorkspaceType ? Record : null;
         }
 
+        /// <summary>The record loads after the workspace opened: DataLoaded is raised.</summary>
+        public void Load(IWorkspaceRecord record)
+        {
+            Record = record;
+            if (DataLoaded != null)
+                DataLoaded(this, EventArgs.Empty);
+        }
+
         /// <summary>Saves unless a Saving handler cancels; true when saved.</summary>
         public bool Save()
         {

@@ -68,5 +68,16 @@ namespace Tests.RightNow
             Close(Open(73));
             Assert.Equal(new[] { false, false, true }, Visible());
         }
+
+        [Fact]
+        public void AChatClosedWhileAnotherWorkspaceIsCurrentRestoresTheReadiness()
+        {
+            Ready(true);
+            HostWorkspace chat = Open(74);
+            addIn.Host.Automation.CurrentWorkspace = new HostWorkspace(WorkspaceRecordType.Contact, new HostContact());
+
+            Assert.True(chat.Close());
+            Assert.Equal(new[] { true, true, true }, Visible());
+        }
     }
 }

@@ -126,6 +126,23 @@ namespace Tests.RightNow
         }
 
         [Fact]
+        public void AWorkspaceThatIsNotTheCurrentOneLoadsAndClosesItsOwnIncident()
+        {
+            Accept("it-1", 501);
+            var incident = new HostIncident(501);
+            incident.Assigned.AcctID = addIn.Host.AccountId;
+            var workspace = new HostWorkspace(WorkspaceRecordType.Incident, null);
+            addIn.Host.Automation.CurrentWorkspace = workspace;
+            tabs.IncidentTabSelected(workspace);
+            addIn.Host.Automation.CurrentWorkspace = new HostWorkspace(WorkspaceRecordType.Contact, new HostContact());
+
+            workspace.Load(incident);
+            Assert.Equal(InteractionState.Progressing, State(501));
+            Assert.True(workspace.Close());
+            Assert.Equal(InteractionState.ProgressingBackground, State(501));
+        }
+
+        [Fact]
         public void AtLogoutTheAcceptedIncidentsAreQueuedAgain()
         {
             Accept("it-1", 501);

@@ -54,7 +54,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model {
         private void currentWorkspace_DataLoaded(object sender, EventArgs e) {
             log.Info("Chat data loaded");
             if (Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace != null) {
-                IChat chat = (IChat) Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace.GetWorkspaceRecord(WorkspaceRecordType.SfChatTranscript);
+                // The chat is the loaded workspace's (the sender), whichever workspace is current.
+                IChat chat = (IChat) ((IRecordContext) sender).GetWorkspaceRecord(WorkspaceRecordType.SfChatTranscript);
                 ChatSelected(chat);
             } else {
                 log.Info("Chat tab is not active yet");
@@ -64,9 +65,9 @@ namespace Quavanor.RightNow.Cti.RightNow.Model {
         private void currentWorkspace_Closing(object sender, CancelEventArgs e) {
             log.Info("Chat workspace closing");
 
-            // The handlers are detached from the current workspace, not from the sender. This
-            // assumes the closing workspace is the current one.
-            var ws = Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace;
+            // The handlers are detached from the closing workspace (the sender), which need not
+            // be the current one.
+            var ws = (IRecordContext) sender;
             
             ws.DataLoaded -= currentWorkspace_DataLoaded;
             ws.Closing -= currentWorkspace_Closing;
@@ -81,7 +82,7 @@ namespace Quavanor.RightNow.Cti.RightNow.Model {
         }
 
         private void currentWorkspace_Saving(object sender, CancelEventArgs e) {
-            var chat = (IChat)Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace.GetWorkspaceRecord(WorkspaceRecordType.SfChatTranscript);
+            var chat = (IChat)((IRecordContext) sender).GetWorkspaceRecord(WorkspaceRecordType.SfChatTranscript);
             log.Info($"Saving chat {chat.ID}");
             
             // Saving empties the list of changed fields but keeps the entry, so the chat still
@@ -92,7 +93,7 @@ namespace Quavanor.RightNow.Cti.RightNow.Model {
         }
 
         private void chat_PropertyChanged(object sender, PropertyChangedEventArgs e) {
-            var chat = (IChat) Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace.GetWorkspaceRecord(WorkspaceRecordType.SfChatTranscript);
+            var chat = (IChat) sender;
             log.Info($"Property {e.PropertyName} of chat {chat.ID} changed");
 
             // Only chats registered by ChatSelected are tracked, and each property name is

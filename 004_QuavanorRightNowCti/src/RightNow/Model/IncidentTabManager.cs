@@ -82,7 +82,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
             log.Info("Incident data loaded");
             if (Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace != null)
             {
-                IIncident loadedIncident = (IIncident)Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace.GetWorkspaceRecord(WorkspaceRecordType.Incident);
+                // The incident is the loaded workspace's (the sender), whichever workspace is current.
+                IIncident loadedIncident = (IIncident)((IRecordContext)sender).GetWorkspaceRecord(WorkspaceRecordType.Incident);
                 if (loadedIncident != null)
                 {
                     IncidentSelected(loadedIncident);
@@ -101,9 +102,9 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
         void currentWorkspace_Closing(object sender, CancelEventArgs e)
         {
             log.Info("Incident workspace closing");
-            // Handlers are detached from whatever workspace is current when the event fires. This
-            // assumes it is the same context the handlers were attached to in IncidentTabSelected.
-            IRecordContext context = Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace;
+            // Handlers are detached from the closing workspace (the sender), the context they were
+            // attached to in IncidentTabSelected, which need not be the current one.
+            IRecordContext context = (IRecordContext)sender;
             context.DataLoaded -= currentWorkspace_DataLoaded;
             context.Closing -= currentWorkspace_Closing;
             context.Saving -= currentWorkspace_Saving;
@@ -122,7 +123,7 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
 
         void currentWorkspace_Saving(object sender, CancelEventArgs e)
         {
-            IIncident currentIncident = (IIncident)Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace.GetWorkspaceRecord(WorkspaceRecordType.Incident);
+            IIncident currentIncident = (IIncident)((IRecordContext)sender).GetWorkspaceRecord(WorkspaceRecordType.Incident);
             if (currentIncident == null)
             {
                 log.Error("Cannot get incident when saving it");
@@ -133,8 +134,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
             try
             {
                 // Lookup runs before any null check on the map entry: a save on an incident never
-                // passed through IncidentSelected throws KeyNotFoundException here, which the
-                // catch below only logs, so nothing is reported for that save.
+                // passed through IncidentSelected (so none of its changes were recorded) throws
+                // KeyNotFoundException here, which the catch below only logs.
                 IncidentChangedProperty changedIncident = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("StatusID"));
                 if (changedIncident != null)
                 {
