@@ -47,6 +47,7 @@ namespace Quavanor.RightNow.Cti.UI
 
 
         private void CallContentPane_Loaded(object sender, RoutedEventArgs e) {
+            m_DispatcherTimer.Start();
             // The pane opens on the script view each time it is loaded, with the script of the
             // current call's campaign.
             dynamic call = _viewModel.Softphone.Module.Call.CallInfo;
@@ -57,6 +58,11 @@ namespace Quavanor.RightNow.Cti.UI
                 }
             }
             ShowView("Script");
+        }
+
+        // A closed pane stops re-querying the commands; Loaded starts the timer again.
+        private void CallContentPane_Unloaded(object sender, RoutedEventArgs e) {
+            m_DispatcherTimer.Stop();
         }
 
         private void CallContentPane_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e) {

@@ -43,6 +43,12 @@ namespace Quavanor.RightNow.Cti.UI
             // UriFormatException when the view loads rather than when it is built. Each Loaded
             // event navigates again.
             wbConnector.Source = new Uri(_url);
+            m_DispatcherTimer.Start();
+        }
+
+        // A closed pane stops re-querying the commands; Loaded starts the timer again.
+        private void CallContentPane_Unloaded(object sender, RoutedEventArgs e) {
+            m_DispatcherTimer.Stop();
         }
 
         private void CallContentPane_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e) {

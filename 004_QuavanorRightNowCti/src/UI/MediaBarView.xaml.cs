@@ -18,6 +18,7 @@ namespace Quavanor.RightNow.Cti.UI
         static readonly ILog log = LogManager.GetLogger(typeof(MediaBarView));
 
         private ApplicationViewModel _viewModel;
+        private double? _unscaledMinHeight;
 
         /// <summary>
         /// The view is exported through MEF. Unloading it logs the agent out.
@@ -44,10 +45,12 @@ namespace Quavanor.RightNow.Cti.UI
         private void MediaBar_Loaded(object sender, RoutedEventArgs e)
         {
             // TransformToDevice.M22 is the vertical DPI scale, so the minimum height is scaled by
-            // it. For example, at 144 DPI M22 is 1.5 and a MinHeight of 40 becomes 60. This runs
-            // on every Loaded event, so the scaling is applied again each time.
+            // it. For example, at 144 DPI M22 is 1.5 and a MinHeight of 40 becomes 60. Every
+            // Loaded event scales the unscaled height, kept from the first one.
             var dpiTransform = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
-            MinHeight *= dpiTransform.M22;
+            if (_unscaledMinHeight == null)
+                _unscaledMinHeight = MinHeight;
+            MinHeight = _unscaledMinHeight.Value * dpiTransform.M22;
         }
 
         private void MediaBar_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)

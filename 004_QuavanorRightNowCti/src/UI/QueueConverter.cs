@@ -6,7 +6,7 @@ namespace Quavanor.RightNow.Cti.UI
     #region Converters
     /// <summary>
     /// Returns false when the first bound string starts with "0", and true otherwise, including
-    /// when there are no values.
+    /// when there are no values or the first is not a string yet (unset or null).
     /// </summary>
     [ValueConversion(typeof(object), typeof(int))]
     public class QueueConverter : IMultiValueConverter
@@ -17,10 +17,8 @@ namespace Quavanor.RightNow.Cti.UI
             bool iswaitvisible = true;
             if (values.Length > 0)
             {
-                // The first value is cast to string, so a null value or a non-string value throws
-                // here.
-                string msg = (string)values[0];
-                if (msg.StartsWith("0"))
+                string msg = values[0] as string;
+                if (msg != null && msg.StartsWith("0"))
                 {
                     iswaitvisible = false;
                 }

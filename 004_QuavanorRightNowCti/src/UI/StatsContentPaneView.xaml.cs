@@ -90,7 +90,7 @@ namespace Quavanor.RightNow.Cti.UI
                 // Hook up to the notifications for the AgentStatistics
                 _statisticsViewModel.AgentStatistics.StatisticsReceived += AgentStatistics_StatisticsReceived;
                 // These handlers are added only when statistics are enabled. Unloaded removes them
-                // under the same condition.
+                // and Loaded adds them back under the same condition.
                 _statisticsViewModel.AgentStatistics.StatisticsUpdateReceived += AgentStatistics_StatisticsUpdateReceived;
 
                 // Subscribe to the ACD Status unless already subscribed, otherwise refresh from the current data
@@ -130,6 +130,25 @@ namespace Quavanor.RightNow.Cti.UI
         /// </summary>
         private void StatsContentPane_Loaded(object sender, RoutedEventArgs e)
         {
+            // A pane loaded again takes back what Unloaded removed: the handlers (once each, as
+            // the constructor added them before the first load) and the timer.
+            _statisticsViewModel.AgentState.StatisticsReceived -= AgentState_StatisticsReceived;
+            _statisticsViewModel.AgentState.StatisticsReceived += AgentState_StatisticsReceived;
+            _statisticsViewModel.AgentState.StatisticsUpdateReceived -= AgentState_StatisticsUpdateReceived;
+            _statisticsViewModel.AgentState.StatisticsUpdateReceived += AgentState_StatisticsUpdateReceived;
+            _statisticsViewModel.ACDStatus.StatisticsReceived -= ACDStatus_StatisticsReceived;
+            _statisticsViewModel.ACDStatus.StatisticsReceived += ACDStatus_StatisticsReceived;
+            _statisticsViewModel.ACDStatus.StatisticsUpdateReceived -= ACDStatus_StatisticsUpdateReceived;
+            _statisticsViewModel.ACDStatus.StatisticsUpdateReceived += ACDStatus_StatisticsUpdateReceived;
+            if (Five9ApplicationContext.Instance.ApplicationViewModel.EnableStatistics)
+            {
+                _statisticsViewModel.AgentStatistics.StatisticsReceived -= AgentStatistics_StatisticsReceived;
+                _statisticsViewModel.AgentStatistics.StatisticsReceived += AgentStatistics_StatisticsReceived;
+                _statisticsViewModel.AgentStatistics.StatisticsUpdateReceived -= AgentStatistics_StatisticsUpdateReceived;
+                _statisticsViewModel.AgentStatistics.StatisticsUpdateReceived += AgentStatistics_StatisticsUpdateReceived;
+            }
+            m_DispatcherTimer.Start();
+
             // Update the filters and labels with the last time attempted to connect.
             ApplyAgentStateFilters();
             UpdateACDStatusDataTable();
@@ -148,6 +167,7 @@ namespace Quavanor.RightNow.Cti.UI
                 _statisticsViewModel.AgentStatistics.StatisticsReceived -= AgentStatistics_StatisticsReceived;
                 _statisticsViewModel.AgentStatistics.StatisticsUpdateReceived -= AgentStatistics_StatisticsUpdateReceived;
             }
+            m_DispatcherTimer.Stop();
         }
 
         private void StatsContentPane_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)

@@ -19,7 +19,7 @@ namespace Quavanor.RightNow.Cti.UI
     [Export]
     public partial class StatusBarView : System.Windows.Controls.UserControl, INotifyPropertyChanged
     {
-        private static readonly log4net.ILog log = LogManager.GetLogger(typeof(MediaBarView));
+        private static readonly log4net.ILog log = LogManager.GetLogger(typeof(StatusBarView));
 
         public event PropertyChangedEventHandler PropertyChanged;
 

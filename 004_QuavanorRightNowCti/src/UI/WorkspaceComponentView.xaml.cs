@@ -18,7 +18,7 @@ namespace Quavanor.RightNow.Cti.UI
     [Export]
     public partial class WorkspaceComponentView : UserControl
     {
-        private static readonly ILog log = LogManager.GetLogger(typeof(MediaBarView));
+        private static readonly ILog log = LogManager.GetLogger(typeof(WorkspaceComponentView));
 
         // Enums
         public enum PhoneType
@@ -543,8 +543,7 @@ namespace Quavanor.RightNow.Cti.UI
                     }
                     break;
                 case WorkspaceComponentView.PhoneType.Fax:
-                    // This header reads "Fax", while the other paths set it to "Fax Phone".
-                    this.mnuPhoneTypeFax.Header = "Fax";
+                    this.mnuPhoneTypeFax.Header = "Fax Phone";
                     if (!string.IsNullOrEmpty(this._phoneFax))
                     {
                         MenuItem faxItem = this.mnuPhoneTypeFax;
@@ -648,9 +647,7 @@ namespace Quavanor.RightNow.Cti.UI
                     MenuItem homeItem = this.mnuPhoneTypeHome;
                     homeItem.Header = homeItem.Header + ": " + this._phoneHome;
                 }
-                // This header is set to a literal key-like string, not "Office Phone" as in the
-                // other paths.
-                this.mnuPhoneTypeOffice.Header = "PhoneControl_OfficePhone";
+                this.mnuPhoneTypeOffice.Header = "Office Phone";
                 if (!string.IsNullOrEmpty(this._phoneOffice))
                 {
                     MenuItem officeItem = this.mnuPhoneTypeOffice;
@@ -663,6 +660,9 @@ namespace Quavanor.RightNow.Cti.UI
                     mobileItem.Header = mobileItem.Header + ": " + this._phoneMobile;
                 }
                 this.SetPhoneNumberTextValue(this._currentPhoneType);
+                // The box now holds the contact's own number, which the text set above did not
+                // change: nothing is left unsaved.
+                this._dataChanged = false;
             }
             catch (Exception e)
             {
@@ -754,7 +754,7 @@ namespace Quavanor.RightNow.Cti.UI
         }
 
         /// <summary>
-        /// After saving, reloading raises TextChanged again, which sets _dataChanged once more.
+        /// After saving, the numbers are reloaded from the contact, and _dataChanged stays clear.
         /// </summary>
         private void recordContext_Saved(object sender, EventArgs e)
         {
