@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using BribeRia.Supervisor;
 using BribeRia.Supervisor.Model.F9SG;
+using Newtonsoft.Json.Linq;
 using Stubs.Supervisor;
 using Xunit;
 using Stat = BribeRia.Supervisor.Five9ServicesGateway.StatisticType;
@@ -70,6 +71,34 @@ namespace Tests.BribeRia
                 gateway.Unsubscribe(Stat.AGENT_STATE);
                 Assert.Equal(1, stub.Subscribers("AGENT_STATE"));
                 gateway.Unregister();
+            }
+        }
+
+        [Fact]
+        public void AsyncCallsThatFailTellTheirListenersTheException()
+        {
+            string reply = null;
+            AutoResetEvent replied = new AutoResetEvent(false);
+            EventHandler<Five9ServicesGateway.Five9WSEventArgs> told = (s, e) => { reply = (string)e.Data; replied.Set(); };
+            using (StatProxyService stub = new StatProxyService())
+            {
+                Five9ServicesGateway gateway = new Five9ServicesGateway(new Uri(stub.Url));
+                gateway.Registered += told;
+                gateway.RegisterAsync("centre", "", "pw");
+                Assert.True(replied.WaitOne(10000));
+                Assert.Equal("Domain and username are required", (string)JObject.Parse(reply)["Exception"]);
+            }
+            // Nothing listens at the gateway's address.
+            Five9ServicesGateway unreachable = new Five9ServicesGateway(new Uri("http://127.0.0.1:1/"));
+            unreachable.VersionReceived += told;
+            unreachable.StatisticsReceived += told;
+            unreachable.Unsubscribed += told;
+            foreach (Action call in new Action[] { unreachable.VersionAsync,
+                () => unreachable.GetSubscriptionStatisticsAsync(Stat.ACD_STATUS), () => unreachable.UnsubscribeAsync(Stat.ACD_STATUS) })
+            {
+                call();
+                Assert.True(replied.WaitOne(10000));
+                Assert.NotNull(JObject.Parse(reply)["Exception"]);
             }
         }
     }

@@ -122,28 +122,50 @@ namespace BribeRia.Supervisor
         {
             HttpWebRequest httpWebRequest = CreateHttpWebRequest(param);
         			
-		    HttpWebResponse httpWebResponse =
-                (HttpWebResponse)httpWebRequest.GetResponse();
-		    StreamReader httpWebResponseStreamReader = 
+		    using (HttpWebResponse httpWebResponse =
+                (HttpWebResponse)httpWebRequest.GetResponse())
+		    using (StreamReader httpWebResponseStreamReader = 
                 new StreamReader(httpWebResponse.GetResponseStream(),
-                                 Encoding.GetEncoding("utf-8"));
-            string webServicesResponse = httpWebResponseStreamReader.ReadToEnd();
-            httpWebResponse.Close();
-            return webServicesResponse;
+                                 Encoding.GetEncoding("utf-8")))
+            {
+                return httpWebResponseStreamReader.ReadToEnd();
+            }
         }
 
 		private string GetResponse(IAsyncResult result)
 		{
 			HttpWebRequest httpWebRequest = (HttpWebRequest)result.AsyncState;
-			HttpWebResponse httpWebResponse =
-                (HttpWebResponse)httpWebRequest.EndGetResponse(result);
-		    StreamReader httpWebResponseStreamReader = 
+			using (HttpWebResponse httpWebResponse =
+                (HttpWebResponse)httpWebRequest.EndGetResponse(result))
+		    using (StreamReader httpWebResponseStreamReader = 
                 new StreamReader(httpWebResponse.GetResponseStream(),
-                                 Encoding.GetEncoding("utf-8"));
-            string webServicesResponse = httpWebResponseStreamReader.ReadToEnd();
-            httpWebResponse.Close();
-			return webServicesResponse;
+                                 Encoding.GetEncoding("utf-8")))
+            {
+                return httpWebResponseStreamReader.ReadToEnd();
+            }
 		}
+
+        // The reply that tells a caller of a failure, as the gateway itself answers one.
+        private static string ExceptionResponse(string message)
+        {
+            return new JObject(new JProperty("Exception", message)).ToString(Formatting.None);
+        }
+
+        // The logged response, or the reply that tells of the failure to get it.
+        private string GetResponse(IAsyncResult result, string request)
+        {
+            try
+            {
+                string webServicesResponse = GetResponse(result);
+                log.Info(request + " response = " + webServicesResponse);
+                return webServicesResponse;
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in " + request + " response", e);
+                return ExceptionResponse(e.Message);
+            }
+        }
 		#endregion
 		
 		#region Version
@@ -179,8 +201,7 @@ namespace BribeRia.Supervisor
 		private AsyncCallback versionCallback;
 		private void VersionResponse(IAsyncResult result)
 		{
-			string webServicesResponse = GetResponse(result);
-            log.Info("Version response = " + webServicesResponse);
+			string webServicesResponse = GetResponse(result, "Version");
             if (VersionReceived != null)
             {
                 VersionReceived(this, new Five9WSEventArgs(webServicesResponse));
@@ -226,7 +247,7 @@ namespace BribeRia.Supervisor
             }
             catch (Exception ex)
             {
-                response = "{\"Exception\":\"" + ex.Message + "\"}";
+                response = ExceptionResponse(ex.Message);
             }
             return response;
         }
@@ -260,13 +281,11 @@ namespace BribeRia.Supervisor
                 log.Info("Register response = " + response);
                 JObject obj = JObject.Parse(response);
                             
+                // A reply without a session id carries the gateway's Exception, passed on as it is.
                 this.mSessionId = (string) obj.SelectToken("SessionId");
-                if (!String.IsNullOrEmpty(mSessionId))
+                if (Registered != null)
                 {
-                    if (Registered != null)
-                    {
-                        Registered(this, new Five9WSEventArgs(response));
-                    }                
+                    Registered(this, new Five9WSEventArgs(response));
                 }
             }
             catch (Exception ex)
@@ -275,7 +294,7 @@ namespace BribeRia.Supervisor
                 if (Registered != null)
                 {
                     Registered(this,
-                        new Five9WSEventArgs("{\"Exception\":\"" + ex.Message + "\"}"));
+                        new Five9WSEventArgs(ExceptionResponse(ex.Message)));
                 }                
             }
         }
@@ -337,6 +356,10 @@ namespace BribeRia.Supervisor
             catch (Exception e)
             {
                 log.Error("Exception in UnregisterResponse", e);
+                if (Unregistered != null)
+                {
+                    Unregistered(this, new Five9WSEventArgs(ExceptionResponse(e.Message)));
+                }
             }
         }
         #endregion
@@ -382,7 +405,7 @@ namespace BribeRia.Supervisor
                 if (EventReceived != null)
                 {
                     EventReceived(this,
-                        new Five9WSEventArgs("{\"Exception\":\"" + e.Message + "\"}"));
+                        new Five9WSEventArgs(ExceptionResponse(e.Message)));
                 }
             }
         }
@@ -535,8 +558,7 @@ namespace BribeRia.Supervisor
         private AsyncCallback getStatisticsCallback;
         private void GetStatisticsResponse(IAsyncResult result)
         {
-            string webServicesResponse = GetResponse(result);
-            log.Info("GetSubscriptionStatistics response = " + webServicesResponse);
+            string webServicesResponse = GetResponse(result, "GetSubscriptionStatistics");
             if (StatisticsReceived != null)
             {
                 StatisticsReceived(this, new Five9WSEventArgs(webServicesResponse));
@@ -598,8 +620,7 @@ namespace BribeRia.Supervisor
         private AsyncCallback unsubscribeCallback;
         private void UnsubscribeResponse(IAsyncResult result)
         {
-            string webServicesResponse = GetResponse(result);
-            log.Info("Unsubscribe response = " + webServicesResponse);
+            string webServicesResponse = GetResponse(result, "Unsubscribe");
             if (Unsubscribed != null)
             {
                 Unsubscribed(this, new Five9WSEventArgs(webServicesResponse));
