@@ -164,6 +164,29 @@ namespace Tests.BribeRia
         }
 
         [Fact]
+        public void ASubscriptionFirstReadWhileTheSessionStopsIsAddedAfterTheStop()
+        {
+            SupervisorViewModel supervisor = new SupervisorViewModel(null);
+            Thread reader = new Thread(() => { SubscriptionViewModel read = supervisor.ACDStatus; });
+            // The stop walks the subscriptions, deactivating each: another thread reads a new one meanwhile.
+            supervisor.AgentState.PropertyChanged += (s, e) => { reader.Start(); reader.Join(500); };
+            supervisor.StopSession();
+            reader.Join();
+            Assert.Same(supervisor.ACDStatus, supervisor.GetSubscription(statisticType.ACDStatus, false));
+        }
+
+        [Fact]
+        public void ActivatingAnInvalidSubscriptionLeavesItInactiveWithoutThrowing()
+        {
+            SubscriptionViewModel subscription = new SubscriptionViewModel(null, statisticType.AgentState, null, 200) { IsInvalid = true };
+            // Activation runs on a pool thread, where an exception would end the process: it is run here.
+            typeof(SubscriptionViewModel).GetMethod("Activate", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(subscription, new object[] { null });
+            Assert.False(subscription.IsActive);
+            Assert.True(subscription.ActivateCommand.CanExecute(null));
+        }
+
+        [Fact]
         public void CallCounterStatesAreRead()
         {
             InConfiguredDomain(() =>

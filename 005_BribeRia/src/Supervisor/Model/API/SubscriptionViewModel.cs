@@ -277,14 +277,15 @@ namespace BribeRia.Supervisor.Model.API
 			log.Info("Activate[" + _statisticType.ToString() + "] - Executed: " + state);
 
 			// An invalid subscription refuses to start and resets its flags so the UI shows it
-			// stopped. It stays invalid until IsInvalid is cleared elsewhere.
+			// stopped. It stays invalid until IsInvalid is cleared elsewhere. It is only logged: this
+			// runs on a pool thread or the poller, where nothing would catch an exception.
 			if (_isInvalid)
 			{
 				_isActivating = false;
 				IsActive = false;
 				string exMessage = "Subscription[" + _statisticType.ToString() + "] has invalid properties and cannot be activiated without user intervention.";
 				log.Info(exMessage);
-				throw new Exception(exMessage);
+				return;
 			}
 
 			// This flag tells the next successful snapshot to start the polling thread. A failed

@@ -456,19 +456,24 @@ namespace BribeRia.Supervisor.Model.API
             log.Info("+++CreateSubscription() for " + statType);
 
             SubscriptionViewModel subscription = null;
-            if (!_subscriptions.ContainsKey(statType))
+            // The map is locked wherever it is read or changed: the check thread walks it while
+            // the UI thread may create a subscription.
+            lock (_subscriptions)
             {
-                subscription = new SubscriptionViewModel(_supervisorUtils, statType, columnNames, longPollingTimeout);
-                // Handlers are stored in fields so RemoveSubscription can unsubscribe the very
-                // same delegate instances.
-                subscription.StatisticsReceived += StatisticsReceivedHandler;
-                subscription.StatisticsUpdateReceived += StatisticsUpdateReceivedHandler;
+                if (!_subscriptions.ContainsKey(statType))
+                {
+                    subscription = new SubscriptionViewModel(_supervisorUtils, statType, columnNames, longPollingTimeout);
+                    // Handlers are stored in fields so RemoveSubscription can unsubscribe the very
+                    // same delegate instances.
+                    subscription.StatisticsReceived += StatisticsReceivedHandler;
+                    subscription.StatisticsUpdateReceived += StatisticsUpdateReceivedHandler;
 
-                _subscriptions.Add(statType, subscription);
-            }
-            else
-            {
-                subscription = (SubscriptionViewModel)_subscriptions[statType];
+                    _subscriptions.Add(statType, subscription);
+                }
+                else
+                {
+                    subscription = (SubscriptionViewModel)_subscriptions[statType];
+                }
             }
 
             log.Info("---CreateSubscription() for " + statType);
@@ -483,13 +488,16 @@ namespace BribeRia.Supervisor.Model.API
         public SubscriptionViewModel GetSubscription(statisticType statType, bool create)
         {
             SubscriptionViewModel subscription = null;
-            if (_subscriptions.ContainsKey(statType))
+            lock (_subscriptions)
             {
-                subscription = (SubscriptionViewModel)_subscriptions[statType];
-            }
-            else if (create)
-            {
-                subscription = CreateSubscription(statType, null, DEFAULT_LONGPOLLINGTIMEOUT);
+                if (_subscriptions.ContainsKey(statType))
+                {
+                    subscription = (SubscriptionViewModel)_subscriptions[statType];
+                }
+                else if (create)
+                {
+                    subscription = CreateSubscription(statType, null, DEFAULT_LONGPOLLINGTIMEOUT);
+                }
             }
 
             return subscription;
@@ -501,12 +509,15 @@ namespace BribeRia.Supervisor.Model.API
         /// </summary>
         public void RemoveSubscription(statisticType statType)
         {
-            if (_subscriptions.ContainsKey(statType))
+            lock (_subscriptions)
             {
-                SubscriptionViewModel subscription = _subscriptions[statType];
-                subscription.StatisticsReceived -= StatisticsReceivedHandler;
-                subscription.StatisticsUpdateReceived -= StatisticsUpdateReceivedHandler;
-                _subscriptions.Remove(statType);
+                if (_subscriptions.ContainsKey(statType))
+                {
+                    SubscriptionViewModel subscription = _subscriptions[statType];
+                    subscription.StatisticsReceived -= StatisticsReceivedHandler;
+                    subscription.StatisticsUpdateReceived -= StatisticsUpdateReceivedHandler;
+                    _subscriptions.Remove(statType);
+                }
             }
         }
 
@@ -538,11 +549,14 @@ namespace BribeRia.Supervisor.Model.API
         /// </summary>
         public void ReactivateSubscriptions()
         {
-            foreach (SubscriptionViewModel subscription in _subscriptions.Values)
+            lock (_subscriptions)
             {
-                if (!subscription.IsActive && !subscription.IsInvalid)
+                foreach (SubscriptionViewModel subscription in _subscriptions.Values)
                 {
-                    subscription.ActivateCommand.Execute(null);
+                    if (!subscription.IsActive && !subscription.IsInvalid)
+                    {
+                        subscription.ActivateCommand.Execute(null);
+                    }
                 }
             }
         }
@@ -566,9 +580,12 @@ namespace BribeRia.Supervisor.Model.API
             _isInitialized = false;
 
             // notify the subscriptions that we are done...
-            foreach (SubscriptionViewModel subscription in _subscriptions.Values)
+            lock (_subscriptions)
             {
-                subscription.DeactivateCommand.Execute(null);
+                foreach (SubscriptionViewModel subscription in _subscriptions.Values)
+                {
+                    subscription.DeactivateCommand.Execute(null);
+                }
             }
         }
 
@@ -584,10 +601,13 @@ namespace BribeRia.Supervisor.Model.API
             SetSessionParameters(_viewSettings);
 
             // Reactivate subscriptions...
-            foreach (SubscriptionViewModel subscription in _subscriptions.Values)
+            lock (_subscriptions)
             {
-                log.Info("Reactiving Subscription for " + subscription.StatisticType);
-                subscription.ActivateCommand.Execute(null);
+                foreach (SubscriptionViewModel subscription in _subscriptions.Values)
+                {
+                    log.Info("Reactiving Subscription for " + subscription.StatisticType);
+                    subscription.ActivateCommand.Execute(null);
+                }
             }
 
         }
