@@ -367,7 +367,7 @@ namespace BribeRia.Supervisor.Model.API
 				// client-side pause of the full timeout. This keeps the loop from hammering the
 				// service. For example, with a 5000 ms timeout and a 1 s empty reply, the loop
 				// waits 5000 ms more.
-				if ((duration.Seconds * 1000) < (int)_longPollingTimeout)
+				if (duration.TotalMilliseconds < _longPollingTimeout)
 				{
 					log.Debug("GetStatisticsUpdate[" + _statisticType.ToString() + "]: Returned before the polling timeout with no response.  Sleeping on client side for " + _longPollingTimeout + " milliseocnds");
 					Thread.Sleep((int)_longPollingTimeout);
@@ -379,9 +379,10 @@ namespace BribeRia.Supervisor.Model.API
 		{
 			log.Info("Subscription Event Processing Started! - [" + _statisticType.ToString() + "]");
 
-			// The loop runs until IsActive becomes false. Any failure deactivates, so a single
-			// error ends polling rather than retrying in a tight loop.
-			while (_isActive)
+			// The loop runs until IsActive becomes false, or until a later activation has started
+			// another poller. Any failure deactivates, so a single error ends polling rather than
+			// retrying in a tight loop.
+			while (_isActive && _eventThread == Thread.CurrentThread)
 			{
 				try
 				{
@@ -398,9 +399,9 @@ namespace BribeRia.Supervisor.Model.API
 						string reason = faultEx.Reason.ToString();
 
 						// A fault whose reason begins with "Added:" or "Removed:" is handled by
-						// resubscribing. Deactivate has already stopped this loop, and Activate
-						// fetches a fresh snapshot, which starts a new poller thread. Any other
-						// fault leaves the subscription stopped.
+						// resubscribing. Activate fetches a fresh snapshot, which starts a new poller
+						// thread and so ends this loop. Any other fault leaves the subscription
+						// stopped.
 						if (reason.StartsWith("Added:") || reason.StartsWith("Removed:"))
 						{
 							Activate(null);
@@ -416,9 +417,9 @@ namespace BribeRia.Supervisor.Model.API
 
 			log.Info("Subscription Event Processing Stopped! - [" + _statisticType.ToString() + "]");
 
-			// Only the thread reference is cleared here. The next activation creates a new thread
-			// in HandleStatistics.
-			_eventThread = null;
+			// Only the thread reference is cleared here, and only while it still names this thread.
+			// The next activation creates a new thread in HandleStatistics.
+			Interlocked.CompareExchange(ref _eventThread, null, Thread.CurrentThread);
 		}
 
 		public void HandleStatistics(statisticType statisticType, statistics statistics)
@@ -449,7 +450,7 @@ namespace BribeRia.Supervisor.Model.API
 
 			// Update stuff...
 
-			_lastUpdateTime = DateTime.Now;
+			LastUpdateTime = DateTime.Now;
 
 			PreviousTimestamp = statistics.timestamp;
 			Statistics = statistics;
@@ -504,7 +505,7 @@ namespace BribeRia.Supervisor.Model.API
 
 			// Update stuff...
 
-			_lastUpdateTime = DateTime.Now;
+			LastUpdateTime = DateTime.Now;
 
 			PreviousTimestamp = statisticsUpdate.lastTimestamp;
 			UpdateStatistics(_statistics, statisticsUpdate);
