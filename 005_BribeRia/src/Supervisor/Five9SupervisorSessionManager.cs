@@ -92,7 +92,8 @@ namespace BribeRia.Supervisor
                     }
                     catch { }
                 }
-                catch (Exception exc)
+                // The abort from StopSession is no session failure: it ends the thread unhandled.
+                catch (Exception exc) when (!(exc is ThreadAbortException))
                 {
                     if (exc is FaultException)
                         log.Info("CheckSessionThread FaultException: Code[" + ((FaultException)exc).Code + "], Reason[" + ((FaultException)exc).Reason + "]");

@@ -88,7 +88,15 @@ namespace BribeRia.Supervisor
 
         public void Dispose()
         {
-            // Does nothing: the WCF client is neither closed nor aborted here.
+            // The WCF client is closed, or aborted when closing fails (a faulted channel).
+            try
+            {
+                _supervisorClient.Close();
+            }
+            catch
+            {
+                _supervisorClient.Abort();
+            }
             return;
         }
 

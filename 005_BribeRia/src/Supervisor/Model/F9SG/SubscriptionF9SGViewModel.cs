@@ -34,8 +34,7 @@ namespace BribeRia.Supervisor.Model.F9SG
             _f9sg = f9sg;
             _statisticType = statType;
             _columnNames = columnNamesCSV;
-            // These handlers are attached again in activate. Activating with the same gateway
-            // object would subscribe each handler twice.
+            // activate moves these handlers to the gateway it is given.
             _f9sg.Subscribed += new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_Subscribed);
             _f9sg.Unsubscribed += new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_Unsubscribed);
             _f9sg.EventReceived += new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_EventReceived);
@@ -46,13 +45,17 @@ namespace BribeRia.Supervisor.Model.F9SG
         #region Public Methods
         public void activate(Five9ServicesGateway f9sg)
         {
+            _f9sg.Subscribed -= new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_Subscribed);
+            _f9sg.Unsubscribed -= new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_Unsubscribed);
+            _f9sg.EventReceived -= new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_EventReceived);
+            _f9sg.StatisticsReceived -= new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_StatisticsReceived);
             _f9sg = f9sg;
             _f9sg.Subscribed += new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_Subscribed);
             _f9sg.Unsubscribed += new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_Unsubscribed);
             _f9sg.EventReceived += new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_EventReceived);
             _f9sg.StatisticsReceived += new EventHandler<Five9ServicesGateway.Five9WSEventArgs>(_f9sg_StatisticsReceived);
-            // The gateway passed here replaces the one from the constructor, but handlers stay
-            // attached to the old gateway too.
+            // The gateway passed here replaces the one from the constructor, whose handlers were
+            // removed above.
             _f9sg.SubscribeAsync(_statisticType, _columnNames);
         }
         #endregion
@@ -402,9 +405,10 @@ namespace BribeRia.Supervisor.Model.F9SG
                     {
                         if (dtRow[statisticsType].Equals(objectName))
                         {
-                            // A columnName that is not in the current table throws, which ends the
-                            // rest of this update batch.
-                            dtRow[columnName] = columnValue;
+                            // A columnName that is not in the current table is skipped, so the
+                            // rest of this update batch still applies.
+                            if (_statisticsDataTable.Columns.Contains(columnName))
+                                dtRow[columnName] = columnValue;
                             break;
                         }
                     }
