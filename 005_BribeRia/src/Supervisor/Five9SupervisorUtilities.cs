@@ -214,12 +214,14 @@ namespace BribeRia.Supervisor
             foreach (BribeRia.Five9SUP.itemUpdate dataUpdate in statisticsUpdate.dataUpdate)
             {
                 // Each update sets one cell, such as columnName "State" for objectName "jdoe", in
-                // the first row keyed by objectName. Names with no matching row are ignored.
+                // the first row keyed by objectName. Names with no matching row, and columns the
+                // table lacks, are ignored, so the rest of the batch still applies.
                 foreach (DataRow dtRow in dtStatistics.Rows)
                 {
                     if (dtRow[statisticsType].Equals(dataUpdate.objectName))
                     {
-                        dtRow[dataUpdate.columnName] = dataUpdate.columnValue;
+                        if (dtStatistics.Columns.Contains(dataUpdate.columnName))
+                            dtRow[dataUpdate.columnName] = dataUpdate.columnValue;
                         break;
                     }
                 }
