@@ -59,14 +59,13 @@ namespace TorviLin
             mapping = _eventHandlers[objEventHandler.GetType().Name];
          }
 
-         // Builds the map once per handler type name. Two methods tagged with the same event name
-         // make Add throw on the first dispatch.
+         // Builds the map once per handler type name and caches it once filled. Of two methods
+         // tagged with the same event name, the one found last handles it.
          if (mapping == null)
          {
             log.Info("Caching event handler methods for " + objEventHandler.GetType().Name);
 
             mapping = new Dictionary<string, MethodInfo>();
-            _eventHandlers.Add(objEventHandler.GetType().Name, mapping);
 
             MethodInfo[] methods = objEventHandler.GetType().GetMethods();
 
@@ -81,11 +80,12 @@ namespace TorviLin
                      if (attr is Five9SCCEventHandlerAttribute)
                      {
                         Five9SCCEventHandlerAttribute sccAttr = (Five9SCCEventHandlerAttribute)attr;
-                        mapping.Add(sccAttr.mEventName, methodInfo);
+                        mapping[sccAttr.mEventName] = methodInfo;
                      }
                   }
                }
             }
+            _eventHandlers.Add(objEventHandler.GetType().Name, mapping);
          }
 
          // A nested type's ToString() looks like
@@ -109,7 +109,7 @@ namespace TorviLin
             }
             catch (Exception e)
             {
-               log.Info("Unhandled Exception Dispatching to " + objEventHandler.GetType().Name + "[" + method.Name + "] -> " + classname + ": " + e.Message + "\r\n" + e.StackTrace);
+               log.Error("Unhandled Exception Dispatching to " + objEventHandler.GetType().Name + "[" + method.Name + "] -> " + classname, e.InnerException ?? e);
             }
          }
       }
