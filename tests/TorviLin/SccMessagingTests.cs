@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
 using Newtonsoft.Json.Linq;
+using Stubs.ChatServer;
 using TorviLin;
 using TorviLin.Messaging;
 using Xunit;
@@ -63,6 +67,29 @@ namespace Tests.TorviLin
                 "{\"msgType\":1100,\"topicThreadId\":\"t-9\",\"body\":{\"total\":1,\"items\":[{\"id\":\"it-2\"}]}}"));
             Assert.Equal("t-9", items.topicThreadId);
             Assert.Equal("it-2", items.body.items[0].id);
+        }
+
+        [Fact]
+        public void ATransferSentWhileTheQueueCannotGoOutIsQueuedBehindIt()
+        {
+            using (var server = new ChatServerStandIn())
+            {
+                server.Agents["agent@x"] = "pw";
+                var manager = new Five9SCCConnectionManager(new Five9SCCUtilities());
+                manager.SetDisposition("it-1", 5, 1, MediaType.RightNow); // no connection: queued
+                manager.Login(server.Url, "no url", "agent@x", "pw", "acme", 42, null, false);
+                // The socket is still opening, so the queued disposition cannot go out.
+                manager.TransferToGroup("it-1", "agent@x", MediaType.RightNow, "3", "Sales");
+                Assert.True(SpinWait.SpinUntil(() => server.Opened > 0, 5000));
+                Thread.Sleep(300); // the client reads the handshake's answer
+                manager.ConnectionOpened(null, EventArgs.Empty); // the login; the queue follows it
+                manager.GetStatuses();
+
+                JObject frame;
+                Assert.Equal(new[] { 1000, 1101, 1751, 1200 }, Enumerable.Range(0, 4).Select(i =>
+                    server.Received.TryTake(out frame, 3000) ? (int)frame["header"]["msgType"] : 0));
+                manager.Logout();
+            }
         }
 
         [Fact]
