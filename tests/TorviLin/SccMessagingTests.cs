@@ -1,7 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
+using log4net;
+using log4net.Appender;
+using log4net.Core;
+using log4net.Repository.Hierarchy;
 using Newtonsoft.Json.Linq;
 using Stubs.ChatServer;
 using TorviLin;
@@ -67,6 +73,34 @@ namespace Tests.TorviLin
                 "{\"msgType\":1100,\"topicThreadId\":\"t-9\",\"body\":{\"total\":1,\"items\":[{\"id\":\"it-2\"}]}}"));
             Assert.Equal("t-9", items.topicThreadId);
             Assert.Equal("it-2", items.body.items[0].id);
+        }
+
+        /// <summary>Hands each message the logger logs to Seen, on the logging thread, with no lock.</summary>
+        private sealed class OnLog : IAppender
+        {
+            public Action<string> Seen;
+            public string Name { get; set; }
+            public void Close() { }
+            public void DoAppend(LoggingEvent e) { Seen(e.RenderedMessage); }
+        }
+
+        [Fact]
+        public void AFrameParsedWhileTheResponseClassesAreFirstCachedFindsItsClass()
+        {
+            typeof(SCCMessageParser).GetField("messageResponsesClasses", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            object parsed = null;
+            int caching = 0;
+            // Another thread parses a frame just as the first use starts filling the cache.
+            var onLog = new OnLog { Seen = m => { if (m == "Caching Scc response classes" && caching++ == 0)
+                parsed = Task.Run(() => SCCMessageParser.ParseJsonEvent("{\"msgType\":1000,\"status\":18000}")).Result; } };
+            var logger = (Logger)LogManager.GetLogger(typeof(Five9SCCUtilities)).Logger;
+            bool configured = logger.Hierarchy.Configured;
+            logger.Hierarchy.Configured = true;
+            logger.AddAppender(onLog);
+            try { SCCMessageParser.CacheMessageResponseClasses(); }
+            finally { logger.RemoveAppender(onLog); logger.Hierarchy.Configured = configured; }
+
+            Assert.IsType<AgentLoginResponse>(parsed);
         }
 
         [Fact]

@@ -49,14 +49,15 @@ namespace TorviLin.Messaging
         }
 
         /// <summary>
-        /// Filled only once, on first use, with no locking, so concurrent first calls can race. Two
-        /// classes carrying the same MessageTypes value make Add throw.
+        /// Filled on first use and kept only once filled, so a concurrent first call finds it null
+        /// and fills its own, and a fill that fails is tried again. Two classes carrying the same
+        /// MessageTypes value make Add throw.
         /// </summary>
         public static void CacheMessageResponseClasses()
         {
             if (messageResponsesClasses == null)
             {
-                messageResponsesClasses = new Dictionary<MessageTypes, Type>();
+                var classes = new Dictionary<MessageTypes, Type>();
 
                 log.Info("Caching Scc response classes");
 
@@ -74,15 +75,16 @@ namespace TorviLin.Messaging
                     Object[] attributes = type.GetCustomAttributes(typeof(SCCMessageTypeAttribute), false);
                     if (attributes != null && attributes.Length > 0)
                     {
-                        messageResponsesClasses.Add(((SCCMessageTypeAttribute)attributes[0]).mEventName, type);
+                        classes.Add(((SCCMessageTypeAttribute)attributes[0]).mEventName, type);
                     }
 
                     attributes = type.GetCustomAttributes(typeof(SccResponseStatusAttribute), false);
                     if (attributes != null && attributes.Length > 0)
                     {
-                        messageResponsesClasses.Add(((SccResponseStatusAttribute)attributes[0]).mEventName, type);
+                        classes.Add(((SccResponseStatusAttribute)attributes[0]).mEventName, type);
                     }
                 }
+                messageResponsesClasses = classes;
             }
         }
 
