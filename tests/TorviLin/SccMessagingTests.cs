@@ -75,6 +75,15 @@ namespace Tests.TorviLin
             Assert.Equal("it-2", items.body.items[0].id);
         }
 
+        [Fact]
+        public void StringFieldsTakeNumbersAndTimestampsAsTheirText()
+        {
+            var offer = Assert.IsType<AgentAidOffer>(Receive(
+                "{\"msgType\":19500,\"item\":{\"title\":\"2024-05-01T10:20:30.123+02:00\",\"author\":{\"accounts\":[17,18]}}}"));
+            Assert.Equal("2024-05-01T10:20:30.123+02:00", offer.item.title);
+            Assert.Equal(new List<string> { "17", "18" }, offer.item.author.accounts);
+        }
+
         /// <summary>Hands each message the logger logs to Seen, on the logging thread, with no lock.</summary>
         private sealed class OnLog : IAppender
         {

@@ -125,7 +125,8 @@ namespace TorviLin.Messaging
 
             try
             {
-                var tokens = JObject.Parse(json);
+                // Dates are left as the text they came as; a string field keeps that text.
+                var tokens = JsonConvert.DeserializeObject<JObject>(json, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
 
                 response = ResponseUnsuccessful(tokens);
                 if (response == null)
@@ -315,12 +316,11 @@ namespace TorviLin.Messaging
 
         /// <summary>
         /// Returns null on failure instead of throwing. For a string target, a null or empty value
-        /// becomes string.Empty; a non-string value throws InvalidCastException at the (string)
-        /// cast.
+        /// becomes string.Empty and any other value its string form.
         /// </summary>
         private static object ChangeType(object value, Type conversionType)
         {
-            if (conversionType == typeof(string) && string.IsNullOrEmpty((string)value))
+            if (conversionType == typeof(string) && (value == null || string.Empty.Equals(value)))
             {
                 return string.Empty;
             }
