@@ -1,5 +1,15 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using log4net;
+using log4net.Appender;
+using log4net.Core;
+using log4net.Repository.Hierarchy;
 using Newtonsoft.Json.Linq;
+using Stubs.ChatServer;
 using TorviLin;
 using TorviLin.Messaging;
 using Xunit;
@@ -63,6 +73,66 @@ namespace Tests.TorviLin
                 "{\"msgType\":1100,\"topicThreadId\":\"t-9\",\"body\":{\"total\":1,\"items\":[{\"id\":\"it-2\"}]}}"));
             Assert.Equal("t-9", items.topicThreadId);
             Assert.Equal("it-2", items.body.items[0].id);
+        }
+
+        [Fact]
+        public void StringFieldsTakeNumbersAndTimestampsAsTheirText()
+        {
+            var offer = Assert.IsType<AgentAidOffer>(Receive(
+                "{\"msgType\":19500,\"item\":{\"title\":\"2024-05-01T10:20:30.123+02:00\",\"author\":{\"accounts\":[17,18]}}}"));
+            Assert.Equal("2024-05-01T10:20:30.123+02:00", offer.item.title);
+            Assert.Equal(new List<string> { "17", "18" }, offer.item.author.accounts);
+        }
+
+        /// <summary>Hands each message the logger logs to Seen, on the logging thread, with no lock.</summary>
+        private sealed class OnLog : IAppender
+        {
+            public Action<string> Seen;
+            public string Name { get; set; }
+            public void Close() { }
+            public void DoAppend(LoggingEvent e) { Seen(e.RenderedMessage); }
+        }
+
+        [Fact]
+        public void AFrameParsedWhileTheResponseClassesAreFirstCachedFindsItsClass()
+        {
+            typeof(SCCMessageParser).GetField("messageResponsesClasses", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            object parsed = null;
+            int caching = 0;
+            // Another thread parses a frame just as the first use starts filling the cache.
+            var onLog = new OnLog { Seen = m => { if (m == "Caching Scc response classes" && caching++ == 0)
+                parsed = Task.Run(() => SCCMessageParser.ParseJsonEvent("{\"msgType\":1000,\"status\":18000}")).Result; } };
+            var logger = (Logger)LogManager.GetLogger(typeof(Five9SCCUtilities)).Logger;
+            bool configured = logger.Hierarchy.Configured;
+            logger.Hierarchy.Configured = true;
+            logger.AddAppender(onLog);
+            try { SCCMessageParser.CacheMessageResponseClasses(); }
+            finally { logger.RemoveAppender(onLog); logger.Hierarchy.Configured = configured; }
+
+            Assert.IsType<AgentLoginResponse>(parsed);
+        }
+
+        [Fact]
+        public void ATransferSentWhileTheQueueCannotGoOutIsQueuedBehindIt()
+        {
+            using (var server = new ChatServerStandIn())
+            {
+                server.Agents["agent@x"] = "pw";
+                var manager = new Five9SCCConnectionManager(new Five9SCCUtilities());
+                manager.SetDisposition("it-1", 5, 1, MediaType.RightNow); // no connection: queued
+                manager.Login(server.Url, "no url", "agent@x", "pw", "acme", 42, null, false);
+                // The socket is still opening, so the queued disposition cannot go out.
+                manager.TransferToGroup("it-1", "agent@x", MediaType.RightNow, "3", "Sales");
+                Assert.True(SpinWait.SpinUntil(() => server.Opened > 0, 5000));
+                Thread.Sleep(300); // the client reads the handshake's answer
+                manager.ConnectionOpened(null, EventArgs.Empty); // the login; the queue follows it
+                manager.GetStatuses();
+
+                JObject frame;
+                Assert.Equal(new[] { 1000, 1101, 1751, 1200 }, Enumerable.Range(0, 4).Select(i =>
+                    server.Received.TryTake(out frame, 3000) ? (int)frame["header"]["msgType"] : 0));
+                manager.Logout();
+            }
         }
 
         [Fact]

@@ -49,14 +49,15 @@ namespace TorviLin.Messaging
         }
 
         /// <summary>
-        /// Filled only once, on first use, with no locking, so concurrent first calls can race. Two
-        /// classes carrying the same MessageTypes value make Add throw.
+        /// Filled on first use and kept only once filled, so a concurrent first call finds it null
+        /// and fills its own, and a fill that fails is tried again. Two classes carrying the same
+        /// MessageTypes value make Add throw.
         /// </summary>
         public static void CacheMessageResponseClasses()
         {
             if (messageResponsesClasses == null)
             {
-                messageResponsesClasses = new Dictionary<MessageTypes, Type>();
+                var classes = new Dictionary<MessageTypes, Type>();
 
                 log.Info("Caching Scc response classes");
 
@@ -74,15 +75,16 @@ namespace TorviLin.Messaging
                     Object[] attributes = type.GetCustomAttributes(typeof(SCCMessageTypeAttribute), false);
                     if (attributes != null && attributes.Length > 0)
                     {
-                        messageResponsesClasses.Add(((SCCMessageTypeAttribute)attributes[0]).mEventName, type);
+                        classes.Add(((SCCMessageTypeAttribute)attributes[0]).mEventName, type);
                     }
 
                     attributes = type.GetCustomAttributes(typeof(SccResponseStatusAttribute), false);
                     if (attributes != null && attributes.Length > 0)
                     {
-                        messageResponsesClasses.Add(((SccResponseStatusAttribute)attributes[0]).mEventName, type);
+                        classes.Add(((SccResponseStatusAttribute)attributes[0]).mEventName, type);
                     }
                 }
+                messageResponsesClasses = classes;
             }
         }
 
@@ -123,7 +125,8 @@ namespace TorviLin.Messaging
 
             try
             {
-                var tokens = JObject.Parse(json);
+                // Dates are left as the text they came as; a string field keeps that text.
+                var tokens = JsonConvert.DeserializeObject<JObject>(json, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
 
                 response = ResponseUnsuccessful(tokens);
                 if (response == null)
@@ -313,12 +316,11 @@ namespace TorviLin.Messaging
 
         /// <summary>
         /// Returns null on failure instead of throwing. For a string target, a null or empty value
-        /// becomes string.Empty; a non-string value throws InvalidCastException at the (string)
-        /// cast.
+        /// becomes string.Empty and any other value its string form.
         /// </summary>
         private static object ChangeType(object value, Type conversionType)
         {
-            if (conversionType == typeof(string) && string.IsNullOrEmpty((string)value))
+            if (conversionType == typeof(string) && (value == null || string.Empty.Equals(value)))
             {
                 return string.Empty;
             }
