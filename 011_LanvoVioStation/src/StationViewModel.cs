@@ -861,8 +861,9 @@ namespace LanvoVio.Station
 
         #region [ LOGIN PROCESS EVENTS ] 
         /// <summary>
-        /// Station type and status are re-read on every login outcome. The module event is
-        /// forwarded only when the login succeeded.
+        /// Station type and status are re-read on every login outcome. Only when the login
+        /// succeeded is the station made available, a softphone's settings read, as Initialize does
+        /// for a login already in place, and the module event forwarded.
         /// </summary>
         [LanvoVioEventHandler("loginProcessFinished")]
         public void loginProcessFinishedHandler(LanvoVio.@event evt)
@@ -873,6 +874,16 @@ namespace LanvoVio.Station
             LanvoVio.loginProcessFinished loginProcessFin = (LanvoVio.loginProcessFinished)evt;
             if (loginProcessFin.successfull)
             {
+                Available = true;
+
+                if ("SOFTPHONE".Equals(StationType))
+                {
+                    AutoHungup = _ctiUtils.AgentBridgeClient.getSoftphoneAutoHungup();
+                    log.Info("Login: GetSoftphoneAutoHungup reports set to [" + AutoHungup + "]");
+
+                    GetSoftphoneOptions();
+                }
+
                 _softphoneViewModel.FireModuleEvent(this, new Five9ModuleEventArgs("LoginProcessFinished", evt));
             }
         }
@@ -988,10 +999,10 @@ namespace LanvoVio.Station
                     MicrophoneDevice = devices[2] ?? 0;
 
                 }
-                // Each element is unboxed to int in this loop.
-                foreach (int nDevice in devices)
+                // A null element is listed as device 0, as above.
+                foreach (int? nDevice in devices)
                 {
-                    Devices.Add(nDevice);
+                    Devices.Add(nDevice ?? 0);
                 }
             }
         }

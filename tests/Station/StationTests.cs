@@ -17,7 +17,7 @@ namespace Tests.Station
     public class StationTests
     {
         [Fact]
-        public void RestartAndMuteReachTheAdapter()
+        public void LoginReadsTheSoftphoneRestartAndMuteReachTheAdapter()
         {
             using (var a = new Adapter())
             {
@@ -25,6 +25,7 @@ namespace Tests.Station
                 a.Stand.Password = "secret";
                 a.Stand.Self = new userInfo { id = 1 };
                 a.Stand.Agents[1] = new agentInfo();
+                a.Stand.SoftphoneDevices = new int?[] { 1, null, 2 };
                 SoftphoneViewModel vm = a.Compose();
                 Type type = WithoutWpfFields.Station.GetType("LanvoVio.Station.StationViewModel");
                 dynamic station = Activator.CreateInstance(type);
@@ -42,8 +43,9 @@ namespace Tests.Station
                     a.Utils.DispatchEvent(evt, vm);
                     a.Utils.DispatchEvent(evt, (object)agent);
                     a.Utils.DispatchEvent(evt, (object)station);
+                    Assert.True(station.Available); // from the login on, a station module initialized logged out
                 }
-                Assert.True(station.Available);
+                Assert.Equal(new[] { 1, 0, 2 }, station.Devices);
 
                 station.SetMuteSoftphoneCommand.Execute(true);
                 Assert.True(a.Stand.Muted);
