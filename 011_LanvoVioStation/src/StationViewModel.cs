@@ -91,7 +91,7 @@ namespace LanvoVio.Station
 
         public override void Terminate()
         {
-
+            _ctiUtils.LanvoVioEventReceived -= new LanvoVioUtilities.LanvoVioEventHandler(ctiUtils_LanvoVioEventReceived);
         }
         #endregion
 
