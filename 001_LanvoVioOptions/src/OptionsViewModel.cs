@@ -92,6 +92,7 @@ namespace LanvoVio.Options
 
         public override void Terminate()
         {
+            _ctiUtils.LanvoVioEventReceived -= new LanvoVioUtilities.LanvoVioEventHandler(ctiUtils_LanvoVioEventReceived);
         }
 
         [Import]
