@@ -47,6 +47,7 @@ namespace LanvoVio.SkillPrompts
 
         public override void Terminate()
         {
+            _ctiUtils.LanvoVioEventReceived -= ctiUtils_LanvoVioEventReceived;
         }
 
         [Import]
