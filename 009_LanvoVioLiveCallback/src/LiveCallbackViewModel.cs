@@ -49,6 +49,7 @@ namespace LanvoVio.LiveCallback
                 
         public override void Terminate()
         {
+            _ctiUtils.LanvoVioEventReceived -= new LanvoVioUtilities.LanvoVioEventHandler(ctiUtils_LanvoVioEventReceived);
         }
         #endregion
 
