@@ -129,19 +129,23 @@ namespace BelteRen.Model
 
     /// <summary>
     /// Exceptions from any subscriber are logged and swallowed so one failing module cannot stop
-    /// the CTI event that triggered the dispatch; the remaining subscribers in the invocation list
-    /// are skipped after the first throw.
+    /// the CTI event that triggered the dispatch; each subscriber is called on its own, so the
+    /// remaining subscribers in the invocation list still receive the event after a throw.
     /// </summary>
     public void FireModuleEvent(object sender, Five9ModuleEventArgs args)
     {
-      try
+      if (ModuleEvent == null)
+        return;
+      foreach (Five9ModuleEventHandler handler in ModuleEvent.GetInvocationList())
       {
-        if (ModuleEvent != null)
-          ModuleEvent(sender, args);
-      }
-      catch (Exception e)
-      {
-        SoftphoneViewModel.log.Error("Exception dispatching ModuleEvent: " + args.EventType, e);
+        try
+        {
+          handler(sender, args);
+        }
+        catch (Exception e)
+        {
+          SoftphoneViewModel.log.Error("Exception dispatching ModuleEvent: " + args.EventType, e);
+        }
       }
     }
 
@@ -346,10 +350,10 @@ namespace BelteRen.Model
 
       if (state != null)
       {
-        // Same boxed-long requirement as the test call command. The returned status is discarded,
-        // so AgentBridgeStatus is not refreshed by this command.
+        // Same boxed-long requirement as the test call command. The returned status refreshes
+        // AgentBridgeStatus.
         long statusParameter = (long)state;
-        this._ctiUtils.AgentBridgeClient.getStatus();
+        AgentBridgeStatus = this._ctiUtils.AgentBridgeClient.getStatus();
       }
     }
 
