@@ -357,10 +357,11 @@ namespace BelteRen
                 {
                     // The timestamp makes the listener name differ between registrations from the
                     // same application name.
-                    this.ListenerId = _agentBridgeClient.addListener(_appName + "_" + DateTime.Now);
+                    string listenerId = _agentBridgeClient.addListener(_appName + "_" + DateTime.Now);
                     // Probes the adapter right after registering so that a failure happens before
-                    // Connected is raised.
+                    // the id is kept and Connected is raised.
                     _agentBridgeClient.getStatus();
+                    this.ListenerId = listenerId;
                     // Fire event to tell the UI we are connected
                     if (this.LanvoVioConnected != null)
                     {
@@ -382,10 +383,11 @@ namespace BelteRen
 
                     // Check to see if a different Quavanor adapter is currently running
                     string errorMessage = null;
+                    agentPortClient client = null;
                     try
                     {
                         log.Info("Check if wrong Quavanor adapter is running");
-                        agentPortClient client = CreateClient("http://localhost:8080/agent/v2");
+                        client = CreateClient("http://localhost:8080/agent/v2");
                         string wid = _appName + "_" + DateTime.Now;
                         client.addListener(wid);
                         log.Info("Wrong Quavanor adapter is running");
@@ -398,6 +400,7 @@ namespace BelteRen
                     catch (System.ServiceModel.EndpointNotFoundException)
                     {
                         log.Info("No other adapter is running");
+                        client.Abort();
                     }
 
                     if (this.GarveVioNotFound != null)
@@ -640,8 +643,8 @@ namespace BelteRen
                 }
                 catch (FaultException fe)
                 {
-                    // Another FaultException is swallowed without a delay, so the loop polls again
-                    // at once.
+                    // Another FaultException is logged and paused on, as an unexpected error is,
+                    // so a repeating fault does not spin the loop.
                     if (fe.Message.Equals("Unknown listener"))
                     {
                         log.Info("Unknown Listener Exception: re-registering!");
@@ -649,6 +652,11 @@ namespace BelteRen
                         // a new listener is registered.
                         this.ListenerId = null;
                         Register();
+                    }
+                    else
+                    {
+                        log.Info("Exception: ", fe);
+                        Thread.Sleep(1000);
                     }
                 }
                 catch (Exception e)
