@@ -457,8 +457,7 @@ namespace LanvoVio.Options
         [Five9CommonLib.LanvoVioEventHandler("loginProcessFinished")]
         public void loginProcessFinishedHandler(BelteRen.LanvoVio.@event evt)
         {
-            BelteRen.LanvoVio.loginProcessFinished loginProcessFinished;
-            loginProcessFinished = (BelteRen.LanvoVio.loginProcessFinished)evt;
+            BelteRen.LanvoVio.loginProcessFinished loginProcessFinished = (BelteRen.LanvoVio.loginProcessFinished)evt;
             // Only a successful login reloads the options. After a failed login the current values
             // stay as they were.
             if (loginProcessFinished.successfull)
