@@ -11,8 +11,8 @@ namespace LanvoVio.Modules
     /// </summary>
     public class BaseLanvoVioModule : BaseViewModel, ILanvoVioModule
     {
-        private ObservableDictionary<string, System.Reflection.PropertyInfo> _properties = new ObservableDictionary<string,PropertyInfo>();
-        private ObservableDictionary<string, System.Reflection.PropertyInfo> _commands = new ObservableDictionary<string,PropertyInfo>();
+        private ObservableDictionary<string, PropertyInfo> _properties = new ObservableDictionary<string,PropertyInfo>();
+        private ObservableDictionary<string, PropertyInfo> _commands = new ObservableDictionary<string,PropertyInfo>();
 
         public BaseLanvoVioModule () {}
 
@@ -48,12 +48,12 @@ namespace LanvoVio.Modules
             return property.GetValue(this, null) as ICommand;
         }
 
-        public virtual ObservableDictionary<string, System.Reflection.PropertyInfo> Properties
+        public virtual ObservableDictionary<string, PropertyInfo> Properties
         {
             get { return _properties; }
         }
 
-        public virtual ObservableDictionary<string, System.Reflection.PropertyInfo> Commands
+        public virtual ObservableDictionary<string, PropertyInfo> Commands
         {
             get { return _commands; }
         }
