@@ -87,15 +87,15 @@ namespace LanvoVio.MediaSelection
                 if (this._mediaSources == null)
                 {
                     this._mediaSources = new SelectionList<readyStateValue>();
-                    this._mediaSources.Add(new readyStateValue { id = 0L, name = "Ready for Call" });
+                    this._mediaSources.Add(new readyStateValue { id = (long)READY_STATE.CALL, name = "Ready for Call" });
                     // The voicemail entry is added only when the agent's permissions are loaded
                     // and allow voicemail. This reads _softphoneViewModel, so the first access
                     // must come after MEF has satisfied the imports.
                     if (_softphoneViewModel.Module.Agent.AgentPermissions != null && _softphoneViewModel.Module.Agent.AgentPermissions.canProcessVoicemail)
                     {
-                        this._mediaSources.Add(new readyStateValue { id = 1L, name = "Ready for Voicemail" });
+                        this._mediaSources.Add(new readyStateValue { id = (long)READY_STATE.VOICEMAIL, name = "Ready for Voicemail" });
                     }
-                    this._mediaSources.Add(new readyStateValue { id = 2L, name = "Ready for Text" });
+                    this._mediaSources.Add(new readyStateValue { id = (long)READY_STATE.TEXT, name = "Ready for Text" });
                 }
                 return this._mediaSources;
             }
