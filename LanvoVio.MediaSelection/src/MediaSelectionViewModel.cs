@@ -12,7 +12,7 @@ namespace LanvoVio.MediaSelection
 {
     [Export(typeof(ILanvoVioModule))]
     [ExportMetadata("Name", "MediaSelection")]
-    public class MediaSelectionViewModel : BaseLanvoVioModule, System.ComponentModel.Composition.IPartImportsSatisfiedNotification
+    public class MediaSelectionViewModel : BaseLanvoVioModule, IPartImportsSatisfiedNotification
     {
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(MediaSelectionViewModel));
         /// <summary>
@@ -165,9 +165,9 @@ namespace LanvoVio.MediaSelection
             // Events may arrive on a background thread. They are re-posted to the UI dispatcher so
             // that handlers can touch bound properties. The call re-enters this method, which then
             // takes the dispatch branch.
-            if (!System.Windows.Application.Current.Dispatcher.CheckAccess())
+            if (!Application.Current.Dispatcher.CheckAccess())
             {
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new BelteRen.LanvoVioUtilities.LanvoVioEventHandler(this.ctiUtils_LanvoVioEventReceived), new object[] { evt });
+                Application.Current.Dispatcher.BeginInvoke(new BelteRen.LanvoVioUtilities.LanvoVioEventHandler(this.ctiUtils_LanvoVioEventReceived), new object[] { evt });
             }
             else
             {
@@ -180,7 +180,6 @@ namespace LanvoVio.MediaSelection
         [LanvoVioEventHandler("loginProcessFinished")]
         public void loginProcessFinishedHandler(BelteRen.LanvoVio.@event evt)
         {
-            BelteRen.LanvoVio.loginProcessFinished loginProcessFinishedEvent = (BelteRen.LanvoVio.loginProcessFinished)evt;
         }
 
         [LanvoVioEventHandler("logoutProcessFinished")]
