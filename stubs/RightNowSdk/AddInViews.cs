@@ -1,7 +1,7 @@
-// Stand-in for the CRM agent desktop's add-in SDK, namespace RightNow.AddIns.AddInViews: the
-// contracts through which the host loads the add-ins (004, and the proxies of 008) and hands them its
-// global context (with the address of the CRM's Connect web service and the agent's credentials
-// for it), workspaces, records and chat session. Only the members the add-ins call or
+// Stand-in for the CRM agent desktop's add-in SDK, namespace RightNow.AddIns.AddInViews: the contracts
+// through which the host loads the add-ins (Quavanor.RightNow.Cti, and the installer's proxies) and
+// hands them its global context (with the address of the CRM's Connect web service and the agent's
+// credentials for it), workspaces, records and chat session. Only the members the add-ins call or
 // implement; the host's own side of them is not rebuilt here.
 using System;
 using System.Collections.Generic;
