@@ -157,10 +157,10 @@ namespace Quavanor.RightNow.Cti
         {
             if (args.Payload is incomingCall)
             {
-                incomingCall IC = (incomingCall)args.Payload;
+                incomingCall incoming = (incomingCall)args.Payload;
                 // Only call types 4 and 7 open a console tab; the shown code does not name these
                 // values.
-                if (IC.callinfo.callType == 4 || IC.callinfo.callType == 7)
+                if (incoming.callinfo.callType == 4 || incoming.callinfo.callType == 7)
                 {
                     CreateRightNowCallTab();
                 }

@@ -79,7 +79,7 @@ namespace Quavanor.RightNow.Cti
         /// </summary>
         public void ShowPersonalCallbacks()
         {
-            ShowDialog(Dialogs.PresonalCallbacks, null);
+            ShowDialog(Dialogs.PersonalCallbacks, null);
         }
 
 
@@ -88,10 +88,10 @@ namespace Quavanor.RightNow.Cti
         /// </summary>
         public void ShowAddDNC()
         {
-            var addDNClDialog = new LanvoVio.UI.Views.AddDNC();
-            addDNClDialog.DataContext = _softphoneViewModel;
-            PrepareDialogWindow(addDNClDialog);
-            addDNClDialog.ShowDialog();
+            var addDncDialog = new LanvoVio.UI.Views.AddDNC();
+            addDncDialog.DataContext = _softphoneViewModel;
+            PrepareDialogWindow(addDncDialog);
+            addDncDialog.ShowDialog();
         }
 
 

@@ -64,10 +64,10 @@ namespace Quavanor.RightNow.Cti
         /// </summary>
         protected Five9ApplicationContext()
         {
-            string dll = Path.GetDirectoryName(typeof(Five9ApplicationContext).Assembly.Location);
+            string assemblyFolder = Path.GetDirectoryName(typeof(Five9ApplicationContext).Assembly.Location);
             // The config file is looked up next to this assembly rather than in the host's working
             // directory, because the host process decides the current directory.
-            var fiLog4netConfig = new FileInfo(dll + @"\log4net.config");
+            var fiLog4netConfig = new FileInfo(assemblyFolder + @"\log4net.config");
             log4net.Config.XmlConfigurator.Configure(fiLog4netConfig);
 
             log.Info("Quavanor RightNow Adapter version " + Assembly.GetExecutingAssembly().GetName().Version + " initializing...");

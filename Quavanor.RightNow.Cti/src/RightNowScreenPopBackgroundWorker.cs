@@ -253,8 +253,8 @@ namespace Quavanor.RightNow.Cti
                         }
                         if (needEditorOpen)
                         {
-                            IRecordContext newContactReqord = Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CreateWorkspaceRecord(WorkspaceRecordType.Contact);
-                            IContact newContact = (IContact)newContactReqord.GetWorkspaceRecord(WorkspaceRecordType.Contact);
+                            IRecordContext newContactRecord = Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CreateWorkspaceRecord(WorkspaceRecordType.Contact);
+                            IContact newContact = (IContact)newContactRecord.GetWorkspaceRecord(WorkspaceRecordType.Contact);
                             // The new contact gets the raw ANI as its home phone, not the
                             // digits-only form used for searching.
                             newContact.PhHome = this._ANI;

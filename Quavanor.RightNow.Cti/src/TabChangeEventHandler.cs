@@ -15,14 +15,14 @@ namespace Quavanor.RightNow.Cti
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(TabChangeEventHandler));
 
-        private IncidentTabManager incidentTab = new IncidentTabManager();
-        private ChatTabManager chatTab = new ChatTabManager();
+        private IncidentTabManager incidentTabManager = new IncidentTabManager();
+        private ChatTabManager chatTabManager = new ChatTabManager();
 
         public IncidentTabManager IncidentTabManager
         {
             get
             {
-                return incidentTab;
+                return incidentTabManager;
             }
         }
 
@@ -30,7 +30,7 @@ namespace Quavanor.RightNow.Cti
         {
             get
             {
-                return chatTab;
+                return chatTabManager;
             }
         }
 
@@ -41,7 +41,7 @@ namespace Quavanor.RightNow.Cti
                 if (Five9ApplicationContext.Instance.ApplicationViewModel.Softphone.Module.SoCoCare.IsLoggedIn)
                 {
                      log.Info("EnqueueAll");
-                     incidentTab.EnqueueAll();
+                     incidentTabManager.EnqueueAll();
                 }
             }
             catch (Exception ex)
@@ -70,14 +70,14 @@ namespace Quavanor.RightNow.Cti
 
                 // Both handlers are deselected first, so a switch to any other kind of tab leaves
                 // neither one selected.
-                incidentTab.IncidentTabDeselected();
-                chatTab.ChatTabDeselected();
+                incidentTabManager.IncidentTabDeselected();
+                chatTabManager.ChatTabDeselected();
 
                 // The tab kind is read from its identifier: one containing "IId" is a case, one
                 // containing "ChatId" is a chat.
                 if (e.NewTabIdentifier.Contains("IId"))
                 {
-                    incidentTab.IncidentTabSelected(Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace);
+                    incidentTabManager.IncidentTabSelected(Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace);
                 }
                 else if (e.NewTabIdentifier.Contains("ChatId"))
                 {
@@ -88,7 +88,7 @@ namespace Quavanor.RightNow.Cti
                         Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.FindAndFocus(e.NewTabIdentifier);
                     }));
 
-                    chatTab.ChatTabSelected(Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace);
+                    chatTabManager.ChatTabSelected(Five9ApplicationContext.Instance.RightNowGlobalContext.AutomationContext.CurrentWorkspace);
                 }
             }
             catch (Exception ex)

@@ -32,7 +32,7 @@ namespace Quavanor.RightNow.Cti.UI
             (AssemblyCopyrightAttribute)assemRef.GetCustomAttributes(typeof(AssemblyCopyrightAttribute), false)[0];
             AssemblyCompanyAttribute companyAttrib =
             (AssemblyCompanyAttribute)assemRef.GetCustomAttributes(typeof(AssemblyCompanyAttribute), false)[0];
-            AssemblyDescriptionAttribute descRibbon =
+            AssemblyDescriptionAttribute descriptionAttrib =
                 (AssemblyDescriptionAttribute)assemRef.GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false)[0];
 
             // and the version # of our exe
@@ -49,7 +49,7 @@ namespace Quavanor.RightNow.Cti.UI
             lblCompanyName.Content = companyAttrib.Company;
             // Description is a wrapping TextBlock in the star-sized row, so long text grows there
             // instead of pushing the OK button down.
-            Description.Text = descRibbon.Description;
+            Description.Text = descriptionAttrib.Description;
         }
 
 

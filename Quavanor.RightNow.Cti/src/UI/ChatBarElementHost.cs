@@ -12,12 +12,12 @@ namespace Quavanor.RightNow.Cti.UI
         {
             this.BackColor = Color.Transparent;
             this.Height = 50;
-            ChatBarView v = new ChatBarView();
+            ChatBarView chatBarView = new ChatBarView();
             // Every chat bar shares the single application view model from the context singleton.
-            v.DataContext = Five9ApplicationContext.Instance.ApplicationViewModel;
+            chatBarView.DataContext = Five9ApplicationContext.Instance.ApplicationViewModel;
 
             ElementHost host = new ElementHost();
-            host.Child = v;
+            host.Child = chatBarView;
             host.Dock = DockStyle.Fill;
             Controls.Add(host);
         }

@@ -118,7 +118,7 @@ namespace Quavanor.RightNow.Cti.UI
             m_DispatcherTimer.Interval = TimeSpan.FromMilliseconds(250);
             m_DispatcherTimer.IsEnabled = true;
             m_DispatcherTimer.Tick +=
-                (object e, EventArgs s) =>
+                (object sender, EventArgs e) =>
                 {
                     CommandManager.InvalidateRequerySuggested();
                 };

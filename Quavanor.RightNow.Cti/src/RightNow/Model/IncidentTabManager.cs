@@ -136,8 +136,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
                 // Lookup runs before any null check on the map entry: a save on an incident never
                 // passed through IncidentSelected (so none of its changes were recorded) throws
                 // KeyNotFoundException here, which the catch below only logs.
-                IncidentChangedProperty changedIncident = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("StatusID"));
-                if (changedIncident != null)
+                IncidentChangedProperty changedProperty = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("StatusID"));
+                if (changedProperty != null)
                 {
                     log.Info(String.Format("Incident status is changed to {0}", currentIncident.Status.StatusID));
                     if (currentIncident.Status.StatusID == (int)IncidentStatus.SOLVED)
@@ -164,8 +164,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
                     }
 
                 }
-                changedIncident = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("DispositionID"));
-                if (changedIncident != null)
+                changedProperty = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("DispositionID"));
+                if (changedProperty != null)
                 {
                     if (currentIncident.DispositionID != null)
                     {
@@ -181,8 +181,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
                     }
 
                 }
-                changedIncident = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("AcctID"));
-                if (changedIncident != null)
+                changedProperty = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("AcctID"));
+                if (changedProperty != null)
                 {
                     if (currentIncident.Assigned.AcctID != null)
                     {
@@ -194,8 +194,8 @@ namespace Quavanor.RightNow.Cti.RightNow.Model
                     }
 
                 }
-                changedIncident = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("QueueID"));
-                if (changedIncident != null)
+                changedProperty = changedIncidentProperties[currentIncident.ID].FirstOrDefault(prop => prop.PropertyName.Equals("QueueID"));
+                if (changedProperty != null)
                 {
                     if (currentIncident.QueueID != null)
                     {

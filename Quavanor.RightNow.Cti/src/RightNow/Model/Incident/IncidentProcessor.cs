@@ -196,10 +196,10 @@ namespace Quavanor.RightNow.Cti.RightNow.Model.Incident
         {
             try
             {
-                List<InteractionItem> m = Five9ApplicationContext.Instance.Softphone.Module.SoCoCare.AcceptedInteractions;
+                List<InteractionItem> acceptedInteractions = Five9ApplicationContext.Instance.Softphone.Module.SoCoCare.AcceptedInteractions;
                 // FindAll already returns a new list, so later changes to AcceptedInteractions do
                 // not alter these snapshots.
-                List<InteractionItem> notClose = m.FindAll(el => (el.State == InteractionState.Accepted || el.State == InteractionState.ProgressingBackground || el.State == InteractionState.Progressing)).ToList();
+                List<InteractionItem> notClose = acceptedInteractions.FindAll(el => (el.State == InteractionState.Accepted || el.State == InteractionState.ProgressingBackground || el.State == InteractionState.Progressing)).ToList();
                 log.Info(string.Format("Queueing {0} accepted incidents", notClose.Count));
 
                 if (notClose.Count > 0)
@@ -211,7 +211,7 @@ namespace Quavanor.RightNow.Cti.RightNow.Model.Incident
                     }
                 }
 
-                List<InteractionItem> openItems = m.FindAll(el => el.State == InteractionState.Open).ToList();
+                List<InteractionItem> openItems = acceptedInteractions.FindAll(el => el.State == InteractionState.Open).ToList();
                 log.Info(string.Format("Queueing {0} new incidents", openItems.Count));
 
                 if (openItems.Count > 0)
