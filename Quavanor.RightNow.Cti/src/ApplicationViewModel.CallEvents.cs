@@ -29,7 +29,6 @@ namespace Quavanor.RightNow.Cti
     /// </summary>
     private void Call_CallStarted(Object sender, Five9ModuleEventArgs args)
     {
-      callStarted callStartedEvent = (callStarted)args.Payload;
       // The switches key on the module's current call info, not on the event payload, so they
       // depend on CallInfo already holding the new call when this fires.
       int currentCallType = Softphone.Module.Call.CallInfo.callType;
@@ -99,8 +98,7 @@ namespace Quavanor.RightNow.Cti
     }
     private void Call_CallFinished(Object sender, Five9ModuleEventArgs args)
     {
-      BelteRen.LanvoVio.@event evt = (BelteRen.LanvoVio.@event)args.Payload;
-      // The payload is read but not used; any finish event simply removes the call tab.
+      // Any finish event simply removes the call tab.
       DeleteRightNowCallTab();
     }
     private void Call_ParkedCallsChanged(Object sender, Five9ModuleEventArgs args)
@@ -216,7 +214,6 @@ namespace Quavanor.RightNow.Cti
       // Only a failure to end previewing is reported; other error payloads are ignored.
       if (args.Payload is endOfPreviewingFailed)
       {
-        endOfPreviewingFailed endOfPreviewingFailedEvent = (endOfPreviewingFailed)args.Payload;
         ShowMessageInMainApp("An error occurred while ending the preview call", "Preview Call Error",
                 MessageBoxButton.OK, MessageBoxImage.Error);
       }

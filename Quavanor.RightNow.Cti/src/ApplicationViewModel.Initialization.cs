@@ -40,24 +40,24 @@ namespace Quavanor.RightNow.Cti
             _softphoneViewModel.ModuleEvent += SoftphoneViewModel_ModuleEvent;
 
             // Pass the RightNow web socket properties to Quavanor SoCo Care module
-            (_softphoneViewModel.Module as dynamic).SoCoCare.SccEventHandlers.SccConnected += new EventHandler(Softphone_SccConnected);
-            (_softphoneViewModel.Module as dynamic).SoCoCare.SccEventHandlers.SccDisconnected += new EventHandler(Softphone_SccDisconnected);
-            (_softphoneViewModel.Module as dynamic).SoCoCare.SccEventHandlers.SccConnectionLost += new EventHandler(Softphone_SccConnectionLost);
-            (_softphoneViewModel.Module as dynamic).SoCoCare.RightNowAccountId = Five9ApplicationContext.Instance.RightNowGlobalContext.AccountId;
-            (_softphoneViewModel.Module as dynamic).SoCoCare.SccWebSocketURL = Five9ApplicationContext.Instance.ApplicationViewModel.SccWebSocketURL;
-            (_softphoneViewModel.Module as dynamic).SoCoCare.UseConfigForSccLogin = Five9ApplicationContext.Instance.ApplicationViewModel.UseConfigForSccLogin;
+            _softphoneViewModel.Module.SoCoCare.SccEventHandlers.SccConnected += new EventHandler(Softphone_SccConnected);
+            _softphoneViewModel.Module.SoCoCare.SccEventHandlers.SccDisconnected += new EventHandler(Softphone_SccDisconnected);
+            _softphoneViewModel.Module.SoCoCare.SccEventHandlers.SccConnectionLost += new EventHandler(Softphone_SccConnectionLost);
+            _softphoneViewModel.Module.SoCoCare.RightNowAccountId = Five9ApplicationContext.Instance.RightNowGlobalContext.AccountId;
+            _softphoneViewModel.Module.SoCoCare.SccWebSocketURL = Five9ApplicationContext.Instance.ApplicationViewModel.SccWebSocketURL;
+            _softphoneViewModel.Module.SoCoCare.UseConfigForSccLogin = Five9ApplicationContext.Instance.ApplicationViewModel.UseConfigForSccLogin;
 
             // Enable Statistics and pass the Statistics URL to the CTI API
-            (_softphoneViewModel.Module as dynamic).Statistics.EnableStatistics = EnableStatistics;
-            (_softphoneViewModel.Module as dynamic).Statistics.F9SG_URL = F9SG_Url;
+            _softphoneViewModel.Module.Statistics.EnableStatistics = EnableStatistics;
+            _softphoneViewModel.Module.Statistics.F9SG_URL = F9SG_Url;
             // Disable the CTI API event handling for the CTI connector since RNCTI handles this event
-            (_softphoneViewModel.Module as dynamic).Call.HandleConnectors = false;
+            _softphoneViewModel.Module.Call.HandleConnectors = false;
             // Since application bridge is already logged in and subscribed the CTI API's
             //   native event system will have missed those events.
             // Force a publish Logout event in the CTI API to get current agent status.
             if (_softphoneViewModel.AgentBridgeStatus.loggedIn)
             {
-                (Softphone.Module as dynamic).Agent.LogoutCommand.Execute(0L);
+                Softphone.Module.Agent.LogoutCommand.Execute(0L);
             }
         }
         

@@ -20,7 +20,6 @@ namespace Quavanor.RightNow.Cti
         /// </summary>
         private void Agent_ForceSelfLogout(object sender, Five9ModuleEventArgs args)
         {
-            BelteRen.LanvoVio.forceSelfLogout payload = (BelteRen.LanvoVio.forceSelfLogout)args.Payload;
             // Defaults to No, so pressing Enter leaves the remote session alone.
             MessageBoxResult confirmResult = ShowMessageInMainApp("This user already has an active session. Do you want to force a logout of the remote session and login here?", "Force Logout", MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
             if (confirmResult == MessageBoxResult.Yes)
@@ -83,11 +82,11 @@ namespace Quavanor.RightNow.Cti
         }
         private void Maintenance_MaintenanceAnnounce(object sender, Five9ModuleEventArgs args)
         {                               
-            BelteRen.LanvoVio.maintenanceAnounce anounced = (BelteRen.LanvoVio.maintenanceAnounce)args.Payload;
+            BelteRen.LanvoVio.maintenanceAnounce announce = (BelteRen.LanvoVio.maintenanceAnounce)args.Payload;
             // Splits the seconds value into whole minutes and leftover seconds, e.g. when = 125
             // gives "2 minutes 5 seconds". Dividing by 60.0 forces floating-point division, so
             // Floor yields the whole minutes.
-            string timeToMaintenance = "Maintenance will begin in " + Math.Floor(anounced.when / 60.0) + " minutes " + anounced.when % 60 + " seconds.";
+            string timeToMaintenance = "Maintenance will begin in " + Math.Floor(announce.when / 60.0) + " minutes " + announce.when % 60 + " seconds.";
             ShowMessageInMainApp(timeToMaintenance, "Maintenance Announce", MessageBoxButton.OK, MessageBoxImage.Exclamation);
         }
     }

@@ -111,12 +111,11 @@ namespace Quavanor.RightNow.Cti
         {
             AgentLoginResponse response = (AgentLoginResponse)args.Payload;
 
-            var body = response.body;
-            log.Info("Logged in to Scc: " + body);
+            log.Info("Logged in to Scc: " + response.body);
 
-            // Only status 18000 is treated as a successful login; any other value warns the agent
+            // Only a SUCCESS status counts as a successful login; any other value warns the agent
             // that text interactions are unavailable.
-            if (response.status != 18000L)
+            if (response.status != (long)TorviLin.Messaging.MessageTypes.SUCCESS)
             {
                 ShowMessageInMainApp("Login to Quavanor text server has failed. You won't be able to process text interactions. Please re-login.", "Login error", MessageBoxButton.OK, MessageBoxImage.Error);
             }
@@ -130,8 +129,6 @@ namespace Quavanor.RightNow.Cti
 
         private void SoCoCare_AgentChangeStatusResponse(object sender, Five9ModuleEventArgs args)
         {
-            // The response is cast but not used, so a payload of another type still throws here.
-            var response = (AgentChangeStatusResponse)args.Payload;
         }
     }
 }

@@ -23,23 +23,18 @@ namespace Quavanor.RightNow.Cti
 
         private void SoCoCare_AgentGetStatusesResponse(object sender, Five9ModuleEventArgs args)
         {
-            AgentGetStatusesResponse data = (AgentGetStatusesResponse)args.Payload;
         }
         private void SoCoCare_AgentGetDispositionsResponse(object sender, Five9ModuleEventArgs args)
         {
-            AgentGetDispositionsResponse data = (AgentGetDispositionsResponse)args.Payload;
         }
         private void SoCoCare_AgentAcceptInteractionResponse(object sender, Five9ModuleEventArgs args)
         {
-            AgentAcceptInteractionResponse data = (AgentAcceptInteractionResponse)args.Payload;
         }
         private void SoCoCare_AgentRejectInteractionResponse(object sender, Five9ModuleEventArgs args)
         {
-            AgentRejectInteractionResponse data = (AgentRejectInteractionResponse)args.Payload;
         }
         private void SoCoCare_AgentRejectInteractionByServer(object sender, Five9ModuleEventArgs args)
         {
-            AgentRejectInteractionByServer data = (AgentRejectInteractionByServer)args.Payload;
         }
         private void SoCoCare_ShowInteractionScreenPop(object sender, Five9ModuleEventArgs args)
         {
@@ -196,7 +191,7 @@ namespace Quavanor.RightNow.Cti
             PreviewCall,
             CallQueue,
             LiveCallback,
-            PresonalCallbacks,
+            PersonalCallbacks,
             Callback
         }
         /// <summary>
@@ -251,7 +246,7 @@ namespace Quavanor.RightNow.Cti
                 case Dialogs.LiveCallback:
                     dialog = new LiveCallbackDialog();
                     return true;
-                case Dialogs.PresonalCallbacks:
+                case Dialogs.PersonalCallbacks:
                     dialog = new CallbacksDialog();
                     return true;
                 case Dialogs.Callback:

@@ -63,8 +63,6 @@ namespace Quavanor.RightNow.Cti.UI
 
         [LanvoVioEventHandler("logoutProcessFinished")]
         public void logoutProcessFinished(BelteRen.LanvoVio.@event evt) {
-            BelteRen.LanvoVio.logoutProcessFinished state = (BelteRen.LanvoVio.logoutProcessFinished)evt;
-
             log.Info("Logout Process Finished");
             Logout();
         }

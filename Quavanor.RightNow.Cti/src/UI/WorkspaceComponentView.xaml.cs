@@ -196,8 +196,7 @@ namespace Quavanor.RightNow.Cti.UI
 
                 if (campaignsConfig.maySelect)
                 { 
-                    BelteRen.LanvoVio.campaignInfo[] campaigns;
-                    campaigns = Five9ApplicationContext.Instance.LanvoVioUtils.AgentBridgeClient.getAvailableCampaigns();
+                    BelteRen.LanvoVio.campaignInfo[] campaigns = Five9ApplicationContext.Instance.LanvoVioUtils.AgentBridgeClient.getAvailableCampaigns();
                     if (campaigns == null)
                     {
                         ProcessError("Can't get campaigns");
@@ -299,17 +298,17 @@ namespace Quavanor.RightNow.Cti.UI
         /// Logs the message, with the exception when one is given, and then shows the same text in
         /// a modal box in the main application.
         /// </summary>
-        private void ProcessError(string additional, Exception exception = null)
+        private void ProcessError(string message, Exception exception = null)
         {
             if (exception != null)
             {
-                log.Error(additional, exception);
+                log.Error(message, exception);
             }
             else
             {
-                log.Error(additional);
+                log.Error(message);
             }
-            Five9ApplicationContext.Instance.ApplicationViewModel.ShowMessageInMainApp(additional, "Error", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+            Five9ApplicationContext.Instance.ApplicationViewModel.ShowMessageInMainApp(message, "Error", MessageBoxButton.OK, MessageBoxImage.Exclamation);
         }
 
         /// <summary>
@@ -461,7 +460,7 @@ namespace Quavanor.RightNow.Cti.UI
         /// <summary>
         /// Copies the text box into the field for the current type. An empty box stores null.
         /// </summary>
-        private void StoreCurrentSelectedPhoneToTextBox()
+        private void StoreCurrentSelectedPhoneFromTextBox()
         {
             string text = this.GetPhoneNumberFromTextBox();
             switch (this._currentPhoneType)
@@ -530,51 +529,42 @@ namespace Quavanor.RightNow.Cti.UI
                 ProcessError("Can not obtain contact info");
                 return;
             }
-            this.StoreCurrentSelectedPhoneToTextBox();
+            this.StoreCurrentSelectedPhoneFromTextBox();
             switch (this._currentPhoneType)
             {
                 case WorkspaceComponentView.PhoneType.Assistant:
                     this.mnuPhoneTypeAssistant.Header = "Assistant Phone";
                     if (!string.IsNullOrEmpty(this._phoneAssistant))
                     {
-                        MenuItem assistantItem = this.mnuPhoneTypeAssistant;
-                        assistantItem.Header = assistantItem.Header + ": " + this._phoneAssistant;
-                        break;
+                        this.mnuPhoneTypeAssistant.Header += ": " + this._phoneAssistant;
                     }
                     break;
                 case WorkspaceComponentView.PhoneType.Fax:
                     this.mnuPhoneTypeFax.Header = "Fax Phone";
                     if (!string.IsNullOrEmpty(this._phoneFax))
                     {
-                        MenuItem faxItem = this.mnuPhoneTypeFax;
-                        faxItem.Header = faxItem.Header + ": " + this._phoneFax;
-                        break;
+                        this.mnuPhoneTypeFax.Header += ": " + this._phoneFax;
                     }
                     break;
                 case WorkspaceComponentView.PhoneType.Home:
                     this.mnuPhoneTypeHome.Header = "Home Phone";
                     if (!string.IsNullOrEmpty(this._phoneHome))
                     {
-                        MenuItem homeItem = this.mnuPhoneTypeHome;
-                        homeItem.Header = homeItem.Header + ": " + this._phoneHome;
-                        break;
+                        this.mnuPhoneTypeHome.Header += ": " + this._phoneHome;
                     }
                     break;
                 case WorkspaceComponentView.PhoneType.Mobile:
                     this.mnuPhoneTypeMobile.Header = "Mobile Phone";
                     if (!string.IsNullOrEmpty(this._phoneMobile))
                     {
-                        MenuItem mobileItem = this.mnuPhoneTypeMobile;
-                        mobileItem.Header = mobileItem.Header + ": " + this._phoneMobile;
-                        break;
+                        this.mnuPhoneTypeMobile.Header += ": " + this._phoneMobile;
                     }
                     break;
                 case WorkspaceComponentView.PhoneType.Office:
                     this.mnuPhoneTypeOffice.Header = "Office Phone";
                     if (!string.IsNullOrEmpty(this._phoneOffice))
                     {
-                        MenuItem officeItem = this.mnuPhoneTypeOffice;
-                        officeItem.Header = officeItem.Header + ": " + this._phoneOffice;
+                        this.mnuPhoneTypeOffice.Header += ": " + this._phoneOffice;
                     }
                     break;
                 default:
@@ -632,32 +622,27 @@ namespace Quavanor.RightNow.Cti.UI
                 this.mnuPhoneTypeAssistant.Header = "Assistant Phone";
                 if (!string.IsNullOrEmpty(this._phoneAssistant))
                 {
-                    MenuItem assistantItem = this.mnuPhoneTypeAssistant;
-                    assistantItem.Header = assistantItem.Header + ": " + this._phoneAssistant;
+                    this.mnuPhoneTypeAssistant.Header += ": " + this._phoneAssistant;
                 }
                 this.mnuPhoneTypeFax.Header = "Fax Phone";
                 if (!string.IsNullOrEmpty(this._phoneFax))
                 {
-                    MenuItem faxItem = this.mnuPhoneTypeFax;
-                    faxItem.Header = faxItem.Header + ": " + this._phoneFax;
+                    this.mnuPhoneTypeFax.Header += ": " + this._phoneFax;
                 }
                 this.mnuPhoneTypeHome.Header = "Home Phone";
                 if (!string.IsNullOrEmpty(this._phoneHome))
                 {
-                    MenuItem homeItem = this.mnuPhoneTypeHome;
-                    homeItem.Header = homeItem.Header + ": " + this._phoneHome;
+                    this.mnuPhoneTypeHome.Header += ": " + this._phoneHome;
                 }
                 this.mnuPhoneTypeOffice.Header = "Office Phone";
                 if (!string.IsNullOrEmpty(this._phoneOffice))
                 {
-                    MenuItem officeItem = this.mnuPhoneTypeOffice;
-                    officeItem.Header = officeItem.Header + ": " + this._phoneOffice;
+                    this.mnuPhoneTypeOffice.Header += ": " + this._phoneOffice;
                 }
                 this.mnuPhoneTypeMobile.Header = "Mobile Phone";
                 if (!string.IsNullOrEmpty(this._phoneMobile))
                 {
-                    MenuItem mobileItem = this.mnuPhoneTypeMobile;
-                    mobileItem.Header = mobileItem.Header + ": " + this._phoneMobile;
+                    this.mnuPhoneTypeMobile.Header += ": " + this._phoneMobile;
                 }
                 this.SetPhoneNumberTextValue(this._currentPhoneType);
                 // The box now holds the contact's own number, which the text set above did not
@@ -730,7 +715,7 @@ namespace Quavanor.RightNow.Cti.UI
                         ProcessError("Can not obtain contact info");
                         return;
                     }
-                    this.StoreCurrentSelectedPhoneToTextBox();
+                    this.StoreCurrentSelectedPhoneFromTextBox();
                     currentContact.PhAsst = this._phoneAssistant;
                     currentContact.PhFax = this._phoneFax;
                     currentContact.PhHome = this._phoneHome;
