@@ -232,13 +232,13 @@ namespace BribeRia.Supervisor
                         "&username=" + EscapeQueryValue(username) +
                         "&password=" + EscapeQueryValue(password));
                 log.Info("Register response = " + response);
-                JObject obj = JObject.Parse(response);
-                string exception = (string) obj.SelectToken("Exception");
+                JObject reply = JObject.Parse(response);
+                string exception = (string) reply.SelectToken("Exception");
                 if (!String.IsNullOrEmpty(exception))
                 {
                     throw new Exception(exception);
                 }
-                this.mSessionId = (string) obj.SelectToken("SessionId");
+                this.mSessionId = (string) reply.SelectToken("SessionId");
 
                 if (Registered != null)
                 {
@@ -279,10 +279,10 @@ namespace BribeRia.Supervisor
             {
                 string response = GetResponse(result);
                 log.Info("Register response = " + response);
-                JObject obj = JObject.Parse(response);
+                JObject reply = JObject.Parse(response);
                             
                 // A reply without a session id carries the gateway's Exception, passed on as it is.
-                this.mSessionId = (string) obj.SelectToken("SessionId");
+                this.mSessionId = (string) reply.SelectToken("SessionId");
                 if (Registered != null)
                 {
                     Registered(this, new Five9WSEventArgs(response));

@@ -172,18 +172,18 @@ namespace BribeRia.Supervisor
                 return dtStatistics;
 
             // The key column is chosen by statistic type.
-            string statisticsType = null;
+            string keyColumn = null;
             switch (statisticType)
             {
                 case BribeRia.Five9SUP.statisticType.AgentStatistics:
                 case BribeRia.Five9SUP.statisticType.AgentState:
                     {
-                        statisticsType = "Username";
+                        keyColumn = "Username";
                         break;
                     }
                 case BribeRia.Five9SUP.statisticType.ACDStatus:
                     {
-                        statisticsType = "Skill Name";
+                        keyColumn = "Skill Name";
                         break;
                     }
                 case BribeRia.Five9SUP.statisticType.AutodialCampaignStatistics:
@@ -192,7 +192,7 @@ namespace BribeRia.Supervisor
                 case BribeRia.Five9SUP.statisticType.OutboundCampaignStatistics:
                 case BribeRia.Five9SUP.statisticType.CampaignState:
                     {
-                        statisticsType = "Campaign Name";
+                        keyColumn = "Campaign Name";
                         break;
                     }
             }
@@ -202,7 +202,7 @@ namespace BribeRia.Supervisor
             {
                 foreach (DataRow dtRow in dtStatistics.Rows)
                 {
-                    if (dtRow[statisticsType].Equals(deletedObject))
+                    if (dtRow[keyColumn].Equals(deletedObject))
                     {
                         dtStatistics.Rows.Remove(dtRow);
                         break;
@@ -218,7 +218,7 @@ namespace BribeRia.Supervisor
                 // table lacks, are ignored, so the rest of the batch still applies.
                 foreach (DataRow dtRow in dtStatistics.Rows)
                 {
-                    if (dtRow[statisticsType].Equals(dataUpdate.objectName))
+                    if (dtRow[keyColumn].Equals(dataUpdate.objectName))
                     {
                         if (dtStatistics.Columns.Contains(dataUpdate.columnName))
                             dtRow[dataUpdate.columnName] = dataUpdate.columnValue;

@@ -28,7 +28,7 @@ namespace BribeRia.Supervisor.Model.API
 		public event Five9StatisticsUpdateEventHandler StatisticsUpdateReceived;
 
 		private Thread _eventThread;
-		private bool _shouldActiviate;
+		private bool _shouldActivate;
 		private bool _isActivating;
 
 		private Five9SupervisorUtilities _supervisorUtils;
@@ -290,7 +290,7 @@ namespace BribeRia.Supervisor.Model.API
 
 			// This flag tells the next successful snapshot to start the polling thread. A failed
 			// snapshot leaves it set without starting anything.
-			_shouldActiviate = true;
+			_shouldActivate = true;
 
 			GetStatistics(state);
 		}
@@ -461,7 +461,7 @@ namespace BribeRia.Supervisor.Model.API
 			// exists and no poller is running. IsActive is set before Start so the loop condition
 			// holds on its first check, and _isActivating is cleared so ActivateCommand becomes
 			// available again only after a Deactivate.
-			if (_shouldActiviate && _previousTimestamp != -1 && !IsActive)
+			if (_shouldActivate && _previousTimestamp != -1 && !IsActive)
 			{
 				_eventThread = new Thread(EventThread);
 				_eventThread.Name = "Subscription_EventProcessingThread_" + _statisticType.ToString();
@@ -472,7 +472,7 @@ namespace BribeRia.Supervisor.Model.API
 
 				_eventThread.Start();
 
-				_shouldActiviate = false;
+				_shouldActivate = false;
 			}
 
 			// Invoke external event handlers...

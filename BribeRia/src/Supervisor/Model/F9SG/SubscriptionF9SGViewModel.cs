@@ -348,22 +348,22 @@ namespace BribeRia.Supervisor.Model.F9SG
             String type = (String)jsonStatisticsUpdate.SelectToken("type").ToString();
             LastUpdateTime = DateTime.Now;
             log.Info("Received StatisticsUpdate[" + _statisticType.ToString() + "] at " + LastUpdateTime);
-            String statisticsType = null;
+            String keyColumn = null;
             // The key column comes from the type name or its number: 0 and 1 give Username, 2
             // gives Skill Name, and 3 to 7 give Campaign Name. Any other type leaves it null, and
             // every lookup below then throws and is logged.
             if (type.Contains("AGENT") || type.Equals("0") || type.Equals("1"))
             {
-                statisticsType = "Username";
+                keyColumn = "Username";
             }
             else if (type.Contains("ACD") || type.Equals("2"))
             {
-                statisticsType = "Skill Name";
+                keyColumn = "Skill Name";
             }
             else if (type.Contains("CAMPAIGN") || type.Equals("3") || type.Equals("4") || type.Equals("5") ||
                 type.Equals("6") || type.Equals("7"))
             {
-                statisticsType = "Campaign Name";
+                keyColumn = "Campaign Name";
             }
             // Remove any deleted objects
             try
@@ -378,7 +378,7 @@ namespace BribeRia.Supervisor.Model.F9SG
                     {
                         // Only the first matching row is removed; the break also keeps the foreach
                         // from continuing over a collection that just changed.
-                        if (dtRow[statisticsType].Equals(strDeletedObject))
+                        if (dtRow[keyColumn].Equals(strDeletedObject))
                         {
                             _statisticsDataTable.Rows.Remove(dtRow);
                             break;
@@ -403,7 +403,7 @@ namespace BribeRia.Supervisor.Model.F9SG
                     String columnValue = (String)dataUpdate["columnValue"];
                     foreach (DataRow dtRow in _statisticsDataTable.Rows)
                     {
-                        if (dtRow[statisticsType].Equals(objectName))
+                        if (dtRow[keyColumn].Equals(objectName))
                         {
                             // A columnName that is not in the current table is skipped, so the
                             // rest of this update batch still applies.
