@@ -388,8 +388,6 @@ namespace BribeRia.Supervisor
         private AsyncCallback getEventsCallback;
         private void GetEventsResponse(IAsyncResult result)
         {
-            HttpWebRequest httpWebRequest = (HttpWebRequest)result.AsyncState;
-
             try
             {
                 string webServicesResponse = GetResponse(result);

@@ -283,8 +283,7 @@ namespace BribeRia.Supervisor.Model.API
 			{
 				_isActivating = false;
 				IsActive = false;
-				string exMessage = "Subscription[" + _statisticType.ToString() + "] has invalid properties and cannot be activiated without user intervention.";
-				log.Info(exMessage);
+				log.Info("Subscription[" + _statisticType.ToString() + "] has invalid properties and cannot be activiated without user intervention.");
 				return;
 			}
 

@@ -472,7 +472,7 @@ namespace BribeRia.Supervisor.Model.API
                 }
                 else
                 {
-                    subscription = (SubscriptionViewModel)_subscriptions[statType];
+                    subscription = _subscriptions[statType];
                 }
             }
 
@@ -492,7 +492,7 @@ namespace BribeRia.Supervisor.Model.API
             {
                 if (_subscriptions.ContainsKey(statType))
                 {
-                    subscription = (SubscriptionViewModel)_subscriptions[statType];
+                    subscription = _subscriptions[statType];
                 }
                 else if (create)
                 {

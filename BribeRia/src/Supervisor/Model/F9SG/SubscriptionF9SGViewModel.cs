@@ -269,7 +269,7 @@ namespace BribeRia.Supervisor.Model.F9SG
                     {
                         // SelectToken("type") is not null-checked, so a message without a type
                         // throws here and is logged by the catch.
-                        String objType = (String)evtObj.SelectToken("type").ToString();
+                        String objType = evtObj.SelectToken("type").ToString();
                         int objTypeInt = (int)_statisticType;
                         // The gateway may name the type either by enum name or by its integer
                         // value, so both forms are accepted.
@@ -301,7 +301,6 @@ namespace BribeRia.Supervisor.Model.F9SG
         //Handle statistic log "statistics" message
         private void HandleStatistics(JObject jsonStatistics)
         {
-            String type = (String)jsonStatistics.SelectToken("type").ToString();
             LastUpdateTime = DateTime.Now;
             log.Info("Received Statistics[" + _statisticType.ToString() + "] at " + LastUpdateTime);
             _statisticsDataTable.Columns.Clear();
@@ -345,7 +344,7 @@ namespace BribeRia.Supervisor.Model.F9SG
         //Handle statistic log "statisticsUpdate" message
         private void HandleStatisticsUpdate(JObject jsonStatisticsUpdate)
         {
-            String type = (String)jsonStatisticsUpdate.SelectToken("type").ToString();
+            String type = jsonStatisticsUpdate.SelectToken("type").ToString();
             LastUpdateTime = DateTime.Now;
             log.Info("Received StatisticsUpdate[" + _statisticType.ToString() + "] at " + LastUpdateTime);
             String keyColumn = null;
