@@ -269,7 +269,7 @@ namespace BribeRia.Supervisor.Model.F9SG
                     {
                         // SelectToken("type") is not null-checked, so a message without a type
                         // throws here and is logged by the catch.
-                        String objType = (String)evtObj.SelectToken("type").ToString();
+                        String objType = evtObj.SelectToken("type").ToString();
                         int objTypeInt = (int)_statisticType;
                         // The gateway may name the type either by enum name or by its integer
                         // value, so both forms are accepted.
@@ -301,7 +301,6 @@ namespace BribeRia.Supervisor.Model.F9SG
         //Handle statistic log "statistics" message
         private void HandleStatistics(JObject jsonStatistics)
         {
-            String type = (String)jsonStatistics.SelectToken("type").ToString();
             LastUpdateTime = DateTime.Now;
             log.Info("Received Statistics[" + _statisticType.ToString() + "] at " + LastUpdateTime);
             _statisticsDataTable.Columns.Clear();
@@ -345,25 +344,25 @@ namespace BribeRia.Supervisor.Model.F9SG
         //Handle statistic log "statisticsUpdate" message
         private void HandleStatisticsUpdate(JObject jsonStatisticsUpdate)
         {
-            String type = (String)jsonStatisticsUpdate.SelectToken("type").ToString();
+            String type = jsonStatisticsUpdate.SelectToken("type").ToString();
             LastUpdateTime = DateTime.Now;
             log.Info("Received StatisticsUpdate[" + _statisticType.ToString() + "] at " + LastUpdateTime);
-            String statisticsType = null;
+            String keyColumn = null;
             // The key column comes from the type name or its number: 0 and 1 give Username, 2
             // gives Skill Name, and 3 to 7 give Campaign Name. Any other type leaves it null, and
             // every lookup below then throws and is logged.
             if (type.Contains("AGENT") || type.Equals("0") || type.Equals("1"))
             {
-                statisticsType = "Username";
+                keyColumn = "Username";
             }
             else if (type.Contains("ACD") || type.Equals("2"))
             {
-                statisticsType = "Skill Name";
+                keyColumn = "Skill Name";
             }
             else if (type.Contains("CAMPAIGN") || type.Equals("3") || type.Equals("4") || type.Equals("5") ||
                 type.Equals("6") || type.Equals("7"))
             {
-                statisticsType = "Campaign Name";
+                keyColumn = "Campaign Name";
             }
             // Remove any deleted objects
             try
@@ -378,7 +377,7 @@ namespace BribeRia.Supervisor.Model.F9SG
                     {
                         // Only the first matching row is removed; the break also keeps the foreach
                         // from continuing over a collection that just changed.
-                        if (dtRow[statisticsType].Equals(strDeletedObject))
+                        if (dtRow[keyColumn].Equals(strDeletedObject))
                         {
                             _statisticsDataTable.Rows.Remove(dtRow);
                             break;
@@ -403,7 +402,7 @@ namespace BribeRia.Supervisor.Model.F9SG
                     String columnValue = (String)dataUpdate["columnValue"];
                     foreach (DataRow dtRow in _statisticsDataTable.Rows)
                     {
-                        if (dtRow[statisticsType].Equals(objectName))
+                        if (dtRow[keyColumn].Equals(objectName))
                         {
                             // A columnName that is not in the current table is skipped, so the
                             // rest of this update batch still applies.
