@@ -393,7 +393,7 @@ namespace BelteRen
                         log.Info("Wrong Quavanor adapter is running");
                         client.removeListener(wid);
                         client.Close();
-                        // errorMessage stays null when nothing answers on 8080, so AdapterNotFound
+                        // errorMessage stays null when nothing answers on 8080, so GarveVioNotFound
                         // handlers get null for the "no adapter" case.
                         errorMessage = "Wrong Quavanor adapter is running. Please start Quavanor Adapter for RightNow.";
                     }
@@ -530,17 +530,17 @@ namespace BelteRen
             // "BelteRen.LanvoVio.callStarted" gives "callStarted".
             string evtName = evt.ToString();
             string[] evtNameSplit = evtName.Split('.');
-            string evtNamespace = evtNameSplit[evtNameSplit.Length - 1];
+            string evtTypeName = evtNameSplit[evtNameSplit.Length - 1];
             MethodInfo eventHandler = null;
-            if (eventHandlerMethods.ContainsKey(evtNamespace))
+            if (eventHandlerMethods.ContainsKey(evtTypeName))
             {
-                eventHandler = eventHandlerMethods[evtNamespace];
+                eventHandler = eventHandlerMethods[evtTypeName];
             }
 
             // Events with no matching handler are ignored without logging.
             if (eventHandler != null)
             {
-                log.Info("Dispatching to " + objEventHandler.GetType().Name + "[" + eventHandler.Name + "] -> " + evtNamespace);
+                log.Info("Dispatching to " + objEventHandler.GetType().Name + "[" + eventHandler.Name + "] -> " + evtTypeName);
                 try
                 {
                     // Call the event handler using reflection
@@ -548,7 +548,7 @@ namespace BelteRen
                 }
                 catch (Exception e)
                 {
-                    log.Error("Unhandled Exception Dispatching to " + objEventHandler.GetType().Name + "[" + eventHandler.Name + "] -> " + evtNamespace + ": " + e.Message + ("\r\n") + e.StackTrace + "\r\n Inner exception: " + e.InnerException);
+                    log.Error("Unhandled Exception Dispatching to " + objEventHandler.GetType().Name + "[" + eventHandler.Name + "] -> " + evtTypeName + ": " + e.Message + ("\r\n") + e.StackTrace + "\r\n Inner exception: " + e.InnerException);
                 }
             }
         }

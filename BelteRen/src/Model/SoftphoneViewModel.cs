@@ -155,7 +155,7 @@ namespace BelteRen.Model
     public override bool TryGetMember(GetMemberBinder binder, out object result)
     {
       // Dynamic member access resolves only to module names in Modules, for example
-      // ((dynamic)this.Module).Agent returns the module registered as "Agent". An unknown name
+      // this.Module.Agent returns the module registered as "Agent". An unknown name
       // returns false, which the runtime binder turns into an exception at the call site.
       String name = binder.Name;
       if (!Modules.ContainsKey(name))
@@ -283,9 +283,9 @@ namespace BelteRen.Model
     {
       // Resolved dynamically through TryGetMember, so a missing "Agent" module throws here rather
       // than disabling the command.
-      if (((dynamic)this.Module).Agent.AgentPermissions == null) return false;
+      if (this.Module.Agent.AgentPermissions == null) return false;
 
-      return ((dynamic)this.Module).Agent.AgentPermissions.canMakeTestCalls;
+      return this.Module.Agent.AgentPermissions.canMakeTestCalls;
     }
 
     private void MakeTestCallCommand_Executed(Object state)
@@ -314,7 +314,7 @@ namespace BelteRen.Model
 
     private bool AddNumberToDNCCommand_CanExecute()
     {
-      return ((dynamic)this.Module).Agent.AgentPermissions != null && ((dynamic)this.Module).Agent.AgentPermissions.canAddDNC;
+      return this.Module.Agent.AgentPermissions != null && this.Module.Agent.AgentPermissions.canAddDNC;
     }
 
     private void AddNumberToDNCCommand_Executed(Object state)
@@ -396,7 +396,7 @@ namespace BelteRen.Model
     {
       //
       // The message was received on a non-UI thread, so dispatch it to the UI thread
-      if (!Application.Current.Dispatcher.CheckAccess() == true)
+      if (!Application.Current.Dispatcher.CheckAccess())
       {
         // Re-enters this same method on the UI thread with the same event object.
         Application.Current.Dispatcher.BeginInvoke(new LanvoVioUtilities.LanvoVioEventHandler(ctiUtils_LanvoVioEventReceived), new object[] { evt });
@@ -410,7 +410,6 @@ namespace BelteRen.Model
     [LanvoVioEventHandler("invalidVersionEvent")]
     public void invalidVersionEvent(@event evt)
     {
-      invalidVersionEvent invalidVersionEvent = (invalidVersionEvent)evt;
       log.Info("Invalid Version reported from CTI Web Services!");
       
       if (InvalidVersion != null)
@@ -468,8 +467,6 @@ namespace BelteRen.Model
     [LanvoVioEventHandler("logoutProcessFinished")]
     public void logoutProcessFinished(@event evt)
     {
-      logoutProcessFinished logoutProcessFinishedEvent = (logoutProcessFinished)evt;
-
       log.Info("Logout Process Finished");
 
       // Cleared before the module event fires so that modules handling logoutProcessFinished
