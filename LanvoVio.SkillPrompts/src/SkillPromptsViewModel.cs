@@ -266,7 +266,6 @@ namespace LanvoVio.SkillPrompts
         [LanvoVioEventHandlerAttribute("skillPromptsChanged")]
         public void skillPromptsChangedHandler(@event evt)
         {
-            var skillPromptsChangedEvent = (skillPromptsChanged)evt;
             log.Info("Skill Prompts Changed");
             UpdateSkillPrompts(_ctiUtils.AgentBridgeClient.getSkillPrompts());
         }
@@ -274,14 +273,12 @@ namespace LanvoVio.SkillPrompts
         [LanvoVioEventHandlerAttribute("skillPromptsPermissionChanged")]
         public void skillPromptsPermissionChangedHandler(@event evt)
         {
-            var possibleSkillPromptsPermissionChanged = (skillPromptsPermissionChanged)evt;
             log.Info("Skill Prompts Permission Changed");
         }
 
         [LanvoVioEventHandlerAttribute("skillPromptPlayFailed")]
         public void skillPromptPlayFailedHandler(@event evt)
         {
-            var possibleSkillPromptPlayFailed = (skillPromptPlayFailed)evt;
             log.Info("Skill Prompt Play Failed");
             // Play, pause, stop and download failures are reported to the softphone as
             // "ErrorOccurred" with the original event attached. Download progress, cancel and
@@ -293,7 +290,6 @@ namespace LanvoVio.SkillPrompts
         [LanvoVioEventHandlerAttribute("skillPromptPauseFailed")]
         public void skillPromptPauseFailedHandler(@event evt)
         {
-            var possibleSkillPromptPlayFailed = (skillPromptPauseFailed)evt;
             log.Info("Skill Prompt Pause Failed");
             _softphoneViewModel.FireModuleEvent(this, new Five9ModuleEventArgs("ErrorOccurred", evt));
 
@@ -302,7 +298,6 @@ namespace LanvoVio.SkillPrompts
         [LanvoVioEventHandlerAttribute("skillPromptStopFailed")]
         public void skillPromptStopFailedHandler(@event evt)
         {
-            var possibleSkillPromptStopFailed = (skillPromptStopFailed)evt;
             log.Info("Skill Prompt Stop Failed");
             _softphoneViewModel.FireModuleEvent(this, new Five9ModuleEventArgs("ErrorOccurred", evt));
         }
@@ -310,21 +305,18 @@ namespace LanvoVio.SkillPrompts
         [LanvoVioEventHandlerAttribute("skillPromptDownloadProgress")]
         public void skillPromptDownloadProgressHandler(@event evt)
         {
-            var possibleSkillPromptDownloadProgress = (skillPromptDownloadProgress)evt;
             log.Info("Skill Prompt Download Progress");
         }
 
         [LanvoVioEventHandlerAttribute("skillPromptDownloadCancelled")]
         public void skillPromptDownloadCancelledHandler(@event evt)
         {
-            var possibleSkillPromptDownloadCancelled = (skillPromptDownloadCancelled)evt;
             log.Info("Skill Prompt Download Cancelled");
         }
 
         [LanvoVioEventHandlerAttribute("skillPromptDownloadFailed")]
         public void skillPromptDownloadFailedHandler(@event evt)
         {
-            var possibleSkillPromptDownloadFailed = (skillPromptDownloadFailed)evt;
             log.Info("Skill Prompt DownloadFailed");
             _softphoneViewModel.FireModuleEvent(this, new Five9ModuleEventArgs("ErrorOccurred", evt));
         }
@@ -332,7 +324,6 @@ namespace LanvoVio.SkillPrompts
         [LanvoVioEventHandlerAttribute("skillPromptDownloaded")]
         public void skillPromptDownloadedHandler(@event evt)
         {
-            var possibleSkillPromptDownloaded = (skillPromptDownloaded)evt;
             log.Info("Skill Prompt Downloaded");
         }
 
