@@ -1,5 +1,5 @@
 // Stand-in for the CRM agent desktop (the host), and the start: it does the host's part for the add-ins
-// and no more. It places the build output where the installer add-ins (008) look for the add-in (the
+// and no more. It places the build output where the installer add-ins look for the add-in (the
 // update folder: ualFinished holding the version, the assemblies in that version's folder), starts the
 // stand-ins of the agent adapter, the Connect web service, the statistics gateway and the chat/text
 // server on this machine where the settings point (or leaves them to servers already there), creates the
