@@ -87,8 +87,7 @@ namespace Quavanor.RightNow.Installer.RightNow
 			try
 			{
 				MethodInfo mi = type.GetMethod( "Initialize" );
-				object[] temp = new object[] {  context };
-				bool result = (bool)mi.Invoke( instance, temp );
+				bool result = (bool)mi.Invoke( instance, new object[] {  context } );
 				context.LogMessage( typeFullName + " initialized" );
 				return result;
 			}
@@ -117,33 +116,33 @@ namespace Quavanor.RightNow.Installer.RightNow
 			return result;
 		}
 
-		public object GetProperty( string method )
+		public object GetProperty( string property )
 		{
 			object result = null;
 			try
 			{
-				PropertyInfo mi = type.GetProperty( method );
+				PropertyInfo mi = type.GetProperty( property );
 				result = mi.GetValue( instance, null );
 			}
 			catch ( Exception e )
 			{
 				context.LogMessage( e.Message + e.StackTrace );
-				MessageBox.Show( "Cannot get property " + method, "Error", MessageBoxButton.OK, MessageBoxImage.Hand );
+				MessageBox.Show( "Cannot get property " + property, "Error", MessageBoxButton.OK, MessageBoxImage.Hand );
 			}
 			return result;
 		}
 
-		public void SetProperty( string method, object value )
+		public void SetProperty( string property, object value )
 		{
 			try
 			{
-				PropertyInfo mi = type.GetProperty( method );
+				PropertyInfo mi = type.GetProperty( property );
 				mi.SetValue( instance, value, null );
 			}
 			catch ( Exception e )
 			{
 				context.LogMessage( e.Message + e.StackTrace );
-				MessageBox.Show( "Cannot set property " + method, "Error", MessageBoxButton.OK, MessageBoxImage.Hand );
+				MessageBox.Show( "Cannot set property " + property, "Error", MessageBoxButton.OK, MessageBoxImage.Hand );
 			}
 		}
 	}
