@@ -169,11 +169,7 @@ namespace LanvoVio.LiveCallback
         /// </summary>
         bool AnswerLiveCallbackCommand_CanExecute()
         {
-            bool _canAnswerLiveCallback = false;
-
-            _canAnswerLiveCallback = !(LiveCallbackInfo == null);
-
-            return _canAnswerLiveCallback;
+            return LiveCallbackInfo != null;
         }
 
         void AnswerLiveCallbackCommand_Executed(object state)
@@ -204,11 +200,7 @@ namespace LanvoVio.LiveCallback
         /// </summary>
         bool RejectLiveCallbackCommand_CanExecute()
         {
-            bool _canRejectLiveCallback = false;
-
-            _canRejectLiveCallback = !(LiveCallbackInfo == null);
-
-            return _canRejectLiveCallback;
+            return LiveCallbackInfo != null;
         }
 
         void RejectLiveCallbackCommand_Executed(object state)
@@ -249,23 +241,23 @@ namespace LanvoVio.LiveCallback
         [LanvoVioEventHandler("liveCallbackCRMRecordChanged")]
         public void liveCallbackCRMRecordChangedHandler(BelteRen.LanvoVio.@event evt) 
         {
-            liveCallbackCRMRecordChanged lccrmrc = (liveCallbackCRMRecordChanged)evt;
-            log.Info("LiveCallback CRM Record Changed: Session Id[" + lccrmrc.callSessionId + "]");
+            liveCallbackCRMRecordChanged recordChanged = (liveCallbackCRMRecordChanged)evt;
+            log.Info("LiveCallback CRM Record Changed: Session Id[" + recordChanged.callSessionId + "]");
 
-            UpdateCRMRecord(lccrmrc.@record);
+            UpdateCRMRecord(recordChanged.@record);
         }
 
         [LanvoVioEventHandler("liveCallbackInitiating")]
         public void liveCallbackInitiatingHandler(BelteRen.LanvoVio.@event evt)
         {            
-            liveCallbackInitiating lci = (liveCallbackInitiating)evt;
-            log.Info("Live Callback: Session Id[" + lci.info.callSessionId + "]");
+            liveCallbackInitiating initiating = (liveCallbackInitiating)evt;
+            log.Info("Live Callback: Session Id[" + initiating.info.callSessionId + "]");
 
             // LiveCallbackInfo and CampaignInfo are set before the record is rebuilt, because
             // UpdateLiveCallbackInfoRecord reads CampaignInfo for the "Campaign" row.
-            LiveCallbackInfo = lci.info;
-            CampaignInfo = _ctiUtils.AgentBridgeClient.getCampaignInfo(lci.info.campaignId);
-            UpdateLiveCallbackInfoRecord(lci.info);
+            LiveCallbackInfo = initiating.info;
+            CampaignInfo = _ctiUtils.AgentBridgeClient.getCampaignInfo(initiating.info.campaignId);
+            UpdateLiveCallbackInfoRecord(initiating.info);
 
             // The host softphone is notified only after the display state is filled, so listeners
             // see the new callback's details.
@@ -275,8 +267,8 @@ namespace LanvoVio.LiveCallback
         [LanvoVioEventHandler("liveCallbackEnded")]
         public void liveCallbackEndedHandler(BelteRen.LanvoVio.@event evt) 
         {
-            liveCallbackEnded lce = (liveCallbackEnded)evt;
-            log.Info("LiveCallback Ended: Session Id[" + lce.callSessionId + "], OfferId[" + lce.offerId + "]");
+            liveCallbackEnded ended = (liveCallbackEnded)evt;
+            log.Info("LiveCallback Ended: Session Id[" + ended.callSessionId + "], OfferId[" + ended.offerId + "]");
 
             // Clearing LiveCallbackInfo makes both Answer and Reject unavailable, since their
             // CanExecute checks only for a non-null LiveCallbackInfo.
@@ -307,11 +299,11 @@ namespace LanvoVio.LiveCallback
         /// Rebuilds the key/value rows shown for the callback, in fixed display order: Callback
         /// Number, Number, Offer Id, optional Skill Id, Campaign, Transfer Module.
         /// </summary>
-        private void UpdateLiveCallbackInfoRecord(liveCallbackInfo lci)
+        private void UpdateLiveCallbackInfoRecord(liveCallbackInfo info)
         {
             LiveCallbackInfoRecord.Clear();
 
-            if (lci != null)
+            if (info != null)
             {
                 //create mapValue below, set key and value then insert into _liveCallbackInfoRecord
                 mapValue mapValue = null;
@@ -319,24 +311,24 @@ namespace LanvoVio.LiveCallback
                 // Callback Number
                 mapValue = new mapValue();
                 mapValue.key = "Callback Number";
-                mapValue.value = lci.callbackNumber;
+                mapValue.value = info.callbackNumber;
                 LiveCallbackInfoRecord.Add(mapValue);
 
                 // Number
                 mapValue = new mapValue();
                 mapValue.key = "Number";
-                mapValue.value = lci.number;
+                mapValue.value = info.number;
                 LiveCallbackInfoRecord.Add(mapValue);
 
                 // Offer Id
                 mapValue = new mapValue();
                 mapValue.key = "Offer Id";
-                mapValue.value = lci.offerId.ToString();
+                mapValue.value = info.offerId.ToString();
                 LiveCallbackInfoRecord.Add(mapValue);
 
                 // The skill row is added only when a skill id was sent and a skill with that id
                 // appears in the full skill list; with no match the row is left out.
-                if (lci.skillIdSpecified) 
+                if (info.skillIdSpecified) 
                 {
                     mapValue = new mapValue();
                     mapValue.key = "Skill Id";
@@ -345,7 +337,7 @@ namespace LanvoVio.LiveCallback
                     skillInfo[] skillList = _ctiUtils.AgentBridgeClient.getAllSkills();
                     foreach (skillInfo skillInfo in skillList)
                     {
-                        if(skillInfo.skillId == lci.skillId){
+                        if(skillInfo.skillId == info.skillId){
                             mapValue.value = skillInfo.name;
                             LiveCallbackInfoRecord.Add(mapValue);
                             break;
@@ -367,7 +359,7 @@ namespace LanvoVio.LiveCallback
                 // Transfer Module
                 mapValue = new mapValue();
                 mapValue.key = "Transfer Module";
-                mapValue.value = lci.transferModule;
+                mapValue.value = info.transferModule;
                 LiveCallbackInfoRecord.Add(mapValue);
             }
         }
