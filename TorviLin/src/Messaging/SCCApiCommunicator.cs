@@ -72,9 +72,9 @@ namespace TorviLin.Messaging
                 streamReader = new StreamReader(response.GetResponseStream());
                 string json = streamReader.ReadToEnd();
                 log.Info($"GetTenantId: got content: {json}");
-                JObject o = JObject.Parse(json);
+                JObject tenant = JObject.Parse(json);
                 // id must be of type long
-                tenantId = long.Parse(o.SelectToken("id").ToString());
+                tenantId = long.Parse(tenant.SelectToken("id").ToString());
             }
             catch (Exception ex)
             {
@@ -158,9 +158,9 @@ namespace TorviLin.Messaging
 
         public SccOutgoingMessage AgentGetStatuses()
         {
-            SccOutgoingMessage getDispositions = new SccOutgoingMessage();
-            getDispositions.SetMessageType(MessageTypes.MSG_AGENT_GET_STATUSES);
-            return getDispositions;
+            SccOutgoingMessage getStatuses = new SccOutgoingMessage();
+            getStatuses.SetMessageType(MessageTypes.MSG_AGENT_GET_STATUSES);
+            return getStatuses;
         }
         public SccOutgoingMessage AgentSetDisposition(String itemId, long dispositionId, int isClose, MediaType mediaType)
         {
@@ -181,30 +181,30 @@ namespace TorviLin.Messaging
         }
         public SccOutgoingMessage AgentAcceptInteraction(String itemId)
         {
-            SccOutgoingMessage aidItem = new SccOutgoingMessage();
-            aidItem.SetMessageType(MessageTypes.MSG_AGENT_ACCEPT_AID_ITEM);
-            aidItem.AddFieldToBody("itemId", itemId);
-            return aidItem;
+            SccOutgoingMessage acceptInteraction = new SccOutgoingMessage();
+            acceptInteraction.SetMessageType(MessageTypes.MSG_AGENT_ACCEPT_AID_ITEM);
+            acceptInteraction.AddFieldToBody("itemId", itemId);
+            return acceptInteraction;
         }
         public SccOutgoingMessage AgentRejectInteraction(String itemId)
         {
-            SccOutgoingMessage aidItem = new SccOutgoingMessage();
-            aidItem.SetMessageType(MessageTypes.MSG_AGENT_REJECT_AID_ITEM);
-            aidItem.AddFieldToBody("itemId", itemId);
-            return aidItem;
+            SccOutgoingMessage rejectInteraction = new SccOutgoingMessage();
+            rejectInteraction.SetMessageType(MessageTypes.MSG_AGENT_REJECT_AID_ITEM);
+            rejectInteraction.AddFieldToBody("itemId", itemId);
+            return rejectInteraction;
         }
         public SccOutgoingMessage AgentGetItems(int authorId)
         {
-            SccOutgoingMessage aidItem = new SccOutgoingMessage();
-            aidItem.SetMessageType(MessageTypes.MSG_AGENT_GET_ITEMS);
+            SccOutgoingMessage getItems = new SccOutgoingMessage();
+            getItems.SetMessageType(MessageTypes.MSG_AGENT_GET_ITEMS);
             // Asks for the window startId 1 to stopId 50. authorId and topicThreadId are sent as
             // -1.
-            aidItem.AddFieldToBody("startId", 1);
-            aidItem.AddFieldToBody("stopId", 50);
-            aidItem.AddFieldToBody("authorId", -1);
-            aidItem.AddFieldToBody("topicThreadId", -1);
-            aidItem.AddFieldToBody("location", "items");
-            return aidItem;
+            getItems.AddFieldToBody("startId", 1);
+            getItems.AddFieldToBody("stopId", 50);
+            getItems.AddFieldToBody("authorId", -1);
+            getItems.AddFieldToBody("topicThreadId", -1);
+            getItems.AddFieldToBody("location", "items");
+            return getItems;
         }
         public SccOutgoingMessage AgentGetGroups()
         {

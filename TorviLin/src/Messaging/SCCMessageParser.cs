@@ -75,13 +75,13 @@ namespace TorviLin.Messaging
                     Object[] attributes = type.GetCustomAttributes(typeof(SCCMessageTypeAttribute), false);
                     if (attributes != null && attributes.Length > 0)
                     {
-                        classes.Add(((SCCMessageTypeAttribute)attributes[0]).mEventName, type);
+                        classes.Add(((SCCMessageTypeAttribute)attributes[0]).mMessageType, type);
                     }
 
                     attributes = type.GetCustomAttributes(typeof(SccResponseStatusAttribute), false);
                     if (attributes != null && attributes.Length > 0)
                     {
-                        classes.Add(((SccResponseStatusAttribute)attributes[0]).mEventName, type);
+                        classes.Add(((SccResponseStatusAttribute)attributes[0]).mMessageType, type);
                     }
                 }
                 messageResponsesClasses = classes;

@@ -9,10 +9,10 @@ namespace TorviLin.Messaging
    /// </summary>
    class SCCMessageTypeAttribute : Attribute
    {
-      public readonly MessageTypes mEventName;
-      public SCCMessageTypeAttribute(MessageTypes eventName)
+      public readonly MessageTypes mMessageType;
+      public SCCMessageTypeAttribute(MessageTypes messageType)
       {
-         mEventName = eventName;
+         mMessageType = messageType;
       }
    }
 }

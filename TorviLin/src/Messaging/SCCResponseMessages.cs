@@ -10,10 +10,10 @@ namespace TorviLin.Messaging
    /// </summary>
    class SccResponseStatusAttribute : Attribute
    {
-      public readonly MessageTypes mEventName;
-      public SccResponseStatusAttribute(MessageTypes eventName)
+      public readonly MessageTypes mMessageType;
+      public SccResponseStatusAttribute(MessageTypes messageType)
       {
-         mEventName = eventName;
+         mMessageType = messageType;
       }
    }
 
