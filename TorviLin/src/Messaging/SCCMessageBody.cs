@@ -57,7 +57,7 @@ namespace TorviLin.Messaging
 
         public bool IsEmpty()
         {
-            return this.body.Count == 0 ? true : false;
+            return this.body.Count == 0;
         }
     }
 }

@@ -107,7 +107,7 @@ namespace TorviLin.Messaging
                     {
                         log.Error("JSON message: " + jsonEvt.ToString());
                     }
-                    return (SCCR.BaseResponse)Convert.ChangeType(Activator.CreateInstance(messageResponsesClasses[msgType]), messageResponsesClasses[msgType]);
+                    return (SCCR.BaseResponse)Activator.CreateInstance(messageResponsesClasses[msgType]);
                 }
             }
             return null;
@@ -176,7 +176,7 @@ namespace TorviLin.Messaging
                     JArray arrayToken = (JArray)token;
                     if (arrayToken != null && arrayToken.Count > 0)
                     {
-                        objRet = Convert.ChangeType(Activator.CreateInstance(type), type);
+                        objRet = Activator.CreateInstance(type);
                         foreach (JToken t in arrayToken)
                         {
                             object val = null;
@@ -247,12 +247,12 @@ namespace TorviLin.Messaging
         /// </summary>
         private static object ParseJObject(JObject tokenObject, Type type)
         {
-            object resultObj = ChangeType(CreateTypeInstance(type), type);
+            object resultObj = CreateTypeInstance(type);
             FieldInfo[] typeFields = type.GetFields();
 
             foreach (KeyValuePair<string, JToken> property in tokenObject)
             {
-                String tokenName = property.Key.ToString();
+                String tokenName = property.Key;
 
                 FieldInfo field = typeFields.FirstOrDefault(f => string.Compare(f.Name, tokenName, true) == 0);
                 if (property.Value == null)
