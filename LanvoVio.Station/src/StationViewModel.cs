@@ -692,8 +692,8 @@ namespace LanvoVio.Station
             log.Info("SetSoftphoneMicrophoneAgc - Executed: " + state.ToString());
             if (state is Boolean)
             {
-                bool mute = (Boolean)state;
-                _ctiUtils.AgentBridgeClient.setSoftphoneMicrophoneAgc(mute);
+                bool agc = (Boolean)state;
+                _ctiUtils.AgentBridgeClient.setSoftphoneMicrophoneAgc(agc);
             }
         }
         #endregion [ SetSoftphoneMicrophoneAgcCommand ]
@@ -794,8 +794,8 @@ namespace LanvoVio.Station
             log.Info("SetSoftphoneAutoHungup - Executed: " + state.ToString());
             if (state is Boolean)
             {
-                bool mute = (Boolean)state;
-                _ctiUtils.AgentBridgeClient.setSoftphoneAutoHungup(mute);
+                bool autoHungup = (Boolean)state;
+                _ctiUtils.AgentBridgeClient.setSoftphoneAutoHungup(autoHungup);
             }
         }
         #endregion [ SetSoftphoneAutoHungupCommand ]
@@ -871,8 +871,8 @@ namespace LanvoVio.Station
             // RE-Initialize.
             InitializeStation();
 
-            LanvoVio.loginProcessFinished loginProcessFin = (LanvoVio.loginProcessFinished)evt;
-            if (loginProcessFin.successfull)
+            LanvoVio.loginProcessFinished finished = (LanvoVio.loginProcessFinished)evt;
+            if (finished.successfull)
             {
                 Available = true;
 
@@ -926,9 +926,9 @@ namespace LanvoVio.Station
         [LanvoVioEventHandler("restartStationFailed")]
         public void restartStationFailedHandler(LanvoVio.@event evt)
         {
-            LanvoVio.restartStationFailed restartStationF = (LanvoVio.restartStationFailed)evt;
+            LanvoVio.restartStationFailed failed = (LanvoVio.restartStationFailed)evt;
 
-            log.Info("Restart Station Failed: " + restartStationF.cause);
+            log.Info("Restart Station Failed: " + failed.cause);
 
             this.Available = false;
             stationRestartFailed = true;
@@ -939,10 +939,10 @@ namespace LanvoVio.Station
         [LanvoVioEventHandler("setSoftphoneStatus")]
         public void setSoftphoneStatusHandler(LanvoVio.@event evt)
         {
-            LanvoVio.setSoftphoneStatus setSoftPStatus = (LanvoVio.setSoftphoneStatus)evt;
+            LanvoVio.setSoftphoneStatus softphoneStatus = (LanvoVio.setSoftphoneStatus)evt;
 
-            log.Info("Softphone Status: " + setSoftPStatus.status);
-            this.Status = setSoftPStatus.status;
+            log.Info("Softphone Status: " + softphoneStatus.status);
+            this.Status = softphoneStatus.status;
         }
 
         [LanvoVioEventHandler("softphoneError")]
