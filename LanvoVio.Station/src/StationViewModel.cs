@@ -901,8 +901,6 @@ namespace LanvoVio.Station
         [LanvoVioEventHandler("restartStationDone")]
         public void restartStationDoneHandler(LanvoVio.@event evt)
         {
-            LanvoVio.restartStationDone restartStationD = (LanvoVio.restartStationDone)evt;
-
             this.Available = true;
             stationRestartFailed = false;
 
