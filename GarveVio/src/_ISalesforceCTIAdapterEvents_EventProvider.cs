@@ -47,7 +47,7 @@ namespace GarveVio
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
             // The lookup's result is cached, so later subscriptions reuse the same connection
             // point until it is released.
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
