@@ -107,7 +107,6 @@ namespace GarveVio
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
-                                    break;
                                 }
                                 break;
                             }
@@ -166,7 +165,6 @@ namespace GarveVio
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
-                                    break;
                                 }
                                 break;
                             }
