@@ -47,7 +47,7 @@ namespace GarveVio
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
             // The lookup's result is cached, so later subscriptions reuse the same connection
             // point until it is released.
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -107,7 +107,6 @@ namespace GarveVio
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
-                                    break;
                                 }
                                 break;
                             }
@@ -166,7 +165,6 @@ namespace GarveVio
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
-                                    break;
                                 }
                                 break;
                             }
